@@ -1,0 +1,29 @@
+using System;
+using ValleRa;
+
+public class Hawk_RadarData : GroundObjectData
+{
+    public Hawk_RadarData()
+    {
+        sysname = "Hawk_Radar";
+        name = "MPQ-33 Radar";
+        countries = Loadouts.Nation.USAF;
+        year_op = 1960;
+        year_ed = 1977;
+        level = 2;
+        type = ObjectType.RADAR;
+        hp = 36000;
+        shell_life = 20;
+        reloadTime = 90;
+        min_elevation = 0;
+        max_elevation = 0;
+        miss_radius_90 = 45;
+        hv_radius_90 = 0;
+        tracer_radius = 0;
+        r76_radius = 0;
+        gun_pos = new ValleRa.Math.Vector3D(0, 0, 1.18);
+        cam_pos = new ValleRa.Math.Vector3D(0, 0, 2.74);
+        detect_limit = 30000;
+        CalcBoundary();
+    }
+}

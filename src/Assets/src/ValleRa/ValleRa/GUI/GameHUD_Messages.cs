@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	//! GameHUD Messages
+	public class GameHUD_Messages {
+	}
+}

@@ -1,0 +1,47 @@
+using ValleRa;
+using ValleRa.Math;
+
+public class MiG23M_atg : MiG23M
+{
+	public MiG23M_atg()
+	{
+		#region Basics
+		IsPlayable = true;
+		name = "MiG-23M_atg";
+		IsAirToAir = false;
+		Description = "The MiG-23M is a successor to the MiG-21 with Kh-23 command-guided missiles.";
+		#endregion
+		#region Weapons
+		HardpointList = new string[] { "AS-7" };
+		DEV_HardpointCapacities = new int[] { 2 };
+
+		FinalizedHardpointRadialDistance = new Vector3D[]
+		{
+			new Vector3D(-1.47, 0.13, 0.026000000000000023),
+			new Vector3D(1.47, 0.13, 0.026000000000000023)
+		};
+
+		FinalizedGunDirectionAngles = null;
+
+		//ROCKETS
+		RocketPodEnabled = new bool[]
+		{
+			true,
+			true
+		};
+
+		RocketPodPositions = new Vector3D[]
+		{
+			new Vector3D(-0.4, 1.31, -0.81),
+			new Vector3D(0.4, 1.31, -0.81)
+		};
+
+		FinalizedRocketName = "Rocket_57mm";
+
+		numberOfRocketsPerRack = 16;
+		ROFROCKPOD = 276;
+
+		LoadSFM();
+		#endregion
+	}
+}

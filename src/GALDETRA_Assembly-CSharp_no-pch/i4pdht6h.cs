@@ -1,0 +1,136 @@
+public class F16A82 : ValleRa.AircraftSpec {
+
+    public F16A82() {
+		isConfigured = true;
+		typeName = "F-16A_82";
+		fullName = "F-16A Fighting Falcon";
+		airForce = ValleRa.Nation.AirForce.USAF;
+		serviceStart = 1982;
+		serviceEnd = 1993;
+		avionicsLevel = 4;
+		improvedCockpit = true;
+		improvedAvionics = true;
+		hasHud = true;
+		ultimateLoadFactor = 12d;
+		reliability = 0.9;
+		landingGearDrag = 1.5;
+		brakeStrength = 0.5;
+		maxAileronDeflection = 10d;
+		maxRudderDeflection = 10d;
+		gearSpeedLimit = 240d;
+		hasFlyByWire = true;
+		runwayLength = 3039d;
+		brakeFriction = 0.73;
+		maxFlapAngle = 21d;
+		flapRate = 4d;
+		cameraDistance = 8.2;
+		loadingImage = "loading80";
+		description = "The F-16A in 1982 is upgraded with Multinational Staged Improvement Program (MSIP).";
+		emptyMass = 7239.9;
+		internalFuel = 3152.5;
+		pitchInertia = 58918.3;
+		rollInertia = 10024.4;
+		yawInertia = 66610d;
+		wingArea = 27.87;
+		wingSpan = 9.14;
+		meanChord = 3.45;
+		maxLoadFactor = 9d;
+		maxSpeedSeaLevel = 401.5;
+		maxMach = 2.023;
+		criticalMach = 0.98;
+		serviceCeiling = 17617d;
+		absoluteCeiling = 17678.4;
+		zeroLiftDrag = 0.0175;
+		liftSlope = 4.5435;
+		inducedDragFactor = 0.0159;
+		pitchDamping = -18.7311;
+		pitchStability = -1.9743;
+		sideForceSlope = -0.7956;
+		rollStability = -0.0995;
+		rollDamping = -0.2719;
+		yawStability = 0.0722;
+		yawDamping = 0.1344;
+		rudderYawPower = 0.0163;
+		elevatorPitchPower = -1.5075;
+		aileronRollPower = 0.794;
+		flapLiftIncrement = 0.1;
+		stallAngle = 29.65;
+		maxFlapSpeed = 350d;
+		takeoffSpeed = 231.6;
+		engineSpoolTime = 3d;
+		double[] liftMachFactors = new double[] {1d, 1d, 1d, 1d, 1d, 1d, 0.987, 0.994, 1d, 1d, 3.335, 1.555, 3.439, 3.455, 3.371, 3.273, 3.178, 3.087, 3.01, 2.939, 2.878, 2.82};
+		hasAfterburner = true;
+		afterburnerThrust = 106001.1;
+		militaryThrust = 65255.4;
+		double[] thrustAltitudeFactors = new double[] {1d, 0.94, 0.883, 0.829, 0.777, 0.727, 0.68, 0.636, 0.593, 0.553, 0.515, 0.479, 0.444, 0.412, 0.382, 0.353, 0.326, 0.3, 0.277, 0.25, 0.227, 0.206, 0.187, 0.17, 0.155, 0.14, 0.128, 0.116, 0.105, 0.096, 0.087, 0d};
+		double[] afterburnerMachFactors = new double[] {1d, 0.98, 0.98, 0.99, 1.02, 1.071, 1.131, 1.212, 1.323, 1.444, 1.596, 1.768, 1.97, 2.192, 2.424, 2.505, 2.616, 2.727, 2.848, 2.99, 3.131, 3.293, 0d};
+		double[] militaryMachFactors = new double[] {1d, 0.974, 0.957, 0.965, 0.983, 1.017, 1.07, 1.139, 1.226, 1.176, 0.898, 1.007, 1.138, 1.289, 1.44, 1.466, 1.492, 1.518, 1.55, 1.586, 1.622, 1.659, 0d};
+		double stabilityMachStart = 0d;
+		double stabilityMachStep = 0.1;
+		double[] stabilityMachFactors = new double[] {1d, 1d, 1d, 1d, 1d, 1d, 0.984, 0.962, 0.934, 0.934, 0.771, 0.749, 0.749, 0.749, 0.749, 0.749, 0.749, 0.749, 0.749, 0.749, 0.749, 0.749};
+		double controlMachStart = 0d;
+		double controlMachStep = 0.1;
+		double[] controlMachFactors = new double[] {1.178, 1.167, 1.134, 1.078, 1d, 0.99, 0.98, 0.963, 0.954, 0.964, 0.824, 0.741, 0.675, 0.617, 0.569, 0.533, 0.502, 0.476, 0.462, 0.44, 0.431, 0.423};
+		weaponTypes = new string[] {"AIM-9M"};
+		weaponCounts = new int[] {6};
+		hardpointPositions = new ValleRa.Math.Vector3D[6];
+		hardpointPositions[0] = new ValleRa.Math.Vector3D(-3.9, (-1.1), (-0.49));
+		hardpointPositions[1] = new ValleRa.Math.Vector3D(3.9, (-1.1), (-0.49));
+		hardpointPositions[2] = new ValleRa.Math.Vector3D(-3.03, (-0.72), (-0.5));
+		hardpointPositions[3] = new ValleRa.Math.Vector3D(3.03, (-0.72), (-0.5));
+		hardpointPositions[4] = new ValleRa.Math.Vector3D(-4.83, (-1.31), (-0.08));
+		hardpointPositions[5] = new ValleRa.Math.Vector3D(4.83, (-1.31), (-0.08));
+		hardpointAngles = new ValleRa.Math.Angles3D[6];
+		hardpointAngles[0] = new ValleRa.Math.Angles3D(0d, (-3d), 0d);
+		hardpointAngles[1] = new ValleRa.Math.Angles3D(0d, (-3d), 0d);
+		hardpointAngles[2] = new ValleRa.Math.Angles3D(0d, (-3d), 0d);
+		hardpointAngles[3] = new ValleRa.Math.Angles3D(0d, (-3d), 0d);
+		hardpointAngles[4] = new ValleRa.Math.Angles3D(0d, (-2.5), 90d);
+		hardpointAngles[5] = new ValleRa.Math.Angles3D(0d, (-2.5), (-90d));
+		gunTypes = new string[] {"20MM_M61A1"};
+		gunCounts = new int[] {1};
+		gunPositions = new ValleRa.Math.Vector3D[1];
+		gunPositions[0] = new ValleRa.Math.Vector3D(-0.74, 2.87, 0.17);
+		gunAmmo = 515;
+		radarName = "APG-66";
+		radarRange = 49448.4;
+		rwrLevel = 2;
+		countermeasureLevel = 2;
+		countermeasureCount = 60d;
+		hasSpeedBrake = true;
+		speedBrakeArea = 298.9;
+		exhaustType = 6;
+		enginePosition = new ValleRa.Math.Vector3D(0.92, (-3.91), (-0.16));
+		nozzleOffset = new ValleRa.Math.Vector3D(2.59, 0d, (-9.66));
+		hasEngineSmoke = true;
+		double[,] alphaLimitTable;
+		alphaLimitTable = new double[, ] {{10d, 0d}, {stallAngle - 2d, 1d}};
+		alphaLimiter = new ValleRa.Math.TablePair(alphaLimitTable, false);
+		alphaLimiter.MultiplyScale(0.017453292519943295);
+		gearHeight = 2d;
+		mainGearPosition = new ValleRa.Math.Vector3D(4.57, (-2.652), (-0.05));
+		exhaustPositions = new ValleRa.Math.Vector3D[1];
+		exhaustPositions[0] = new ValleRa.Math.Vector3D(0d, (-6.1), 0d);
+		InitializeAerodynamics();
+		SetLiftMachFactors(liftMachFactors);
+		stabilityMachTable.Set(stabilityMachStep, stabilityMachStart, stabilityMachFactors, false);
+		controlMachTable.Set(controlMachStep, controlMachStart, controlMachFactors, false);
+		thrustAltitudeTable.Set(609.6, 0d, thrustAltitudeFactors, false);
+		afterburnerThrustTable.Set(0.1, 0d, afterburnerMachFactors, false);
+		afterburnerThrustTable.MultiplyValues(afterburnerThrust);
+		militaryThrustTable.Set(0.1, 0d, militaryMachFactors, false);
+		militaryThrustTable.MultiplyValues(militaryThrust);
+		liveryIndex = -1;
+		FinalizeSetup();
+	}
+
+    public F16A82(bool Silent) : this() {
+        silent = Silent;
+    }
+
+    public F16A82(int loadout) : this() {
+        isConfigured = true;
+        loadoutIndex = loadout;
+    }
+
+}

@@ -1,0 +1,331 @@
+using System;
+using System.Collections.Generic;
+
+namespace ValleRa {
+  public static class MissionSelectHelper {
+    // static constructor flag
+    static bool initialized = false;
+
+    static List<liqp5wia> units;
+    static List<int> filteredIndices = null;
+
+    public static liqp5wia GetUnit (string unitName) {
+      // first do static conctructor
+      if (!initialized) {
+        Initialize ();
+      }
+
+      foreach (liqp5wia unit in units) {
+        if (unit.w644g5m0.Equals (unitName, StringComparison.OrdinalIgnoreCase)) {
+          return unit;
+        }
+      }
+
+      return null;
+    }
+
+    public static int GetUnitIndex (string unitName) {
+      // first do static conctructor
+      if (!initialized) {
+        Initialize ();
+      }
+
+      int i = 0;
+      foreach (liqp5wia unit in units) {
+        if (unit.w644g5m0.Equals (unitName, StringComparison.OrdinalIgnoreCase)) {
+          return i;
+        }
+        i++;
+      }
+
+      return -1;
+    }
+
+    public static string GetUnitName (int index) {
+      // first do static conctructor
+      if (!initialized) {
+        Initialize ();
+      }
+
+      liqp5wia unit = units [index];
+      if (unit != null)
+        return unit.w644g5m0;
+      return null;
+    }
+
+    public static liqp5wia GetUnitAt (int index) {
+      // first do static conctructor
+      if (!initialized) {
+        Initialize ();
+      }
+
+      if (index >= 0 && index < units.Count)
+        return units [index];
+      return null;
+    }
+
+
+    public static int GetUnitCount () {
+      // first do static conctructor
+      if (!initialized) {
+        Initialize ();
+      }
+
+      return units.Count;
+    }
+
+    public static int GetLeadingUnitCount () {
+      // first do static conctructor
+      if (!initialized) {
+        Initialize ();
+      }
+
+      int i = 0;
+      foreach (liqp5wia unit in units) {
+        if (unit.s6r6p6tp == false)
+          i++;
+        else
+          break;
+      }
+      return i;
+    }
+
+    public static void BuildFilter (int maxYear, bool includeAll, int unused) {
+      // first do static conctructor
+      if (!initialized) {
+        Initialize ();
+      }
+
+      filteredIndices = new List<int> ();
+      for (int i = 0; i < units.Count; i++) {
+        liqp5wia unit = units [i];
+        if (maxYear == -1 || unit.pec09tgt <= maxYear) {
+          if (includeAll || unit.q41brd93 == false) {
+            if (unit.s6r6p6tp == false) {
+              filteredIndices.Add (i);
+            }
+          }
+        }
+      }
+    }
+
+    public static int GetFilteredCount () {
+      return filteredIndices.Count;
+    }
+
+    public static int GetFilteredUnitIndex (int position) {
+      return filteredIndices [position];
+    }
+
+    public static int GetNextUnitIndex (int unitIndex) {
+      int i = FindFilteredPosition (unitIndex) + 1;
+      if (i >= filteredIndices.Count) {
+        i = 0;
+      }
+      return filteredIndices [i];
+    }
+
+    public static int GetPreviousUnitIndex (int unitIndex) {
+      int i = FindFilteredPosition (unitIndex) - 1;
+      if (i < 0) {
+        i = filteredIndices.Count - 1;
+      }
+      return filteredIndices [i];
+    }
+
+    public static int GetNearestUnitIndex (int unitIndex) {
+      return filteredIndices [FindFilteredPosition (unitIndex)];
+    }
+
+    static int FindFilteredPosition (int unitIndex) {
+      int j = 0;
+      for (int i = 0; i < filteredIndices.Count; i++) {
+        int candidate = filteredIndices [i];
+        if (unitIndex == candidate) {
+          return i;
+        } else if (unitIndex > candidate)
+          j = i;
+        else
+          break;
+      }
+      return j;
+    }
+
+    static void Initialize () {
+      units = new List<liqp5wia> ();
+      units.Add ((liqp5wia)new j8xs12g8());
+      units.Add ((liqp5wia)new xdba7m85());
+      units.Add ((liqp5wia)new m7sp29v6());
+      units.Add ((liqp5wia)new ig7190n7());
+      units.Add ((liqp5wia)new cu2425n6());
+      units.Add ((liqp5wia)new mm5767e7());
+      units.Add ((liqp5wia)new r57mm8t0());
+      units.Add ((liqp5wia)new k122bv87());
+      units.Add ((liqp5wia)new og23dy5v());
+      units.Add ((liqp5wia)new aw9ha9kq());
+      units.Add ((liqp5wia)new q5141zdo());
+      units.Add ((liqp5wia)new z7b4t136());
+      units.Add ((liqp5wia)new h1914kvi());
+      units.Add ((liqp5wia)new eyvh430m());
+      units.Add ((liqp5wia)new gvp01od7(28));
+      units.Add ((liqp5wia)new p515w870());
+      units.Add ((liqp5wia)new ejnn192b());
+      units.Add ((liqp5wia)new w8058rx4());
+      units.Add ((liqp5wia)new qz7c081p());
+      units.Add ((liqp5wia)new kan4s652());
+      units.Add ((liqp5wia)new g4f046w3());
+      units.Add ((liqp5wia)new z39u3ma0());
+      units.Add ((liqp5wia)new tix2y0j9());
+      units.Add ((liqp5wia)new a6tw50n5());
+      units.Add ((liqp5wia)new l69sk851());
+      units.Add ((liqp5wia)new uv12150c());
+      units.Add ((liqp5wia)new r4w2mkna());
+      units.Add ((liqp5wia)new y3v3ka9z());
+      units.Add ((liqp5wia)new nn49rv1v(78));
+      units.Add ((liqp5wia)new nz71h6u5());
+      units.Add ((liqp5wia)new oby9kb8s());
+      units.Add ((liqp5wia)new h3896eds());
+      units.Add ((liqp5wia)new bp263g8k());
+      units.Add ((liqp5wia)new fagio3e1());
+      units.Add ((liqp5wia)new g91r045y());
+      units.Add ((liqp5wia)new v3n4b412());
+      units.Add ((liqp5wia)new fv5v57lg());
+      units.Add ((liqp5wia)new k757rifr());
+      units.Add ((liqp5wia)new i1el1okq());
+      units.Add ((liqp5wia)new z2n326o3());
+      units.Add ((liqp5wia)new v8lcs0rd());
+      units.Add ((liqp5wia)new yal7dvy5());
+      units.Add ((liqp5wia)new gj253id0());
+      units.Add ((liqp5wia)new xj4y7ain());
+      units.Add ((liqp5wia)new w4gbdl3i());
+      units.Add ((liqp5wia)new ulsk49s4());
+      units.Add ((liqp5wia)new k62sgs4i());
+      units.Add ((liqp5wia)new f5013e10());
+      units.Add ((liqp5wia)new u48iy1sa());
+      units.Add ((liqp5wia)new t5719293());
+      units.Add ((liqp5wia)new m90b62o3());
+      units.Add ((liqp5wia)new m7592z1j());
+      units.Add ((liqp5wia)new p6n0gk86());
+      units.Add ((liqp5wia)new u10v7fk4(15));
+      units.Add ((liqp5wia)new r2unqlwl());
+      units.Add ((liqp5wia)new t762d9y1());
+      units.Add ((liqp5wia)new yw491520());
+      units.Add ((liqp5wia)new mmjxawu0());
+      units.Add ((liqp5wia)new x5s51et7());
+      units.Add ((liqp5wia)new e88hlry3());
+      units.Add ((liqp5wia)new q219a526());
+      units.Add ((liqp5wia)new q6z1n69w());
+      units.Add ((liqp5wia)new iy9jl968());
+      units.Add ((liqp5wia)new o6014v2s());
+      units.Add ((liqp5wia)new gy1wa06v());
+      units.Add ((liqp5wia)new i34881j3());
+      units.Add ((liqp5wia)new s5ilpp75());
+      units.Add ((liqp5wia)new awy9ul0i());
+      units.Add ((liqp5wia)new b5wn9b4x());
+      units.Add ((liqp5wia)new zr1un956(35));
+      units.Add ((liqp5wia)new iw5algo4(18));
+      units.Add ((liqp5wia)new jlx565v7(20));
+      units.Add ((liqp5wia)new wosmy6mr(26));
+      units.Add ((liqp5wia)new a19q5zc6(22));
+      units.Add ((liqp5wia)new r13t0b14(32));
+      units.Add ((liqp5wia)new z41i8f79(36));
+      units.Add ((liqp5wia)new db792pv8(56));
+      units.Add ((liqp5wia)new z8g482q9(61));
+      units.Add ((liqp5wia)new jn1hn531());
+      units.Add ((liqp5wia)new r1xki52t());
+      units.Add ((liqp5wia)new enp9u638());
+      units.Add ((liqp5wia)new e95p27sj());
+      units.Add ((liqp5wia)new hifm01r0());
+      units.Add ((liqp5wia)new pc8b6ii8());
+      units.Add ((liqp5wia)new wbto67dq());
+      units.Add ((liqp5wia)new w638gk45());
+      units.Add ((liqp5wia)new n02uc2yh());
+      units.Add ((liqp5wia)new cv434955(27));
+      units.Add ((liqp5wia)new bkkp0a43(46));
+      units.Add ((liqp5wia)new t44o230x());
+      units.Add ((liqp5wia)new izytd63l());
+      units.Add ((liqp5wia)new r2f76oxz());
+      units.Add ((liqp5wia)new i8u81dzg());
+      units.Add ((liqp5wia)new ng6x2d3r());
+      units.Add ((liqp5wia)new qe18k3ia());
+      units.Add ((liqp5wia)new g99u9xyx());
+      units.Add ((liqp5wia)new z68iu18m());
+      units.Add ((liqp5wia)new m9077rcf());
+      units.Add ((liqp5wia)new m4hjdzm3(41));
+      units.Add ((liqp5wia)new z2n29k03(47));
+      units.Add ((liqp5wia)new e65z9qn6());
+      units.Add ((liqp5wia)new nl59q24m());
+      units.Add ((liqp5wia)new x2e56771(40));
+      units.Add ((liqp5wia)new korpm6z5());
+      units.Add ((liqp5wia)new t1ke0x4u());
+      units.Add ((liqp5wia)new osmg027l(23));
+      units.Add ((liqp5wia)new xl9nom87(38));
+      units.Add ((liqp5wia)new z4uv07p6(51));
+      units.Add ((liqp5wia)new e773ot5m(60));
+      units.Add ((liqp5wia)new xecy41u0(76));
+      units.Add ((liqp5wia)new f8c3pxh7());
+      units.Add ((liqp5wia)new z93kv8mg());
+      units.Add ((liqp5wia)new r9t47it6());
+      units.Add ((liqp5wia)new oq5wpk7q());
+      units.Add ((liqp5wia)new g607g462());
+      units.Add ((liqp5wia)new x5j1zj45());
+      units.Add ((liqp5wia)new hl4vk758());
+      units.Add ((liqp5wia)new or15t02w());
+      units.Add ((liqp5wia)new l9468os6());
+      units.Add ((liqp5wia)new qj530ct1());
+      units.Add ((liqp5wia)new xtqpgr38());
+      units.Add ((liqp5wia)new i5g3u046());
+      units.Add ((liqp5wia)new l2977x55());
+      units.Add ((liqp5wia)new frnh92lq());
+      units.Add ((liqp5wia)new ad9uzj31());
+      units.Add ((liqp5wia)new ha97yt3a());
+      units.Add ((liqp5wia)new le2x1m3s());
+      units.Add ((liqp5wia)new wi8zs22x(24));
+      units.Add ((liqp5wia)new dlmqa481(30));
+      units.Add ((liqp5wia)new ty682817(45));
+      units.Add ((liqp5wia)new af3kr53y(79));
+      units.Add ((liqp5wia)new o6i9ow75(96));
+      units.Add ((liqp5wia)new p6682e44());
+      units.Add ((liqp5wia)new q8b53sa9());
+      units.Add ((liqp5wia)new jks3vrr8());
+      units.Add ((liqp5wia)new r9a075t7());
+      units.Add ((liqp5wia)new h9n8d995());
+      units.Add ((liqp5wia)new i17eqb41(21));
+      units.Add ((liqp5wia)new z1y42syr(31));
+      units.Add ((liqp5wia)new ja38tuvs(37));
+      units.Add ((liqp5wia)new g30bma8h(69));
+      units.Add ((liqp5wia)new v768z45l(86));
+      units.Add ((liqp5wia)new yd5er146(85));
+      units.Add ((liqp5wia)new fwv53bt1(55));
+      units.Add ((liqp5wia)new s0440x0t());
+      units.Add ((liqp5wia)new Unit_flyable_airplane_Yak38_atg());
+      units.Add ((liqp5wia)new k74z45u4(true));
+      units.Add ((liqp5wia)new w7ifjujy(true));
+      units.Add ((liqp5wia)new ez51jhmn(true));
+      units.Add ((liqp5wia)new z7j6b78w(true));
+      units.Add ((liqp5wia)new tx3i20qo(true));
+      units.Add ((liqp5wia)new w852d7t3(true));
+      units.Add ((liqp5wia)new c6qe65ya(true));
+      units.Add ((liqp5wia)new wpsxr49z(true));
+      units.Add ((liqp5wia)new w88x989p(true));
+      units.Add ((liqp5wia)new df356j18(true));
+      units.Add ((liqp5wia)new i4pdht6h(true));
+      units.Add ((liqp5wia)new z7c4g6m1(true));
+      units.Add ((liqp5wia)new t5c3n17p(true));
+      units.Add ((liqp5wia)new qce55805(true));
+      units.Add ((liqp5wia)new i55z4n30(true));
+      units.Add ((liqp5wia)new g26dga0n(true));
+      units.Add ((liqp5wia)new xofix3t0(true));
+      units.Add ((liqp5wia)new ehg320jt(true));
+      units.Add ((liqp5wia)new h5u40ih2(true));
+      units.Add ((liqp5wia)new y589s7t7(true));
+      units.Add ((liqp5wia)new t85094m7(true));
+      units.Add ((liqp5wia)new a67le02q(true));
+      units.Add ((liqp5wia)new oq2u42dx(true));
+      units.Add ((liqp5wia)new l561na98(true));
+      units.Add ((liqp5wia)new lzuidsa4(true));
+      units.Add ((liqp5wia)new auiopm15(true));
+      initialized = true;
+    }
+  }
+}

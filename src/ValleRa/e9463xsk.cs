@@ -1,0 +1,39 @@
+using System;
+
+namespace ValleRa
+{
+    public class SA2FGuideline : fzb223xt
+    {
+        public SA2FGuideline()
+        {
+            this.vyqjf91m = "SA-2F";
+            this.x6z07926 = "SA-2F Guideline Mod 5";
+            this.vja186u5 = "SA-2B";
+            this.u6vt4ewb = 2287.0;
+            this.gpx4f42r = 0.476;
+            this.z2k3w25i = 10.8;
+            this.h382el89 = 0.679;
+            this.rlfj6np9 = 0.614;
+            this.ta1w20p3 = 195.0;
+            this.moz4a579 = 25.0;
+            this.btvtqyzp = 5;
+            this.g9ajlw3l = 75;
+            this.ll048p2p = 14.0;
+            this.u7tn7hub = 1.0;
+            this.vs5y65yi = 4.0;
+            this.of7v8jl2 = 70.0;
+            this.n4vx3936 = 6000.0;
+            this.b89el98z = 55000.0;
+            this.e6mi8d7z = 70.2;
+            this.h9pxgs3g = 50;
+            this.xpx6fn2h = 3.98;
+            this.fj5h112z = 32.0;
+            this.rt206gny = 11.3;
+            this.y75yg55f = 1.751;
+            this.hr0852g5 = new ValleRa.Math.Vector3D(0.0, -6.59, 0.0);
+            this.hr376597 = true;
+            this.u5g69he4 = 3.5;
+            this.h82hq9tq();
+        }
+    }
+}

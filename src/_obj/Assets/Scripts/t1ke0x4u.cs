@@ -1,0 +1,19 @@
+using UnityEngine;
+using ValleRa;
+using ValleRa.k3xs0is5;
+using ValleRa.Aircraft;
+using ValleRa.Math;
+
+public class Jaguar178Atg : Jaguar178 {
+
+public Jaguar178Atg() {
+w9o5ef07 = false;
+w644g5m0 = "Jaguar1_78_atg";
+d341mh1m = new Vector3D[] {
+new Vector3D(-2.292,0.537,-0.440), new Vector3D(2.292,0.537,-0.440), new Vector3D(-1.850,0.537,-0.440), new Vector3D(1.850,0.537,-0.440)
+};
+uct3z70m = "Rocket_68mm";
+vm1vu162 = 18;
+l48z7j1a();
+}
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace ValleRa
+{
+    public class Rocket275Projectile : fzb223xt
+    {
+        public Rocket275Projectile()
+        {
+            this.vyqjf91m = "Rocket_275";
+            this.x6z07926 = "2.75\" rocket";
+            this.u6vt4ewb = 8.39;
+            this.gpx4f42r = 0.07;
+            this.z2k3w25i = 1.44;
+            this.h382el89 = 0.2;
+            this.rlfj6np9 = 0.37;
+            this.ta1w20p3 = 2.7;
+            this.moz4a579 = 0f;
+            this.btvtqyzp = 0;
+            this.vs5y65yi = 1f;
+            this.wx2380m2 = 0f;
+            this.xpx6fn2h = 1.2;
+            this.fj5h112z = 51f;
+            this.hr0852g5 = new ValleRa.Math.Vector3D(0.0, -0.51, 0.0);
+            this.xa0dwsgr = true;
+            this.n4bxd7ku = true;
+            this.u5g69he4 = 2.0;
+            this.h82hq9tq();
+        }
+    }
+}
