@@ -1,8 +1,9 @@
 using System;
 using UnityEngine;
 using ValleRa;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 using ValleRa.Math;
+using Quaternion = UnityEngine.Quaternion;
 
 public class ObjectViewerCamera : MonoBehaviour
 {

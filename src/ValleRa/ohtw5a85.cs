@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ValleRa.Math;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 
 namespace ValleRa
 {

@@ -1,5 +1,5 @@
 using ValleRa;
-using ValleRa.k3xs0is5;
+using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 
 public class PhantomF4M1980 : liqp5wia

@@ -3,9 +3,10 @@ using System.Collections;
 using System;
 using System.Collections.Generic;
 using ValleRa;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 using ValleRa.Environment;
 using ValleRa.Math;
+using Quaternion = UnityEngine.Quaternion;
 using ValleRa.Physics;
 
 public class FlightEngine : MonoBehaviour

@@ -3,8 +3,9 @@ using System.Linq;
 using UnityEngine;
 
 using ValleRa;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 using ValleRa.Math;
+using Quaternion = UnityEngine.Quaternion;
 using ValleRa.Physics;
 
 /**

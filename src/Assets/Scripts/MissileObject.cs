@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using ValleRa;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 using ValleRa.Math;
 using ValleRa.Physics;
 

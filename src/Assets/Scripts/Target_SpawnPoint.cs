@@ -1,6 +1,6 @@
 using System;
 using ValleRa.Math;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 using ValleRa;
 using UnityEngine;
 

@@ -69,8 +69,8 @@ namespace ValleRa
 			{
 				ReactionTime = 6.0;
 				AimError = 500.0;
-				SearchConeCos = Math.Cos(1.0471975511965976);
-				ThreatConeCos = Math.Cos(1.0471975511965976);
+				SearchConeCos = System.Math.Cos(1.0471975511965976);
+				ThreatConeCos = System.Math.Cos(1.0471975511965976);
 				EvadeChance = 0.0;
 				BreakTurnChance = 10.0;
 				ScissorsChance = AISkill.EvenChance;
@@ -78,13 +78,13 @@ namespace ValleRa
 				LagPursuitChance = 100.0;
 				LeadPursuitChance = 5.0;
 				HighYoYoChance = 0.0;
-				GunFiringConeCos = Math.Cos(0.17453292519943295);
+				GunFiringConeCos = System.Math.Cos(0.17453292519943295);
 				MaxTurnAngle = 45.0;
 				ControlDelay = 0.6;
 				GunDispersion = AISkill.NoviceDispersion;
-				MissileFiringConeCos = Math.Cos(AISkill.FiveDegrees);
-				RocketFiringConeCos = Math.Cos(0.17453292519943295);
-				BombReleaseConeCos = Math.Cos(0.17453292519943295);
+				MissileFiringConeCos = System.Math.Cos(AISkill.FiveDegrees);
+				RocketFiringConeCos = System.Math.Cos(0.17453292519943295);
+				BombReleaseConeCos = System.Math.Cos(0.17453292519943295);
 				MinBurstInterval = 2.0;
 				MaxBurstInterval = 4.0;
 				double num = 3500.0;
@@ -102,8 +102,8 @@ namespace ValleRa
 			{
 				ReactionTime = 4.0;
 				AimError = 400.0;
-				SearchConeCos = Math.Cos(1.5707963267948966);
-				ThreatConeCos = Math.Cos(1.5707963267948966);
+				SearchConeCos = System.Math.Cos(1.5707963267948966);
+				ThreatConeCos = System.Math.Cos(1.5707963267948966);
 				EvadeChance = 25.0;
 				BreakTurnChance = 40.0;
 				ScissorsChance = 100.0;
@@ -111,13 +111,13 @@ namespace ValleRa
 				LagPursuitChance = 100.0;
 				LeadPursuitChance = 10.0;
 				HighYoYoChance = 0.0;
-				GunFiringConeCos = Math.Cos(0.10471975511965978);
+				GunFiringConeCos = System.Math.Cos(0.10471975511965978);
 				MaxTurnAngle = 60.0;
 				ControlDelay = 0.5;
 				GunDispersion = 1.0;
-				MissileFiringConeCos = Math.Cos(0.12217304763960307);
-				RocketFiringConeCos = Math.Cos(0.20943951023931956);
-				BombReleaseConeCos = Math.Cos(0.2617993877991494);
+				MissileFiringConeCos = System.Math.Cos(0.12217304763960307);
+				RocketFiringConeCos = System.Math.Cos(0.20943951023931956);
+				BombReleaseConeCos = System.Math.Cos(0.2617993877991494);
 				MinBurstInterval = 1.5;
 				MaxBurstInterval = 3.5;
 				double num = 3000.0;
@@ -135,8 +135,8 @@ namespace ValleRa
 			{
 				ReactionTime = 2.0;
 				AimError = 300.0;
-				SearchConeCos = Math.Cos(2.0943951023931953);
-				ThreatConeCos = Math.Cos(1.5707963267948966);
+				SearchConeCos = System.Math.Cos(2.0943951023931953);
+				ThreatConeCos = System.Math.Cos(1.5707963267948966);
 				EvadeChance = AISkill.EvenChance;
 				BreakTurnChance = 80.0;
 				ScissorsChance = 100.0;
@@ -144,13 +144,13 @@ namespace ValleRa
 				LagPursuitChance = AISkill.EvenChance;
 				LeadPursuitChance = 25.0;
 				HighYoYoChance = 10.0;
-				GunFiringConeCos = Math.Cos(0.06981317007977318);
+				GunFiringConeCos = System.Math.Cos(0.06981317007977318);
 				MaxTurnAngle = 75.0;
 				ControlDelay = 0.4;
 				GunDispersion = 0.8;
-				MissileFiringConeCos = Math.Cos(0.13962634015954636);
-				RocketFiringConeCos = Math.Cos(0.24434609527920614);
-				BombReleaseConeCos = Math.Cos(0.3490658503988659);
+				MissileFiringConeCos = System.Math.Cos(0.13962634015954636);
+				RocketFiringConeCos = System.Math.Cos(0.24434609527920614);
+				BombReleaseConeCos = System.Math.Cos(0.3490658503988659);
 				MinBurstInterval = 1.0;
 				MaxBurstInterval = 3.0;
 				double num = 2500.0;
@@ -168,8 +168,8 @@ namespace ValleRa
 			{
 				ReactionTime = 1.0;
 				AimError = 200.0;
-				SearchConeCos = Math.Cos(2.6179938779914944);
-				ThreatConeCos = Math.Cos(2.0943951023931953);
+				SearchConeCos = System.Math.Cos(2.6179938779914944);
+				ThreatConeCos = System.Math.Cos(2.0943951023931953);
 				EvadeChance = 75.0;
 				BreakTurnChance = 100.0;
 				ScissorsChance = 100.0;
@@ -177,13 +177,13 @@ namespace ValleRa
 				LagPursuitChance = AISkill.EvenChance;
 				LeadPursuitChance = 45.0;
 				HighYoYoChance = AISkill.EvenChance;
-				GunFiringConeCos = Math.Cos(0.05235987755982989);
+				GunFiringConeCos = System.Math.Cos(0.05235987755982989);
 				MaxTurnAngle = 90.0;
 				ControlDelay = 0.3;
 				GunDispersion = 0.6;
-				MissileFiringConeCos = Math.Cos(0.15707963267948966);
-				RocketFiringConeCos = Math.Cos(0.2617993877991494);
-				BombReleaseConeCos = Math.Cos(0.4363323129985824);
+				MissileFiringConeCos = System.Math.Cos(0.15707963267948966);
+				RocketFiringConeCos = System.Math.Cos(0.2617993877991494);
+				BombReleaseConeCos = System.Math.Cos(0.4363323129985824);
 				MinBurstInterval = 0.5;
 				MaxBurstInterval = 2.5;
 				double num = 2250.0;
@@ -201,8 +201,8 @@ namespace ValleRa
 			{
 				ReactionTime = 0.5;
 				AimError = 167.0;
-				SearchConeCos = Math.Cos(3.141592653589793);
-				ThreatConeCos = Math.Cos(2.0943951023931953);
+				SearchConeCos = System.Math.Cos(3.141592653589793);
+				ThreatConeCos = System.Math.Cos(2.0943951023931953);
 				EvadeChance = 100.0;
 				BreakTurnChance = 100.0;
 				ScissorsChance = 100.0;
@@ -210,13 +210,13 @@ namespace ValleRa
 				LagPursuitChance = 25.0;
 				LeadPursuitChance = AISkill.EvenChance;
 				HighYoYoChance = 100.0;
-				GunFiringConeCos = Math.Cos(0.04363323129985824);
+				GunFiringConeCos = System.Math.Cos(0.04363323129985824);
 				MaxTurnAngle = 180.0;
 				ControlDelay = 0.25;
 				GunDispersion = 0.5;
-				MissileFiringConeCos = Math.Cos(0.17453292519943295);
-				RocketFiringConeCos = Math.Cos(0.3490658503988659);
-				BombReleaseConeCos = Math.Cos(0.5235987755982988);
+				MissileFiringConeCos = System.Math.Cos(0.17453292519943295);
+				RocketFiringConeCos = System.Math.Cos(0.3490658503988659);
+				BombReleaseConeCos = System.Math.Cos(0.5235987755982988);
 				MinBurstInterval = 0.25;
 				MaxBurstInterval = 2.0;
 				double num = 2000.0;

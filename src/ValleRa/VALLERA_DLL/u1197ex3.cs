@@ -43,3 +43,50 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// UnitDefinition under the names that the unit definitions use.
+	/// </summary>
+	public class u1197ex3 : UnitDefinition
+	{
+		public enum u13v0x2a
+		{
+			ltdq7312 = UnitKind.Primary,
+			m35o3k40 = UnitKind.Secondary
+		}
+
+		private double radius;
+
+		protected u1197ex3(u13v0x2a kind) : base((UnitKind)kind)
+		{
+		}
+
+		public string w644g5m0 { get { return Name; } set { Name = value; } }
+		public string wnm1rm5c { get { return DisplayName; } set { DisplayName = value; } }
+		public k3xs0is5.vw7djewh t88om52o { get { return Nation; } set { Nation = value; } }
+		public int egxm6gao { get { return Value; } set { Value = value; } }
+		public string r976kzbt { get { return ModelName; } set { ModelName = value; } }
+		public int b14l5e81 { get { return Count; } set { Count = value; } }
+		public int pec09tgt { get { return Year; } set { Year = value; } }
+
+		/// <summary>
+		/// last year in service
+		/// </summary>
+		public int uw0oe8z6;
+
+		/// <summary>
+		/// bounding radius, kept whole in Radius
+		/// </summary>
+		public double ea2zvv71
+		{
+			get { return radius; }
+			set
+			{
+				radius = value;
+				Radius = (int)System.Math.Ceiling(value);
+			}
+		}
+	}
+}

@@ -1,7 +1,8 @@
 using System;
 using ValleRa;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 using ValleRa.Math;
+using Quaternion = UnityEngine.Quaternion;
 using ValleRa.Physics;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using ValleRa;
 using ValleRa.Math;
-using ValleRa.Terrain;
 
 public class le2x1m3s : liqp5wia
 {

@@ -1,6 +1,5 @@
 using ValleRa;
 using ValleRa.Math;
-using ValleRa.Terrain;
 
 public class lzuidsa4 : liqp5wia
 {

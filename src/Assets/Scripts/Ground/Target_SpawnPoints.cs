@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ValleRa.Coordinates;
+using static ValleRa.Coordinates;
 using ValleRa.Math;
 using ValleRa.Physics;
 

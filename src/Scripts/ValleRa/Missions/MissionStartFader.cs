@@ -1,5 +1,4 @@
 using UnityEngine;
-using ValleRa.GUI;
 using ValleRa.Math;
 
 namespace ValleRa

@@ -1,6 +1,6 @@
 using UnityEngine;
 using ValleRa;
-using ValleRa.k3xs0is5;
+using static ValleRa.k3xs0is5;
 using ValleRa.Aircraft;
 using ValleRa.Math;
 

@@ -1,4 +1,4 @@
-using ValleRa.k3xs0is5;
+using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 

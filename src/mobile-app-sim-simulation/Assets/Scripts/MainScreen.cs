@@ -1,7 +1,8 @@
 using UnityEngine;
 using ValleRa;
 using ValleRa.Math;
-using ValleRa.Coordinates;
+using Quaternion = UnityEngine.Quaternion;
+using static ValleRa.Coordinates;
 
 public partial class MainScreen : MonoBehaviour {
 

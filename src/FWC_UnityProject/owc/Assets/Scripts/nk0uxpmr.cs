@@ -1,6 +1,7 @@
 using UnityEngine;
 
 using ValleRa.Math;
+using Quaternion = UnityEngine.Quaternion;
 
 namespace ValleRa
 {

@@ -3,6 +3,7 @@ using System;
 using UnityEngine;
 
 using ValleRa.Math;
+using Quaternion = UnityEngine.Quaternion;
 using ValleRa.Physics;
 
 namespace ValleRa
