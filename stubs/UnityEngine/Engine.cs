@@ -123,7 +123,7 @@ namespace UnityEngine
 					go.SendAwakeAll();
 				}
 			}
-			if (SceneLoaded != null)
+			if (known && SceneLoaded != null)
 			{
 				SceneLoaded(name);
 			}
