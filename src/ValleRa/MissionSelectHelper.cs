@@ -184,11 +184,11 @@ namespace ValleRa {
       units.Add ((liqp5wia)new nn49rv1v(78));
       units.Add ((liqp5wia)new nz71h6u5());
       units.Add ((liqp5wia)new oby9kb8s());
-      units.Add ((liqp5wia)new h3896eds());
-      units.Add ((liqp5wia)new bp263g8k());
-      units.Add ((liqp5wia)new fagio3e1());
-      units.Add ((liqp5wia)new g91r045y());
-      units.Add ((liqp5wia)new v3n4b412());
+      // units.Add ((liqp5wia)new h3896eds()); // F-84F_atg: defined nowhere
+      // units.Add ((liqp5wia)new bp263g8k()); // F-100C_atg: defined nowhere
+      // units.Add ((liqp5wia)new fagio3e1()); // F-100D_atg: defined nowhere
+      // units.Add ((liqp5wia)new g91r045y()); // F-100D_64_atg: defined nowhere
+      // units.Add ((liqp5wia)new v3n4b412()); // F-100D_68_atg: defined nowhere
       units.Add ((liqp5wia)new fv5v57lg());
       units.Add ((liqp5wia)new k757rifr());
       units.Add ((liqp5wia)new i1el1okq());
@@ -217,41 +217,41 @@ namespace ValleRa {
       units.Add ((liqp5wia)new q6z1n69w());
       units.Add ((liqp5wia)new iy9jl968());
       units.Add ((liqp5wia)new o6014v2s());
-      units.Add ((liqp5wia)new gy1wa06v());
-      units.Add ((liqp5wia)new i34881j3());
+      // units.Add ((liqp5wia)new gy1wa06v()); // F-5A_atg: defined nowhere
+      // units.Add ((liqp5wia)new i34881j3()); // F-5C_atg: defined nowhere
       units.Add ((liqp5wia)new s5ilpp75());
-      units.Add ((liqp5wia)new awy9ul0i());
-      units.Add ((liqp5wia)new b5wn9b4x());
+      // units.Add ((liqp5wia)new awy9ul0i()); // NF-5A_atg: defined nowhere
+      // units.Add ((liqp5wia)new b5wn9b4x()); // NF-5A_78_atg: defined nowhere
       units.Add ((liqp5wia)new zr1un956(35));
       units.Add ((liqp5wia)new iw5algo4(18));
       units.Add ((liqp5wia)new jlx565v7(20));
       units.Add ((liqp5wia)new wosmy6mr(26));
-      units.Add ((liqp5wia)new a19q5zc6(22));
-      units.Add ((liqp5wia)new r13t0b14(32));
-      units.Add ((liqp5wia)new z41i8f79(36));
-      units.Add ((liqp5wia)new db792pv8(56));
-      units.Add ((liqp5wia)new z8g482q9(61));
+      // units.Add ((liqp5wia)new a19q5zc6(22)); // F-18A_atg: defined nowhere
+      // units.Add ((liqp5wia)new r13t0b14(32)); // F-18C_atg: defined nowhere
+      // units.Add ((liqp5wia)new z41i8f79(36)); // F-18D_MC_atg: defined nowhere
+      // units.Add ((liqp5wia)new db792pv8(56)); // F-18E_atg (F18E_ATG): the F18E definition it builds on is not in the source
+      // units.Add ((liqp5wia)new z8g482q9(61)); // F-18F_atg (F18F_ATG): the F18E definition it builds on is not in the source
       units.Add ((liqp5wia)new jn1hn531());
       units.Add ((liqp5wia)new r1xki52t());
       units.Add ((liqp5wia)new enp9u638());
       units.Add ((liqp5wia)new e95p27sj());
       units.Add ((liqp5wia)new hifm01r0());
-      units.Add ((liqp5wia)new pc8b6ii8());
-      units.Add ((liqp5wia)new wbto67dq());
+      // units.Add ((liqp5wia)new pc8b6ii8()); // Harrier1_atg (Harrier1Atg): the m9235xn2 definition it builds on is not in the source
+      // units.Add ((liqp5wia)new wbto67dq()); // Harrier1A_atg (Harrier1AAtg): the y86ys0mi definition it builds on is not in the source
       units.Add ((liqp5wia)new w638gk45());
       units.Add ((liqp5wia)new n02uc2yh());
       units.Add ((liqp5wia)new cv434955(27));
       units.Add ((liqp5wia)new bkkp0a43(46));
-      units.Add ((liqp5wia)new t44o230x());
+      // units.Add ((liqp5wia)new t44o230x()); // MystereIVA_atg: defined nowhere
       units.Add ((liqp5wia)new izytd63l());
       units.Add ((liqp5wia)new r2f76oxz());
       units.Add ((liqp5wia)new i8u81dzg());
-      units.Add ((liqp5wia)new ng6x2d3r());
-      units.Add ((liqp5wia)new qe18k3ia());
-      units.Add ((liqp5wia)new g99u9xyx());
-      units.Add ((liqp5wia)new z68iu18m());
-      units.Add ((liqp5wia)new m9077rcf());
-      units.Add ((liqp5wia)new m4hjdzm3(41));
+      // units.Add ((liqp5wia)new ng6x2d3r()); // Mirage5BA_atg: defined nowhere
+      // units.Add ((liqp5wia)new qe18k3ia()); // Mirage5BA_80_atg: defined nowhere
+      // units.Add ((liqp5wia)new g99u9xyx()); // Mirage5F_atg: defined nowhere
+      // units.Add ((liqp5wia)new z68iu18m()); // MirageF1C_atg: defined nowhere
+      // units.Add ((liqp5wia)new m9077rcf()); // MirageF1C_200_atg: defined nowhere
+      // units.Add ((liqp5wia)new m4hjdzm3(41)); // MirageF1CT_atg: defined nowhere
       units.Add ((liqp5wia)new z2n29k03(47));
       units.Add ((liqp5wia)new e65z9qn6());
       units.Add ((liqp5wia)new nl59q24m());
@@ -285,24 +285,24 @@ namespace ValleRa {
       units.Add ((liqp5wia)new ty682817(45));
       units.Add ((liqp5wia)new af3kr53y(79));
       units.Add ((liqp5wia)new o6i9ow75(96));
-      units.Add ((liqp5wia)new p6682e44());
-      units.Add ((liqp5wia)new q8b53sa9());
-      units.Add ((liqp5wia)new jks3vrr8());
-      units.Add ((liqp5wia)new r9a075t7());
-      units.Add ((liqp5wia)new h9n8d995());
-      units.Add ((liqp5wia)new i17eqb41(21));
+      // units.Add ((liqp5wia)new p6682e44()); // Su-7B_atg (Su7BAttack): the Su7B definition it builds on is not in the source
+      // units.Add ((liqp5wia)new q8b53sa9()); // Su-7BM_atg (Su7BMAttack): the Su7BM definition it builds on is not in the source
+      // units.Add ((liqp5wia)new jks3vrr8()); // Su-7BMK_atg: defined nowhere
+      // units.Add ((liqp5wia)new r9a075t7()); // Su-17: defined nowhere
+      // units.Add ((liqp5wia)new h9n8d995()); // Su-17M: defined nowhere
+      // units.Add ((liqp5wia)new i17eqb41(21)); // Su-25: defined nowhere
       units.Add ((liqp5wia)new z1y42syr(31));
       units.Add ((liqp5wia)new ja38tuvs(37));
       units.Add ((liqp5wia)new g30bma8h(69));
       units.Add ((liqp5wia)new v768z45l(86));
       units.Add ((liqp5wia)new yd5er146(85));
-      units.Add ((liqp5wia)new fwv53bt1(55));
+      // units.Add ((liqp5wia)new fwv53bt1(55)); // Su-30SM_atg or Su-33_atg: defined nowhere
       units.Add ((liqp5wia)new s0440x0t());
       units.Add ((liqp5wia)new Unit_flyable_airplane_Yak38_atg());
-      units.Add ((liqp5wia)new k74z45u4(true));
-      units.Add ((liqp5wia)new w7ifjujy(true));
-      units.Add ((liqp5wia)new ez51jhmn(true));
-      units.Add ((liqp5wia)new z7j6b78w(true));
+      // units.Add ((liqp5wia)new k74z45u4(true)); // F-84F: defined nowhere
+      // units.Add ((liqp5wia)new w7ifjujy(true)); // F-100C: defined nowhere
+      // units.Add ((liqp5wia)new ez51jhmn(true)); // F-100D: defined nowhere
+      // units.Add ((liqp5wia)new z7j6b78w(true)); // F-100D_64: defined nowhere
       units.Add ((liqp5wia)new tx3i20qo(true));
       units.Add ((liqp5wia)new w852d7t3(true));
       units.Add ((liqp5wia)new c6qe65ya(true));

@@ -78,7 +78,7 @@ namespace ValleRa
                 WeaponCatalog.weapons.Add(new c7u3191y());
                 WeaponCatalog.weapons.Add(new s3898g71());
                 WeaponCatalog.weapons.Add(new d358cjie());
-                WeaponCatalog.weapons.Add(new u18xa396());
+                WeaponCatalog.weapons.Add(new td97lp45());
                 WeaponCatalog.weapons.Add(new uxp3ie17());
                 WeaponCatalog.weapons.Add(new hn283722());
                 WeaponCatalog.weapons.Add(new j3n86k70());
@@ -177,5 +177,38 @@ namespace ValleRa
         private static List<fzb223xt> weapons;
 
         private static bool initialized = false;
+    }
+}
+
+namespace ValleRa
+{
+    /// <summary>
+    /// WeaponCatalog under the names its callers use.
+    /// </summary>
+    public static class pca4l7h5
+    {
+        /// <summary>GetByName.</summary>
+        public static fzb223xt bd558g13(string name)
+        {
+            return WeaponCatalog.GetByName(name);
+        }
+
+        /// <summary>GetCount.</summary>
+        public static int tz0nf690()
+        {
+            return WeaponCatalog.GetCount();
+        }
+
+        /// <summary>GetByIndex.</summary>
+        public static fzb223xt cvsv677p(int index)
+        {
+            return WeaponCatalog.GetByIndex(index);
+        }
+
+        /// <summary>IndexOf.</summary>
+        public static int a8r4ap89(string name)
+        {
+            return WeaponCatalog.IndexOf(name);
+        }
     }
 }

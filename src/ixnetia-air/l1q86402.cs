@@ -1,6 +1,6 @@
 using System;
 
-public class Su27SM3 : ValleRa.liqp5wia
+public class Su27SM3 : ValleRa.AIAircraft
 {
 	public Su27SM3()
 	{

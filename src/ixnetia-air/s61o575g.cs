@@ -1,6 +1,6 @@
 using System;
 
-public class Su27S : ValleRa.liqp5wia
+public class Su27S : ValleRa.AIAircraft
 {
 	public Su27S()
 	{

@@ -660,3 +660,18 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+    /// <summary>
+    /// MissileFlight under the names its callers use.
+    /// </summary>
+    public static class f6u6uq7r
+    {
+        /// <summary>GetCoastDrag.</summary>
+        public static double rcm55t1a(double altitude, double mach, fzb223xt missileData)
+        {
+            return MissileFlight.GetCoastDrag(altitude, mach, missileData);
+        }
+    }
+}

@@ -211,6 +211,18 @@ namespace ValleRa
 				// 23mm
 				guns.Add(new akskv5wb());
 
+				// 30mm
+				guns.Add(new euj4chtc());
+
+				// 30mm Gatling
+				guns.Add(new lws52spk());
+
+				// 30mm
+				guns.Add(new qwqflf17());
+
+				// 40mm
+				guns.Add(new uul5v02w());
+
 				initialized = true;
 			}
 		}

@@ -4,7 +4,7 @@ using ValleRa.Math;
 namespace ValleRa
 {
 
-	public class fzb223xt : f13gimnr
+	public partial class fzb223xt : f13gimnr
 	{
 		public const byte k835c70r = 0;
 
@@ -295,7 +295,7 @@ namespace ValleRa
 							time += root2;
 						}
 					}
-					if (reached)
+					if (!reached)
 					{
 						time += stepTime;
 					}

@@ -69,3 +69,50 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	using ValleRa.Math;
+
+	/// <summary>
+	/// Device under the name the weapon definitions and their callers use.
+	/// </summary>
+	public partial class f13gimnr : Device
+	{
+		protected f13gimnr(bool isPrimaryType) : base(isPrimaryType)
+		{
+		}
+
+		/// <summary>Name.</summary>
+		public string vyqjf91m { get { return Name; } set { Name = value; } }
+
+		/// <summary>DisplayName.</summary>
+		public string x6z07926 { get { return DisplayName; } set { DisplayName = value; } }
+
+		/// <summary>IsPrimaryType: true for stores, false for guns.</summary>
+		public bool w74169oe { get { return IsPrimaryType; } }
+
+		/// <summary>FindByName.</summary>
+		public static f13gimnr ybhbem2k(string name)
+		{
+			return (f13gimnr)FindByName(name);
+		}
+
+		public override double Evaluate(Vector3D position)
+		{
+			return j0l82561(position);
+		}
+
+		/// <summary>Evaluate: the damage at a point (stores override it).</summary>
+		public virtual double j0l82561(Vector3D position)
+		{
+			return GetHitDamage(position);
+		}
+
+		/// <summary>ToScaledValue.</summary>
+		protected double j58uvko4(double value)
+		{
+			return ToScaledValue(value);
+		}
+	}
+}

@@ -226,3 +226,36 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// SensorMath under the names its callers use.
+	/// </summary>
+	public class iw7rs9bm : SensorMath
+	{
+		/// <summary>GetDetectionStrength.</summary>
+		public static int u69ej23x(fzb223xt sensor, m77eh4b9 target, double aspect, liqp5wia conditions)
+		{
+			return GetDetectionStrength(sensor, target, aspect, conditions);
+		}
+
+		/// <summary>IsPassiveType: unguided, command, TV and anti-radiation, the ground-attack types.</summary>
+		public static bool r557r32x(fzb223xt sensor)
+		{
+			return IsPassiveType(sensor);
+		}
+
+		/// <summary>IsNeitherType5Nor7: guidance that needs no target in the launcher's boresight.</summary>
+		public static bool ss34r96w(fzb223xt sensor)
+		{
+			return IsNeitherType5Nor7(sensor);
+		}
+
+		/// <summary>IsRadarType: the types 1 to 4 (infrared seekers).</summary>
+		public static bool w7ng110d(fzb223xt sensor)
+		{
+			return IsRadarType(sensor);
+		}
+	}
+}

@@ -419,3 +419,78 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	// The weapon catalogue (WeaponCatalog) names these classes by obfuscated names.
+
+	/// <summary>
+	/// AGM12A under the name the weapon catalogue uses.
+	/// </summary>
+	public class tp2lj5cj : AGM12A
+	{
+	}
+
+	/// <summary>
+	/// AGM12B under the name the weapon catalogue uses.
+	/// </summary>
+	public class q14bx2xr : AGM12B
+	{
+	}
+
+	/// <summary>
+	/// AGM45A under the name the weapon catalogue uses.
+	/// </summary>
+	public class q42ow992 : AGM45A
+	{
+	}
+
+	/// <summary>
+	/// AGM45B under the name the weapon catalogue uses.
+	/// </summary>
+	public class d3354z7w : AGM45B
+	{
+	}
+
+	/// <summary>
+	/// AGM65A under the name the weapon catalogue uses.
+	/// </summary>
+	public class t117oo42 : AGM65A
+	{
+	}
+
+	/// <summary>
+	/// AGM65B under the name the weapon catalogue uses.
+	/// </summary>
+	public class v80620n3 : AGM65B
+	{
+	}
+
+	/// <summary>
+	/// AGM65D under the name the weapon catalogue uses.
+	/// </summary>
+	public class y1z3p35y : AGM65D
+	{
+	}
+
+	/// <summary>
+	/// AGM65E under the name the weapon catalogue uses.
+	/// </summary>
+	public class i5ypiehi : AGM65E
+	{
+	}
+
+	/// <summary>
+	/// AGM65F under the name the weapon catalogue uses.
+	/// </summary>
+	public class ql190n4c : AGM65F
+	{
+	}
+
+	/// <summary>
+	/// AGM78D under the name the weapon catalogue uses.
+	/// </summary>
+	public class j7viqg55 : AGM78D
+	{
+	}
+}

@@ -4,7 +4,7 @@ using Object = System.Object;
 
 namespace ValleRa
 {
-    public class A6E : Aircraft
+    public class A6E : global::Aircraft
     {
         public A6E()
         {
@@ -112,7 +112,7 @@ namespace ValleRa
         }
     }
 
-    public class A6E_79 : Aircraft
+    public class A6E_79 : global::Aircraft
     {
         public A6E_79()
         {
@@ -223,7 +223,7 @@ namespace ValleRa
         }
     }
 
-    public class A7A : Aircraft
+    public class A7A : global::Aircraft
     {
         public A7A()
         {
@@ -340,7 +340,7 @@ namespace ValleRa
         }
     }
 
-    public class A7B : Aircraft
+    public class A7B : global::Aircraft
     {
         public A7B()
         {
@@ -459,7 +459,7 @@ namespace ValleRa
         }
     }
 
-    public class A7C : Aircraft
+    public class A7C : global::Aircraft
     {
         public A7C()
         {

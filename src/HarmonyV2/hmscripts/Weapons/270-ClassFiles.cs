@@ -982,3 +982,183 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	// The weapon catalogue (WeaponCatalog) names these classes by obfuscated names.
+
+	/// <summary>
+	/// Aim7P under the name the weapon catalogue uses.
+	/// </summary>
+	public class uay7cp4t : Aim7P
+	{
+	}
+
+	/// <summary>
+	/// Aim9B under the name the weapon catalogue uses.
+	/// </summary>
+	public class k0wmd3d1 : Aim9B
+	{
+	}
+
+	/// <summary>
+	/// Aim9D under the name the weapon catalogue uses.
+	/// </summary>
+	public class v8864ay0 : Aim9D
+	{
+	}
+
+	/// <summary>
+	/// Aim9E under the name the weapon catalogue uses.
+	/// </summary>
+	public class l231hwc6 : Aim9E
+	{
+	}
+
+	/// <summary>
+	/// Aim9E2 under the name the weapon catalogue uses.
+	/// </summary>
+	public class k1h486tw : Aim9E2
+	{
+	}
+
+	/// <summary>
+	/// Aim9F under the name the weapon catalogue uses.
+	/// </summary>
+	public class i11yal7i : Aim9F
+	{
+	}
+
+	/// <summary>
+	/// Aim9G under the name the weapon catalogue uses.
+	/// </summary>
+	public class m72v992l : Aim9G
+	{
+	}
+
+	/// <summary>
+	/// Aim9H under the name the weapon catalogue uses.
+	/// </summary>
+	public class f065r32v : Aim9H
+	{
+	}
+
+	/// <summary>
+	/// Aim9J under the name the weapon catalogue uses.
+	/// </summary>
+	public class iz4r5qt1 : Aim9J
+	{
+	}
+
+	/// <summary>
+	/// Aim9L under the name the weapon catalogue uses.
+	/// </summary>
+	public class h423oc5y : Aim9L
+	{
+	}
+
+	/// <summary>
+	/// Aim9M under the name the weapon catalogue uses.
+	/// </summary>
+	public class rya8671a : Aim9M
+	{
+	}
+
+	/// <summary>
+	/// Aim9N under the name the weapon catalogue uses.
+	/// </summary>
+	public class p4z74ft0 : Aim9N
+	{
+	}
+
+	/// <summary>
+	/// Aim9P under the name the weapon catalogue uses.
+	/// </summary>
+	public class po9n72in : Aim9P
+	{
+	}
+
+	/// <summary>
+	/// Aim9P2 under the name the weapon catalogue uses.
+	/// </summary>
+	public class rn9qsf40 : Aim9P2
+	{
+	}
+
+	/// <summary>
+	/// Aim9P3 under the name the weapon catalogue uses.
+	/// </summary>
+	public class o4p4lj42 : Aim9P3
+	{
+	}
+
+	/// <summary>
+	/// Aim9P4 under the name the weapon catalogue uses.
+	/// </summary>
+	public class t94c3btm : Aim9P4
+	{
+	}
+
+	/// <summary>
+	/// Aim9P5 under the name the weapon catalogue uses.
+	/// </summary>
+	public class ge505b9c : Aim9P5
+	{
+	}
+
+	/// <summary>
+	/// Aim9X under the name the weapon catalogue uses.
+	/// </summary>
+	public class ya2ymsni : Aim9X
+	{
+	}
+
+	/// <summary>
+	/// As30 under the name the weapon catalogue uses.
+	/// </summary>
+	public class jz1088bh : As30
+	{
+	}
+
+	/// <summary>
+	/// Kh25 under the name the weapon catalogue uses.
+	/// </summary>
+	public class w42u094l : Kh25
+	{
+	}
+
+	/// <summary>
+	/// Kh25ML under the name the weapon catalogue uses.
+	/// </summary>
+	public class c3h6ztnd : Kh25ML
+	{
+	}
+
+	/// <summary>
+	/// Kh25MT under the name the weapon catalogue uses.
+	/// </summary>
+	public class qx1ng4kj : Kh25MT
+	{
+	}
+
+	/// <summary>
+	/// Kh25MP under the name the weapon catalogue uses.
+	/// </summary>
+	public class c9fcq0my : Kh25MP
+	{
+	}
+
+	/// <summary>
+	/// Kh29 under the name the weapon catalogue uses.
+	/// </summary>
+	public class ac636r42 : Kh29
+	{
+	}
+
+	/// <summary>
+	/// Kh23 under the name the weapon catalogue uses.
+	/// </summary>
+	public class d3oid36b : Kh23
+	{
+	}
+}

@@ -192,7 +192,7 @@ public class e595bx70: z84147x8 {
 
 		//נשק
 
-		nca458y5 = new string[]{"AS-37"};
+		nca458y5 = new string[]{"AS-30"};
 		o420678x = new int [] {1};
 
 		//נקודות חיבור

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class F4K : ValleRa.liqp5wia
+public class F4K : ValleRa.LowWingAircraft
 {
 	public F4K()
 	{

@@ -37,3 +37,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// Aa3AMissile under the name the weapon catalogue uses.
+	/// </summary>
+	public class d358cjie : Aa3AMissile
+	{
+	}
+}

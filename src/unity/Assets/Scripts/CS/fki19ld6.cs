@@ -38,3 +38,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// Aa13Missile under the name the weapon catalogue uses.
+	/// </summary>
+	public class fki19ld6 : Aa13Missile
+	{
+	}
+}

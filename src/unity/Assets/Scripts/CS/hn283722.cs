@@ -38,3 +38,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// Aa6CMissile under the name the weapon catalogue uses.
+	/// </summary>
+	public class hn283722 : Aa6CMissile
+	{
+	}
+}

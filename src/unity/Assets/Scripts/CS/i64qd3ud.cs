@@ -39,3 +39,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// Aa12BMissile under the name the weapon catalogue uses.
+	/// </summary>
+	public class i64qd3ud : Aa12BMissile
+	{
+	}
+}

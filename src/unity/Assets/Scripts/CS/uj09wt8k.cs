@@ -38,3 +38,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// Aa11CMissile under the name the weapon catalogue uses.
+	/// </summary>
+	public class uj09wt8k : Aa11CMissile
+	{
+	}
+}

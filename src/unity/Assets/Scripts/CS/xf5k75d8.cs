@@ -38,3 +38,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// Aa12Missile under the name the weapon catalogue uses.
+	/// </summary>
+	public class xf5k75d8 : Aa12Missile
+	{
+	}
+}

@@ -40,3 +40,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// MeteorProjectile under the name the weapon catalogue uses.
+	/// </summary>
+	public class cq00b704 : MeteorProjectile
+	{
+	}
+}

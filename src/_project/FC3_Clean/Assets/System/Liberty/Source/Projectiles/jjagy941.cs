@@ -40,3 +40,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// R530Projectile under the name the weapon catalogue uses.
+	/// </summary>
+	public class jjagy941 : R530Projectile
+	{
+	}
+}

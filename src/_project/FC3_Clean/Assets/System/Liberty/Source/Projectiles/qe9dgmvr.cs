@@ -40,3 +40,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// MicaEMProjectile under the name the weapon catalogue uses.
+	/// </summary>
+	public class qe9dgmvr : MicaEMProjectile
+	{
+	}
+}

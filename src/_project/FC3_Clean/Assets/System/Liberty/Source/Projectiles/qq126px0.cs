@@ -40,3 +40,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// IrisTProjectile under the name the weapon catalogue uses.
+	/// </summary>
+	public class qq126px0 : IrisTProjectile
+	{
+	}
+}

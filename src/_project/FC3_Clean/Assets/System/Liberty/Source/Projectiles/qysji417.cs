@@ -41,3 +41,13 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// MicaIRProjectile under the name the weapon catalogue uses.
+	/// </summary>
+	public class qysji417 : MicaIRProjectile
+	{
+	}
+}

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-	public class GunData : WeaponData
+	public partial class GunData : WeaponData
 	{
 		//============================================================
 		//	Constants
@@ -52,6 +52,7 @@ namespace ValleRa
 		{
 			this.DragCoefficient = -0.0008711792566885232 * this.BulletMass;
 			double num = 60.0 / this.RateOfFire;
+			this.ReloadTime = num;
 			this.TracerInterval = num * this.TracerFrequency;
 			this.InvMuzzleVelocity = 1.0 / this.MuzzleVelocity;
 			if (this.Caliber < 20.0)
@@ -621,5 +622,146 @@ namespace ValleRa
 			this.SoundName = "Vulcan";
 			this.ComputeDerivedValues();
 		}
+	}
+}
+
+namespace ValleRa
+{
+	// The gun registry (a1s5q83q) names these guns by their obfuscated class names,
+	// in the order of the gun codes in NameCodes (wsq82sf9.cs).
+
+	/// <summary>Breda12mmGun, "12MM_BREDA".</summary>
+	public class lhg784y4 : Breda12mmGun
+	{
+	}
+
+	/// <summary>MG131Gun, "13MM_MG131".</summary>
+	public class r70wb13g : MG131Gun
+	{
+	}
+
+	/// <summary>KPVGun, "14MM_KPV".</summary>
+	public class xxg6z8l9 : KPVGun
+	{
+	}
+
+	/// <summary>HS404Gun, "20MM_HS404".</summary>
+	public class yakun613 : HS404Gun
+	{
+	}
+
+	/// <summary>HispanoMk2Gun, "20MM_HISPANO2".</summary>
+	public class r3298wf1 : HispanoMk2Gun
+	{
+	}
+
+	/// <summary>HispanoMk5Gun, "20MM_HISPANO5".</summary>
+	public class w4246n6b : HispanoMk5Gun
+	{
+	}
+
+	/// <summary>M2CannonGun, "20MM_M2".</summary>
+	public class g4931t35 : M2CannonGun
+	{
+	}
+
+	/// <summary>M3Gun, "20MM_M3".</summary>
+	public class iz8x8880 : M3Gun
+	{
+	}
+
+	/// <summary>M24Gun, "20MM_M24".</summary>
+	public class zd7839u4 : M24Gun
+	{
+	}
+
+	/// <summary>M39Gun, "20MM_M39".</summary>
+	public class l0qa6ih6 : M39Gun
+	{
+	}
+
+	/// <summary>M61A1Gun, "20MM_M61A1".</summary>
+	public class g2wp3t45 : M61A1Gun
+	{
+	}
+
+	/// <summary>M61A2Gun, "20MM_M61A2".</summary>
+	public class km4fig70 : M61A2Gun
+	{
+	}
+
+	/// <summary>M168Gun, "20MM_M168".</summary>
+	public class bgg1p620 : M168Gun
+	{
+	}
+
+	/// <summary>MG151Gun, "20MM_MG151".</summary>
+	public class y1hc7dfg : MG151Gun
+	{
+	}
+
+	/// <summary>Mk11Gun, "20MM_MK11".</summary>
+	public class jc4f0l11 : Mk11Gun
+	{
+	}
+
+	/// <summary>Mk12Gun, "20MM_MK12".</summary>
+	public class y4c8gl92 : Mk12Gun
+	{
+	}
+
+	/// <summary>Mk15Gun, "20MM_MK15".</summary>
+	public class tmays19h : Mk15Gun
+	{
+	}
+
+	/// <summary>Mk16Gun, "20MM_MK16".</summary>
+	public class ib455rpn : Mk16Gun
+	{
+	}
+
+	/// <summary>ShVAKGun, "20MM_SHVAK".</summary>
+	public class oqz82lm6 : ShVAKGun
+	{
+	}
+
+	/// <summary>AM23Gun, "23MM_AM23".</summary>
+	public class z32u8363 : AM23Gun
+	{
+	}
+
+	/// <summary>AZP23Gun, "23MM_AZP23".</summary>
+	public class u74pebcj : AZP23Gun
+	{
+	}
+
+	/// <summary>GSh23Gun, "23MM_GSH23".</summary>
+	public class v00omdef : GSh23Gun
+	{
+	}
+
+	/// <summary>GSh623Gun, "23MM_GSH623".</summary>
+	public class m3i9395s : GSh623Gun
+	{
+	}
+
+	/// <summary>NR23Gun, "23MM_NR23".</summary>
+	public class f63967y4 : NR23Gun
+	{
+	}
+
+	/// <summary>NS23Gun, "23MM_NS23".</summary>
+	public class i39b1r8u : NS23Gun
+	{
+	}
+
+	/// <summary>ZU23CannonGun, "23MM_ZU23".</summary>
+	public class xk8r7624 : ZU23CannonGun
+	{
+	}
+
+	/// <summary>GAU12Gun, "25MM_GAU12".</summary>
+	public class n0b7c14g : GAU12Gun
+	{
 	}
 }

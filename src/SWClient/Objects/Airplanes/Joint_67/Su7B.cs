@@ -1,0 +1,10 @@
+namespace ValleRa
+{
+	/// <summary>
+	/// The Su-7B definition that Su7BAttack builds on, written in the cc73o472 scheme of AircraftDefinition.
+	/// Its data is not in the source: it holds only what AircraftDefinition holds.
+	/// </summary>
+	public class Su7B : AircraftDefinition
+	{
+	}
+}

@@ -1,0 +1,17 @@
+global using Hardpoint = ValleRa.fzb223xt;
+
+namespace ValleRa
+{
+	/// <summary>
+	/// Hardpoint is fzb223xt: these are its members under the names of the
+	/// ConflictZone HUD weapon controls.
+	/// </summary>
+	public partial class fzb223xt
+	{
+		/// <summary>ou72643x: seeker slew speed.</summary>
+		public double seekerSpeed { get { return ou72643x; } set { ou72643x = value; } }
+
+		/// <summary>vs5y65yi: lock time, s.</summary>
+		public double MRMDClockBoost { get { return vs5y65yi; } set { vs5y65yi = value; } }
+	}
+}

@@ -1,0 +1,112 @@
+using ValleRa;
+
+/// <summary>
+/// The nations of k3xs0is5.vw7djewh under the names that the AircraftsP18B definitions use.
+/// </summary>
+public static class Aircrafts
+{
+	public static class Countries
+	{
+		public const k3xs0is5.vw7djewh USN = k3xs0is5.vw7djewh.USN;
+	}
+}
+
+/// <summary>
+/// The nations of k3xs0is5.vw7djewh under the names that the RenneRio F-4B definitions use.
+/// </summary>
+public static class Forces
+{
+	public static class Branch
+	{
+		public const k3xs0is5.vw7djewh USN = k3xs0is5.vw7djewh.USN;
+	}
+}
+
+/// <summary>
+/// The nations of k3xs0is5.vw7djewh under the names that the CF-104/CF-5A definitions use.
+/// </summary>
+public static class Nations
+{
+	public static class Country
+	{
+		public const k3xs0is5.vw7djewh CANADA = k3xs0is5.vw7djewh.CANADA;
+		public const k3xs0is5.vw7djewh CANADA_OLD = k3xs0is5.vw7djewh.CANADA_OLD;
+	}
+}
+
+/// <summary>
+/// The nations of k3xs0is5.vw7djewh under the names that the DraveTor/Obranor MiG-23 definitions use.
+/// </summary>
+public static class Manufacturers
+{
+	public static class ManufacturerType
+	{
+		public const k3xs0is5.vw7djewh SOVIET = k3xs0is5.vw7djewh.SOVIET;
+		public const k3xs0is5.vw7djewh EGERMANY = k3xs0is5.vw7djewh.EGERMANY;
+	}
+}
+
+/// <summary>
+/// The nations of k3xs0is5.vw7djewh under the names that the AircraftData definitions use.
+/// </summary>
+public static class AircraftInfo
+{
+	public static class ManufacturerID
+	{
+		public const k3xs0is5.vw7djewh SOVIET = k3xs0is5.vw7djewh.SOVIET;
+	}
+}
+
+namespace ValleRa
+{
+	/// <summary>
+	/// The nations of k3xs0is5.vw7djewh under the names that the F-16 definitions use.
+	/// </summary>
+	public static class Nation
+	{
+		public static class AirForce
+		{
+			public const k3xs0is5.vw7djewh USAF = k3xs0is5.vw7djewh.USAF;
+		}
+	}
+
+	/// <summary>
+	/// The nations of k3xs0is5.vw7djewh under the names that the ulsk49s4 F-4 definitions use.
+	/// </summary>
+	public static class UnitIdent
+	{
+		public static class OriginType
+		{
+			public const k3xs0is5.vw7djewh USAF = k3xs0is5.vw7djewh.USAF;
+		}
+	}
+
+	/// <summary>
+	/// The nations of k3xs0is5.vw7djewh under the names that the cc73o472 definitions (Country) and the ground guns (Side) use.
+	/// </summary>
+	public static class NationInfo
+	{
+		public static class Country
+		{
+			public const k3xs0is5.vw7djewh FRANCE = k3xs0is5.vw7djewh.FRANCE;
+			public const k3xs0is5.vw7djewh RAF = k3xs0is5.vw7djewh.RAF;
+			public const k3xs0is5.vw7djewh SOVIET_NAVY = k3xs0is5.vw7djewh.SOVIET_NAVY;
+		}
+
+		public static class Side
+		{
+			public const k3xs0is5.vw7djewh SOVIET = k3xs0is5.vw7djewh.SOVIET;
+		}
+	}
+}
+
+namespace ValleRa.Networking
+{
+	/// <summary>
+	/// The nations of k3xs0is5.vw7djewh under the names that the Su-30 definitions use.
+	/// </summary>
+	public static class AeroflyNationCode
+	{
+		public const k3xs0is5.vw7djewh RUSSIA_NEW = k3xs0is5.vw7djewh.RUSSIA_NEW;
+	}
+}

@@ -1,0 +1,16 @@
+namespace ValleRa
+{
+	/// <summary>
+	/// The aircraft spec texts under the name that xqh04ps6 uses; AircraftInfoText holds them.
+	/// </summary>
+	public static class hm6e70do
+	{
+		/// <summary>
+		/// The defences of the aircraft (stealth, ECM, RWR, decoys), empty if none.
+		/// </summary>
+		public static string ccr6847x(liqp5wia aircraft)
+		{
+			return AircraftInfoText.GetDefensesText(aircraft);
+		}
+	}
+}
