@@ -69,8 +69,13 @@ namespace ValleRaPlayer
 			while (run < frames && !EngineHost.QuitRequested)
 			{
 				RunSteps();
+				string scene = Scene;
 				EngineHost.Frame();
 				run++;
+				if (Scene != scene && Scenes.Missing != null)
+				{
+					Print("load of " + Scene + ": " + Scenes.Missing);
+				}
 				if (PrintChanges)
 				{
 					PrintScreen(false);
@@ -216,8 +221,23 @@ namespace ValleRaPlayer
 	/// <summary>What Resources.Load gives for a path: a blank placeholder of the kind that the game loads there.</summary>
 	public static class ResourceKinds
 	{
+		/// <summary>The music that the music controller loads by name.</summary>
+		private static readonly string[] music = { "MenuMusic", "InFlightMusic", "DebriefSuccess", "DebriefFail" };
+
 		public static UnityEngine.Object Load(string path)
 		{
+			if (path.StartsWith("InfoFont", StringComparison.Ordinal) || path.StartsWith("HUDFont", StringComparison.Ordinal))
+			{
+				return new Font(path);
+			}
+			if (Array.IndexOf(music, path) >= 0)
+			{
+				return new AudioClip(path);
+			}
+			if (path == "AudioSource_BGM")
+			{
+				return EngineHost.Prefab(path, typeof(AudioSource));
+			}
 			return new Texture2D(path);
 		}
 	}

@@ -30,6 +30,9 @@ Options:
   --input-file FILE   the same steps read from a file
   --prefs FILE        the file that keeps the saved settings and progress
                       (default: $HOME/.local/share/ValleRa/PlayerPrefs.txt)
+  --obb-folder DIR    the folder that stands for the phone's external storage, where the boot
+                      scene looks for the game's data file (main.*.obb); an empty DIR means no
+                      external storage (default: the player's obb folder, which holds one)
   --quiet             print only scene changes, errors and the last screen
   --help              this text";
 
@@ -40,6 +43,7 @@ Options:
 			string input = "";
 			string prefs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".local", "share", "ValleRa", "PlayerPrefs.txt");
 			bool quiet = false;
+			string obbFolder = Path.Combine(AppContext.BaseDirectory, "obb");
 			for (int i = 0; i < args.Length; i++)
 			{
 				string a = args[i];
@@ -70,6 +74,10 @@ Options:
 					prefs = next;
 					i++;
 					break;
+				case "--obb-folder":
+					obbFolder = next;
+					i++;
+					break;
 				case "--quiet":
 					quiet = true;
 					break;
@@ -78,6 +86,7 @@ Options:
 					return 2;
 				}
 			}
+			GooglePlayDownloader.ExpansionFolder = obbFolder;
 			Host host = new Host(Console.Out, prefs);
 			host.PrintChanges = !quiet;
 			if (!host.Start(scene))

@@ -11,11 +11,12 @@ namespace ValleRaPlayer
 		/// <summary>The first scene of the game, as the phone starts it.</summary>
 		public const string First = "DownloadObb";
 
-		/// <summary>Scene name: the scripts on its scene object, then the scripts on its main camera.</summary>
+		/// <summary>Scene name: the scripts on its scene object, then the scripts on its main camera, then (if any)
+		/// the scene's sound objects, each an object of that name with an AudioSource holding a clip of that name.</summary>
 		private static readonly Dictionary<string, string[][]> table = new Dictionary<string, string[][]>
 		{
-			{ "DownloadObb", new[] { new[] { "DownloadObb" }, new string[0] } },
-			{ "InitScreen", new[] { new[] { "InitScreen" }, new string[0] } },
+			{ "DownloadObb", new[] { new[] { "DownloadObb" }, new string[0], new[] { "flyby" } } },
+			{ "InitScreen", new[] { new[] { "InitScreen" }, new string[0], new[] { "flyby", "StartSound" } } },
 			{ "MainScreen", new[] { new[] { "MainScreen" }, new[] { "ObjectViewerCamera" } } },
 			{ "DetailScreen", new[] { new[] { "DetailScreen" }, new string[0] } },
 			{ "OptionsScreen", new[] { new[] { "OptionsScreen" }, new string[0] } },
@@ -38,7 +39,7 @@ namespace ValleRaPlayer
 				return false;
 			}
 			List<Type> types = new List<Type>();
-			foreach (string[] group in scripts)
+			foreach (string[] group in new[] { scripts[0], scripts[1] })
 			{
 				foreach (string script in group)
 				{
@@ -63,6 +64,14 @@ namespace ValleRaPlayer
 			foreach (string script in scripts[1])
 			{
 				Placeholders.Fill(camera.AddComponent(GameType(script)));
+			}
+			for (int i = 2; i < scripts.Length; i++)
+			{
+				foreach (string sound in scripts[i])
+				{
+					GameObject soundObject = new GameObject(sound);
+					soundObject.AddComponent<AudioSource>().clip = new AudioClip(sound);
+				}
 			}
 			return true;
 		}

@@ -6,7 +6,7 @@ using static ValleRa.Coordinates;
 
 namespace ValleRa
 {
-	public class AppGlobals
+	public partial class AppGlobals
 	{
 		public const int UISubviewPickerMaxItems = 8;
 		public const float MaxElapsedTime = 0.1f;

@@ -198,13 +198,41 @@ namespace UnityEngine
 			EndOfFrame();
 		}
 
-		/// <summary>Tells every script that the application was paused or resumed, as a phone does.</summary>
+		/// <summary>Tells every script that the application was paused or resumed, as a phone does: focus is lost
+		/// before the pause and comes back after the resume.</summary>
 		public static void SendApplicationPause(bool paused)
 		{
+			if (paused)
+			{
+				Send("OnApplicationFocus", false);
+			}
 			foreach (MonoBehaviour mb in Behaviours())
 			{
 				mb.SendMessageInternal("OnApplicationPause", paused);
 			}
+			if (!paused)
+			{
+				Send("OnApplicationFocus", true);
+			}
+		}
+
+		private static void Send(string message, bool value)
+		{
+			foreach (MonoBehaviour mb in Behaviours())
+			{
+				mb.SendMessageInternal(message, value);
+			}
+		}
+
+		/// <summary>A prefab as Resources.Load gives it: an object with those components that is not in the scene.</summary>
+		public static GameObject Prefab(string name, params Type[] components)
+		{
+			GameObject go = GameObject.CreateAsset(name);
+			foreach (Type type in components)
+			{
+				go.AddComponentInternal((Component)Activator.CreateInstance(type));
+			}
+			return go;
 		}
 
 		/// <summary>Ends the program as Unity does: scripts hear OnApplicationQuit and PlayerPrefs are written.</summary>

@@ -116,6 +116,13 @@ namespace UnityEngine
 			this.name = name;
 		}
 
+		internal static GameObject CreateAsset(string name)
+		{
+			GameObject go = new GameObject(name, false);
+			go.AddComponentInternal(new Transform());
+			return go;
+		}
+
 		public Transform transform { get { return (Transform)components[0]; } }
 
 		public GameObject gameObject { get { return this; } }
