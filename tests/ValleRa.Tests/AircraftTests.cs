@@ -4,7 +4,6 @@ using Xunit;
 namespace ValleRa.Tests
 {
 	/// <summary>The aircraft database: the roster, its lookups and year filter, the definitions of every naming family, the spec texts.</summary>
-	[Collection("Database")]
 	public class AircraftTests
 	{
 		[Fact]

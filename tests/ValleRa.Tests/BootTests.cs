@@ -7,7 +7,6 @@ using Xunit;
 namespace ValleRa.Tests
 {
 	/// <summary>The boot scene (DownloadObb) as the player runs it, and the menu toolkit it rests on.</summary>
-	[Collection("Engine")]
 	public class BootTests
 	{
 		private static Host NewHost(string obbFolder)

@@ -3,6 +3,9 @@ using ValleRa.Math;
 using ValleRa.Physics;
 using Xunit;
 
+// The game keeps its catalogues, its engine and its settings in static state, as Unity scripts do: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ValleRa.Tests
 {
 	/// <summary>The math and physics core the flight model stands on.</summary>

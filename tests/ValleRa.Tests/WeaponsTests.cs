@@ -7,7 +7,6 @@ namespace ValleRa.Tests
 	/// <summary>The weapon catalogue, the gun registry and the definitions they hand to callers.</summary>
 	/// <remarks>The registries fill themselves on first use, on the game's one thread: no test that
 	/// fills them runs beside another.</remarks>
-	[Collection("Database")]
 	public class WeaponsTests
 	{
 		[Fact]
