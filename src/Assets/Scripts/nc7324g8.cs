@@ -7,7 +7,7 @@ namespace ValleRa {
 	/// <summary>
 	/// This class stores the global variables used by the game
 	/// </summary>
-	public class GameSettings
+	public partial class GameSettings
 	{
 		//This class holds global variables for setting the player options for sound volume, music volume, etc.
 

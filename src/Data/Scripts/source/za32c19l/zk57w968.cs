@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace ValleRa
 {
-	public abstract class zk57w968
+	public abstract partial class zk57w968
     {
 		public int d081pri4 = 1;
 		public string ov8a8464;

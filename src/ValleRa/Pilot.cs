@@ -1,0 +1,9 @@
+namespace ValleRa
+{
+	/// <summary>
+	/// A pilot of the mission, as the statistics are asked about it.
+	/// </summary>
+	public class Pilot
+	{
+	}
+}
