@@ -21,6 +21,12 @@ namespace ValleRaPlayer
 			{ "DetailScreen", new[] { new[] { "DetailScreen" }, new string[0] } },
 			{ "OptionsScreen", new[] { new[] { "OptionsScreen" }, new string[0] } },
 			{ "DebriefScreen", new[] { new[] { "DebriefScreen" }, new string[0] } },
+			// the flight scenes that the menus start (MissionController.GetMissionName), the chase camera on the main camera
+			{ "Mission01", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
+			{ "Mission02", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
+			{ "Mission03", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
+			{ "Mission04", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
+			{ "Mission05", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
 		};
 
 		/// <summary>Why the last scene asked for could not be built, or null.</summary>

@@ -5,7 +5,7 @@ using static ValleRa.Coordinates;
 using ValleRa.Math;
 using Quaternion = UnityEngine.Quaternion;
 
-public class ObjectViewerCamera : MonoBehaviour
+public partial class ObjectViewerCamera : MonoBehaviour
 {
 	public const float MaxDistance = 2f;
 	

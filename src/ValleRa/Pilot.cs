@@ -5,5 +5,8 @@ namespace ValleRa
 	/// </summary>
 	public class Pilot
 	{
+		/// <summary>The level that the help messages compare with the campaign's: for an aircraft of the menus (UIYearData),
+		/// the year it enters service.</summary>
+		public int currentLevel;
 	}
 }

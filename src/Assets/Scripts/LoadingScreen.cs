@@ -70,7 +70,7 @@ namespace ValleRa
 			else
 				_type = 0;
 
-			return _type == 2 || _type == 5;
+			return _type == 1;
 		}
 
 		public static PromptData GetPromptData(UIYearData iYD)

@@ -33,6 +33,12 @@ namespace ValleRa
 			set { GameSettings.playerAircraftIndex = value; }
 		}
 
+		/// <summary>The main menu's hangar environment (the first, 0).</summary>
+		public static int MenuEnvironment;
+
+		/// <summary>The main menu's weather (the first, 0).</summary>
+		public static int MenuWeather;
+
 		/// <summary>The roster index of the player's aircraft.</summary>
 		public static int PlayerAircraftIndex
 		{

@@ -522,7 +522,7 @@ public partial class DetailScreen : MonoBehaviour
                 infoOut.y = infoIn.y;
                 if (selectedDetails.variable_cycle)
                 {
-                    GUI.Label(infoOut, Round1000DisplayFeetL(selectedDetails.max_thrust * NtoLBF) + " lbf dry, " + Round1000DisplayFeetL(selectedDetails.military_thrust * NtoLBF) + " lbf AB");
+                    GUI.Label(infoOut, Round1000DisplayFeetL(selectedDetails.military_thrust * NtoLBF) + " lbf dry, " + Round1000DisplayFeetL(selectedDetails.max_thrust * NtoLBF) + " lbf AB");
                 }
                 else
                 {

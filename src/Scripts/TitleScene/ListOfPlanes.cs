@@ -22,6 +22,14 @@ namespace ValleRa
 		}
 
 		/// <summary>
+		/// The aircraft at a roster index, as the detail sheet reads it.
+		/// </summary>
+		public static AircraftDetails GetDetailsForAircraftIndex(int index)
+		{
+			return new AircraftDetails(index);
+		}
+
+		/// <summary>
 		/// The next kept aircraft, wrapping to the first.
 		/// </summary>
 		public static int GetSelectedAircraftLeftToRight(int index)

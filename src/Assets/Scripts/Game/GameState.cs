@@ -3,7 +3,7 @@ namespace ValleRa
 	/// <summary>
 	/// The state of the flight (tu01pcmf) under the names that the flight HUD and the missiles use.
 	/// </summary>
-	public class GameState
+	public partial class GameState
 	{
 		/// <summary>The flight is paused.</summary>
 		public static bool IsPaused

@@ -3,7 +3,7 @@ using ValleRa.Environment;
 using ValleRa.Math;
 namespace ValleRa
 {
-	public class liqp5wia : u1197ex3
+	public partial class liqp5wia : u1197ex3
 	{
 		private const double RatingAltitude = 3000.0;
 		private const double RatingMach = 0.6;
@@ -1109,7 +1109,7 @@ namespace ValleRa
 			}
 			this.k958kly2.Set(0.1, 0.0, values, false);
 		}
-		public class xxv1k88e
+		public partial class xxv1k88e
 		{
 			public double o7029511;
 			public double wi561m4o;

@@ -150,21 +150,23 @@ namespace ValleRa
 		}
 		private static bool Initialize()
 		{
-			return false;
+			return AdNetwork.AdInterstitial.Init();
 		}
 		private static void Prepare()
 		{
+			AdNetwork.AdInterstitial.Load();
 		}
 		private static void Release()
 		{
+			AdNetwork.AdInterstitial.Release();
 		}
 		private static void Show()
 		{
-
+			AdNetwork.AdInterstitial.Show();
 		}
 		private static bool IsReady()
 		{
-			return false;
+			return AdNetwork.AdInterstitial.IsReady();
 		}
 		private static void SetState(bool state)
 		{

@@ -186,19 +186,23 @@ namespace ValleRa
 		}
 		public static float e501z4tn()
 		{
-			return 0;
+			return AdNetwork.AdBanner.Height();
 		}
 		private static void StartSession()
 		{
+			AdNetwork.AdBanner.Start();
 		}
 		private static void StopSession()
 		{
+			AdNetwork.AdBanner.Stop();
 		}
 		private static void ReloadSession()
 		{
+			AdNetwork.AdBanner.Reload();
 		}
 		private static void NotifyExit()
 		{
+			AdNetwork.AdBanner.Close();
 		}
 	}
 }

@@ -22,6 +22,14 @@ namespace ValleRa
 		}
 
 		/// <summary>
+		/// The aircraft at a roster index, as the main menu reads it.
+		/// </summary>
+		public static AircraftInstance Get(int index)
+		{
+			return new AircraftInstance(index);
+		}
+
+		/// <summary>
 		/// The roster index of the aircraft with the name, -1 if none.
 		/// </summary>
 		public static int IndexOf(string name)

@@ -432,7 +432,7 @@ public partial class MainScreen : MonoBehaviour {
 
     int GetMaxYearLimit()
     {
-        bool noYearLimit = Settings.HasKey("DisableYearLimit");
+        bool noYearLimit = Settings.GetBool("DisableYearLimit");
         int maxPossY = PlayerData.CurrentYear;
 
         if (noYearLimit || Campaigns.IsComplete() || PlayerData.IsUnlimited())
@@ -444,7 +444,7 @@ public partial class MainScreen : MonoBehaviour {
 
     void ApplyYearFilter()
     {
-        bool displayFull = Settings.HasKey("DisplayFullList");
+        bool displayFull = Settings.GetBool("DisplayFullList");
 
         int maxPossibleYear = GetMaxYearLimit();
         AircraftList.Filter(maxPossibleYear, displayFull, 0);

@@ -451,7 +451,7 @@ namespace ValleRa
 
 		private static string MakeTransactionID(string item_id)
 		{
-			return null;
+			return Billing.BillingStore.NewOrder(item_id);
 		}
 
 		private static string ParseReceipt(string receipt)
@@ -467,7 +467,16 @@ namespace ValleRa
 		private static bool ConnectStore()
 		{
 			ready = true;
+			Billing.BillingStore.Connect(STORE_KEY, OnStoreAnswer);
 			return false;
+		}
+
+		/// <summary>
+		/// ストアの応答：支払い済みなら購入済み、未払いなら無効
+		/// </summary>
+		private static void OnStoreAnswer(string tid, bool paid)
+		{
+			OnPurchaseResult(tid, paid ? Result.Purchased : Result.InvalidInfo);
 		}
 
 		private static void StartPurchase()
@@ -476,10 +485,12 @@ namespace ValleRa
 
 		private static void FinishTransaction()
 		{
+			Billing.BillingStore.Finish(transaction_id);
 		}
 
 		private static void SendPurchaseRequest()
 		{
+			Billing.BillingStore.Purchase(transaction_id);
 		}
 
 		private static void RestoreTransactions()

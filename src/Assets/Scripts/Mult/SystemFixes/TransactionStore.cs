@@ -112,6 +112,7 @@ namespace ValleRa
 				List<string> loaded_tids = DecodeTidsThread(tids_sig);
 				if (loaded_tids != null)
 				{
+					tid_length = CountTransactionIDs();
 					foreach (string tid in loaded_tids)
 					{
 						if (AddTransactionID(tid))

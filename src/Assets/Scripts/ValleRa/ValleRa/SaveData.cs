@@ -36,6 +36,24 @@ namespace ValleRa
 			return GameSettings.GetString(key);
 		}
 
+		/// <summary>Today, as a day number of the progress (GameBase.GetDayNumber).</summary>
+		public static int GetRealDate()
+		{
+			return GameBase.GetDayNumber();
+		}
+
+		/// <summary>The day that the saved progress dates from: the day of the first play.</summary>
+		public static int GetDisplayDate()
+		{
+			return GameBase.firstPlayDay;
+		}
+
+		/// <summary>The name of the campaign that the saved progress plays.</summary>
+		public static string GetCampaign()
+		{
+			return GameBase.campaignName;
+		}
+
 		/// <summary>Experience points.</summary>
 		public int experience
 		{

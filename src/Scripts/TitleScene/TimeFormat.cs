@@ -1,0 +1,13 @@
+namespace ValleRa
+{
+	/// <summary>
+	/// Times as the screens print them: the mission timer's "m:ss" (wvij2qz2.on252611).
+	/// </summary>
+	public class TimeFormat
+	{
+		public static string FormatTime(double Seconds)
+		{
+			return wvij2qz2.on252611(Seconds);
+		}
+	}
+}
