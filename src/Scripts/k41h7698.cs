@@ -3,7 +3,7 @@ using ValleRa.Physics;
 namespace ValleRa
 {
     // Class is how all game objects are represented to the sensor simulation
-    public class k41h7698
+    public partial class k41h7698
     {
         public k41h7698(k41h7698 other)
         {

@@ -274,7 +274,7 @@ namespace ValleRa.Physics
         public Vector3D GetLocalBodyAcceleration(Vector3D BodyOffset)
         {
             return bodyAcceleration + (angularAcceleration ^ BodyOffset) +
-                                      (angularVelocity ^ BodyOffset ^ BodyOffset);
+                                      (angularVelocity ^ (angularVelocity ^ BodyOffset));
         }
         public Vector3D GetLocalVelocity(Vector3D BodyOffset)
         {
@@ -283,7 +283,7 @@ namespace ValleRa.Physics
         public Vector3D GetLocalAcceleration(Vector3D BodyOffset)
         {
             return orientation * (bodyAcceleration + (angularAcceleration ^ BodyOffset) +
-                                                     (angularVelocity ^ BodyOffset ^ BodyOffset));
+                                                     (angularVelocity ^ (angularVelocity ^ BodyOffset)));
         }
         public void Update(double DeltaT)
         {

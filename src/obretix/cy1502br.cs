@@ -46,3 +46,24 @@ namespace ValleRa
         }
     }
 }
+
+namespace ValleRa
+{
+    /// <summary>
+    /// MissileState under the names its callers use.
+    /// </summary>
+    public class cy1502br : MissileState
+    {
+        /// <summary>
+        /// LaunchMode, the mode a store is launched with (ControlInput.Mode, handed to the launch). The
+        /// player's controls keep the default, Normal; the AI's good shot is Scripted (a certain hit),
+        /// its rushed one Unguided (RadarMissileEvasion, AiControls.LaunchMode).
+        /// </summary>
+        public enum z0j0xpux
+        {
+            puq05o4t = LaunchMode.Normal,
+            aybf2m3c = LaunchMode.Unguided,
+            a7gr0853 = LaunchMode.Scripted
+        }
+    }
+}

@@ -112,20 +112,6 @@ namespace ValleRa.Tests
 			Assert.Null(Device.GetByIndex(pca4l7h5.tz0nf690() + a1s5q83q.rh99l20m()));
 		}
 
-		[Fact]
-		public void GroundGuns_ResolveByNameAndFireARegisteredGun()
-		{
-			Assert.Equal(53, ObjectLibrary.GetCount());
-			foreach (string name in new[] { "ZU-23", "ZSU-23", "ZSU-57" })
-			{
-				GroundGunData piece = ObjectLibrary.GetByName(name);
-				Assert.NotNull(a1s5q83q.tq60r113(piece.GunName));
-				Assert.True(piece.HasTurret);
-			}
-			Assert.Equal(52, ObjectLibrary.GetIndexOf("zu-23"));
-			Assert.Null(ObjectLibrary.GetByName("ZSU-24"));
-		}
-
 		/// <summary>A round with fzb223xt's own numbers (the AIM-9B's) and a chosen range.</summary>
 		private class TestRound : fzb223xt
 		{

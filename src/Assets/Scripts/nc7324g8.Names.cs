@@ -11,5 +11,11 @@ namespace ValleRa
 			get { return GameSettings.musicVolume; }
 			set { GameSettings.musicVolume = value; }
 		}
+
+		/// <summary>The player works the rudder himself (the flight model's rudder input).</summary>
+		public static bool nla503i4
+		{
+			get { return GameSettings.rudder; }
+		}
 	}
 }

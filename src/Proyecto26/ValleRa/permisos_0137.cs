@@ -1,8 +1,8 @@
 namespace ValleRa
 {
-	public class ControlInput
+	public partial class ControlInput
 	{
-		public struct RampedValue
+		public partial struct RampedValue
 		{
 			public double Target;
 

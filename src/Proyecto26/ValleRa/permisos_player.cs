@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-	public class AISkill
+	public partial class AISkill
 	{
 		public enum SkillLevel
 		{
@@ -14,7 +14,7 @@ namespace ValleRa
 			Count = 5
 		}
 
-		public class SkillSettings
+		public partial class SkillSettings
 		{
 			public double ReactionTime;
 

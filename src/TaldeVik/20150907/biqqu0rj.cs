@@ -154,3 +154,13 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// RadarMissileEvasion under the name CombatAI uses.
+	/// </summary>
+	public class biqqu0rj : RadarMissileEvasion
+	{
+	}
+}

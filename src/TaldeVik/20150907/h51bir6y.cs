@@ -3,7 +3,7 @@ using ValleRa.Physics;
 
 namespace ValleRa
 {
-	public abstract class EvasiveManeuver
+	public abstract partial class EvasiveManeuver
 	{
 		public m49ool7v controller;
 

@@ -29,3 +29,13 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// ExtendAwayManeuver under the name CombatAI uses.
+	/// </summary>
+	public class psft47ox : ExtendAwayManeuver
+	{
+	}
+}

@@ -75,3 +75,13 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// ZoomClimbManeuver under the name CombatAI uses.
+	/// </summary>
+	public class q56lepja : ZoomClimbManeuver
+	{
+	}
+}

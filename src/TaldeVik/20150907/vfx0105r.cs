@@ -75,3 +75,13 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// BreakTurnManeuver under the name CombatAI uses.
+	/// </summary>
+	public class vfx0105r : BreakTurnManeuver
+	{
+	}
+}

@@ -29,3 +29,13 @@ namespace ValleRa
 		}
 	}
 }
+
+namespace ValleRa
+{
+	/// <summary>
+	/// DiveAwayManeuver under the name CombatAI uses.
+	/// </summary>
+	public class zi4mh898 : DiveAwayManeuver
+	{
+	}
+}

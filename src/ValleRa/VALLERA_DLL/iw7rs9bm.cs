@@ -229,6 +229,8 @@ namespace ValleRa
 
 namespace ValleRa
 {
+	using ValleRa.Physics;
+
 	/// <summary>
 	/// SensorMath under the names its callers use.
 	/// </summary>
@@ -252,10 +254,64 @@ namespace ValleRa
 			return IsNeitherType5Nor7(sensor);
 		}
 
-		/// <summary>IsRadarType: the types 1 to 4 (infrared seekers).</summary>
+		/// <summary>IsRadarType: the types 1 to 4 (infrared seekers, despite the name).</summary>
 		public static bool w7ng110d(fzb223xt sensor)
 		{
 			return IsRadarType(sensor);
+		}
+
+		/// <summary>IsType5Or6: semi-active and active radar seekers, which need the launcher's radar lock.</summary>
+		public static bool s8z6ecur(fzb223xt sensor)
+		{
+			return IsType5Or6(sensor);
+		}
+
+		/// <summary>IsType8: TV and imaging seekers (the HUD's electro-optical tag).</summary>
+		public static bool o2fj0v68(fzb223xt sensor)
+		{
+			return IsType8(sensor);
+		}
+
+		/// <summary>IsType9: anti-radiation seekers (they need a radar to home on).</summary>
+		public static bool pj0gb242(fzb223xt sensor)
+		{
+			return IsType9(sensor);
+		}
+
+		/// <summary>HasType: guided, so a station waits the lock time between launches.</summary>
+		public static bool x0zp12p9(fzb223xt sensor)
+		{
+			return HasType(sensor);
+		}
+
+		/// <summary>GetDetectionFactor.</summary>
+		public static double b6cxg94d(fzb223xt sensor, RigidBody observer, RigidBody target, double rangeScale)
+		{
+			return GetDetectionFactor(sensor, observer, target, rangeScale);
+		}
+
+		/// <summary>GetRangeFactor.</summary>
+		public static double g2tk4068(fzb223xt sensor, double range, double rangeScale)
+		{
+			return GetRangeFactor(sensor, range, rangeScale);
+		}
+
+		/// <summary>GetAspectFactor: the target's aspect.</summary>
+		public static double q98494e8(fzb223xt sensor, double aspect)
+		{
+			return GetAspectFactor(sensor, aspect);
+		}
+
+		/// <summary>GetConeFactor: the target's place in the seeker's cone.</summary>
+		public static double h3d67552(fzb223xt sensor, double cosine)
+		{
+			return GetConeFactor(sensor, cosine);
+		}
+
+		/// <summary>GetAngleFactor: the launcher's load factor.</summary>
+		public static double z605cdz8(fzb223xt sensor, double angle)
+		{
+			return GetAngleFactor(sensor, angle);
 		}
 	}
 }

@@ -57,6 +57,21 @@ public static class AircraftInfo
 	}
 }
 
+/// <summary>
+/// The nations of k3xs0is5.vw7djewh under the names that the 1959 ground-unit definitions use.
+/// </summary>
+public static class Loadouts
+{
+	public static class Nation
+	{
+		public const k3xs0is5.vw7djewh RAF = k3xs0is5.vw7djewh.RAF;
+		public const k3xs0is5.vw7djewh SOVIET = k3xs0is5.vw7djewh.SOVIET;
+		public const k3xs0is5.vw7djewh USAF = k3xs0is5.vw7djewh.USAF;
+		public const k3xs0is5.vw7djewh USMC = k3xs0is5.vw7djewh.USMC;
+		public const k3xs0is5.vw7djewh WGERMANY = k3xs0is5.vw7djewh.WGERMANY;
+	}
+}
+
 namespace ValleRa
 {
 	/// <summary>
@@ -96,6 +111,19 @@ namespace ValleRa
 		public static class Side
 		{
 			public const k3xs0is5.vw7djewh SOVIET = k3xs0is5.vw7djewh.SOVIET;
+		}
+	}
+
+	/// <summary>
+	/// The nations of k3xs0is5.vw7djewh under the names that the pvidb5pw ground-unit definitions use.
+	/// </summary>
+	public static class NationData
+	{
+		public static class Nation
+		{
+			public const k3xs0is5.vw7djewh SOVIET = k3xs0is5.vw7djewh.SOVIET;
+			public const k3xs0is5.vw7djewh USAF = k3xs0is5.vw7djewh.USAF;
+			public const k3xs0is5.vw7djewh USMC = k3xs0is5.vw7djewh.USMC;
 		}
 	}
 }

@@ -245,7 +245,7 @@ namespace ValleRa
         {
           if (!targetArmed)
             attack = true;
-          else if (!targetHasMissiles && distanceSquared > 2000.0 && (double) this.skill >= 2.0)
+          else if (!targetHasMissiles && distanceSquared > 2000.0 * 2000.0 && (double) this.skill >= 2.0)
             attack = true;
           else if (angleOffset > 0.966)
             attack = true;

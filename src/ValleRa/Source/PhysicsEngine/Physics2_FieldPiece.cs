@@ -2,7 +2,7 @@ using ValleRa.Math;
 
 namespace ValleRa
 {
-    public class GroundObjectData : u1197ex3
+    public partial class GroundObjectData : u1197ex3
     {
         public int modelIndex;
         public GroundObjectClass objectClass;
@@ -106,7 +106,10 @@ namespace ValleRa
             Vehicle,
             AntiAircraftGun,
             MissileSite,
-            Other
+            Other,
+            AAA = AntiAircraftGun,
+            SAM = MissileSite,
+            Radar = Other
         }
     }
 }

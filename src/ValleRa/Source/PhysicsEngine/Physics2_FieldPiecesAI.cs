@@ -3,7 +3,7 @@ using ValleRa.Physics;
 
 namespace ValleRa
 {
-    public class FieldPieceAI
+    public partial class FieldPieceAI
     {
         public GroundObjectData data;
         public mju27m98 state;

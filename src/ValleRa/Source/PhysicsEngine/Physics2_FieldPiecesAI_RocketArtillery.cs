@@ -35,7 +35,7 @@ namespace ValleRa
                 var v = owner.target - owner.body;
                 double magnitude = v.GetMagnitude();
                 double flightTime = magnitude * owner.data.gun.b7aj92h6;
-                double dropTime = flightTime * Misc.Clamp(0.0, 1.0, 1.0 + 0.05 * System.Convert.ToDouble(10 - rangeErrorSteps));
+                double dropTime = flightTime * Misc.Clamp(0.0, 1.0, 1.0 - 0.05 * System.Convert.ToDouble(10 - rangeErrorSteps));
                 v.z += 0.5 * dropTime * dropTime * 9.80665;
                 double leadFactor = Misc.Clamp(0.0, 1.0, 0.1 * System.Convert.ToDouble(leadErrorSteps));
                 if (leadFactor > 0.0)

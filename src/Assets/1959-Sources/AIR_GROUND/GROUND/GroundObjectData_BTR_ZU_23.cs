@@ -28,5 +28,6 @@ public class GroundObjectData_BTR_ZU_23  : GroundObjectData
         guns = new ValleRa.Math.Vector3D[2];
         guns[0] = new ValleRa.Math.Vector3D(-0.12, 1.78, 2.24);
         guns[1] = new ValleRa.Math.Vector3D(0.12, 1.78, 2.24);
+        CalcBoundary();
     }
 }

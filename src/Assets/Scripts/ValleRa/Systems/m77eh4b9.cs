@@ -2,7 +2,7 @@ using ValleRa.Math;
 
 namespace ValleRa
 {
-public class m77eh4b9
+public partial class m77eh4b9
 {
 	public bool j2cdbj08;
 	public bool d8x53828;

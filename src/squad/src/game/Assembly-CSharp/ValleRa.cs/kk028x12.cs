@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class kk028x12
+	public partial class kk028x12
 	{
 		public bool rb2u441g;
 

@@ -1,7 +1,8 @@
 namespace ValleRa
 {
-	// The ObjectLibrary slots GroundGun01 to GroundGun50. No data for them exists in the
-	// project: each is a ground gun known only by its slot name.
+	// The ObjectLibrary slots GroundGun01 to GroundGun50 (ObjectLibrary is the ground-unit catalogue,
+	// GroundGunData is GroundObjectData). No data for them exists in the project: each is a unit known
+	// only by its slot name, with no years in service (its last year is 0), so no mission fields one.
 
 	public class GroundGun01 : GroundGunData
 	{

@@ -3,7 +3,7 @@ using ValleRa.Physics;
 
 namespace ValleRa
 {
-    public class ArtilleryInfantryGun
+    public partial class ArtilleryInfantryGun
     {
         public readonly GunState State;
         public readonly GroundGunData Data;
@@ -51,7 +51,7 @@ namespace ValleRa
         }
     }
 
-    public class GunState
+    public partial class GunState
     {
         public bool IsDestroyed;
         public double Damage;
@@ -66,7 +66,7 @@ namespace ValleRa
         public bool IsSuppressed;
     }
 
-    public class MuzzleLocator
+    public partial class MuzzleLocator
     {
         private GroundGunData data;
         private GunTurret turret;
