@@ -224,21 +224,91 @@ namespace ValleRaPlayer
 		/// <summary>The music that the music controller loads by name.</summary>
 		private static readonly string[] music = { "MenuMusic", "InFlightMusic", "DebriefSuccess", "DebriefFail" };
 
+		/// <summary>The flight's sound clips: the engine, gun and explosion bank (dgx5bxy9) and the cockpit sounds
+		/// (SoundManager).</summary>
+		private static readonly string[] flightClips = { "JetEngine", "JetBurner", "merlin", "Cannon", "Vulcan", "BigExplosion",
+			"SmallExplosion", "AirBrakes", "Breathing", "IRgrowl", "IRgrowlLock", "RWRLockSound", "RWRTrackSound", "StallSound",
+			"ObjectHit", "Decoy" };
+
+		/// <summary>The radio voice's clips (vean58bq): one name, or a prefix and a three-digit number.</summary>
+		private static readonly string[] voices = { "T1start", "T1clen", "T1msac", "T1msfl", "A1ckll", "A1bndt", "A1gnat", "A1aaml",
+			"A1saml", "A1kllg" };
+
+		/// <summary>The effects (ParticleEmitterManager) that are trails; the other effects are particle systems.</summary>
+		private static readonly string[] trails = { "Effect_WingtipVortex", "Effect_MissileTrail", "Effect_AircraftExhaustTrail" };
+
 		public static UnityEngine.Object Load(string path)
 		{
 			if (path.StartsWith("InfoFont", StringComparison.Ordinal) || path.StartsWith("HUDFont", StringComparison.Ordinal))
 			{
 				return new Font(path);
 			}
-			if (Array.IndexOf(music, path) >= 0)
+			if (Array.IndexOf(music, path) >= 0 || Array.IndexOf(flightClips, path) >= 0 || IsVoice(path))
 			{
 				return new AudioClip(path);
 			}
-			if (path == "AudioSource_BGM")
+			if (path.StartsWith("AudioSource_", StringComparison.Ordinal))
 			{
 				return EngineHost.Prefab(path, typeof(AudioSource));
 			}
+			if (Array.IndexOf(trails, path) >= 0)
+			{
+				return EngineHost.Prefab(path, typeof(TrailRenderer));
+			}
+			if (path.StartsWith("Effect_", StringComparison.Ordinal))
+			{
+				return EngineHost.Prefab(path, typeof(ParticleSystem));
+			}
+			if (path.StartsWith("Detonator-", StringComparison.Ordinal))
+			{
+				return EngineHost.Prefab(path, typeof(ParticleSystem), typeof(AudioSource));
+			}
+			if (path == "GameObject_Bullet")
+			{
+				return GamePrefab(path, "BulletObject");
+			}
+			if (path == "DecoyObject")
+			{
+				return GamePrefab(path, "DecoyObject", typeof(Renderer));
+			}
+			if (ValleRa.sxc1ihj3.s1b6zns0(path) != null)
+			{
+				return GamePrefab(path, "AircraftObject", typeof(Animation), typeof(AudioSource));
+			}
+			if (ValleRa.WeaponCatalog.GetByName(path) != null)
+			{
+				return GamePrefab(path, "MissileObject", typeof(Renderer));
+			}
+			if (ValleRa.k96g952r.dch5igxu(path) >= 0)
+			{
+				return GamePrefab(path, "GroundObject");
+			}
 			return new Texture2D(path);
+		}
+
+		private static bool IsVoice(string path)
+		{
+			foreach (string voice in voices)
+			{
+				if (path == voice || (path.Length == voice.Length + 3 && path.StartsWith(voice, StringComparison.Ordinal)))
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>A model's prefab: the game's script of that name (when it is in the build) with those components.</summary>
+		private static GameObject GamePrefab(string path, string script, params Type[] components)
+		{
+			List<Type> types = new List<Type>();
+			Type type = Scenes.GameType(script);
+			if (type != null)
+			{
+				types.Add(type);
+			}
+			types.AddRange(components);
+			return EngineHost.Prefab(path, types.ToArray());
 		}
 	}
 }

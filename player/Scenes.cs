@@ -20,7 +20,7 @@ namespace ValleRaPlayer
 			{ "MainScreen", new[] { new[] { "MainScreen" }, new[] { "ObjectViewerCamera" } } },
 			{ "DetailScreen", new[] { new[] { "DetailScreen" }, new string[0] } },
 			{ "OptionsScreen", new[] { new[] { "OptionsScreen" }, new string[0] } },
-			{ "DebriefScreen", new[] { new[] { "DebriefScreen" }, new string[0] } },
+			{ "DebriefScreen", new[] { new[] { "DebriefScreen" }, new string[0], new[] { "StarSound" } } },
 			// the flight scenes that the menus start (MissionController.GetMissionName), the chase camera on the main camera
 			{ "Mission01", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
 			{ "Mission02", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
@@ -28,6 +28,13 @@ namespace ValleRaPlayer
 			{ "Mission04", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
 			{ "Mission05", new[] { new[] { "FlightEngine" }, new[] { "AircraftCamera" } } },
 		};
+
+		/// <summary>The target spawn points that the flight scenes hold (Target_SpawnPoint objects: the kind of unit and the
+		/// place, in scene units of 10 m), around the origin the player's aircraft starts towards.</summary>
+		private static readonly string[] spawnTypes = { "TGT", "TGT", "AAA", "AAA", "SAM", "SAM" };
+
+		private static readonly Vector3[] spawnPlaces = { new Vector3(0f, 0f, 0f), new Vector3(60f, 0f, -40f), new Vector3(40f, 0f, 30f),
+			new Vector3(-50f, 0f, 20f), new Vector3(0f, 0f, 150f), new Vector3(-120f, 0f, -90f) };
 
 		/// <summary>Why the last scene asked for could not be built, or null.</summary>
 		public static string Missing;
@@ -70,6 +77,16 @@ namespace ValleRaPlayer
 			foreach (string script in scripts[1])
 			{
 				Placeholders.Fill(camera.AddComponent(GameType(script)));
+			}
+			if (name.StartsWith("Mission", StringComparison.Ordinal))
+			{
+				for (int i = 0; i < spawnTypes.Length; i++)
+				{
+					GameObject point = new GameObject(spawnTypes[i]);
+					point.transform.position = spawnPlaces[i];
+					Component spawnPoint = point.AddComponent(GameType("Target_SpawnPoint"));
+					spawnPoint.GetType().GetField("SpawnType").SetValue(spawnPoint, spawnTypes[i]);
+				}
 			}
 			for (int i = 2; i < scripts.Length; i++)
 			{

@@ -201,7 +201,7 @@ public partial class ObjectViewerCamera : MonoBehaviour
 
 	public void ResetCamera()
 	{
-		transform.position.Set(0f, 0f, 0f);
+		transform.position = new Vector3(0f, 0f, 0f);
 		transform.Rotate(90, 90, 90);
 
 		if (ContextInput != null)

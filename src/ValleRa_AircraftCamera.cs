@@ -6,7 +6,7 @@ using Random = ValleRa.Math.Random;
 
 #pragma warning disable 1591
 
-public class AircraftCamera : MonoBehaviour {
+public partial class AircraftCamera : MonoBehaviour {
     private const float kMaxDeltaTime = 2f;
     
     public AircraftObject target;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 namespace ValleRa {
-    public class ParticleEmitterManager {
+    public partial class ParticleEmitterManager {
         #region List-Items
         public class DataItem : ItemList.I {
             public GameObject emitter;

@@ -5,7 +5,9 @@ using Coordinates = ValleRa.Coordinates;
 using Math = ValleRa.Math;
 
 namespace ValleRa {
-    public class SoundManager {
+    using FlightData = ValleRa.liqp5wia;
+
+    public partial class SoundManager {
         #region List-Items
         public class DataItem : ItemList.I {
             public AudioClip Clip;

@@ -4,7 +4,7 @@ using ValleRa.Math;
 namespace ValleRa
 {
 
-public class MissionController
+public partial class MissionController
 {
 	public const double MinRange = 600;
 	public const double ShortRange = 2000;

@@ -12,6 +12,11 @@ namespace ValleRa
 		{
 		}
 
+		/// <summary>The ConflictZone weapon controls' form (HUD_IconButton), placed at a Vector2f of the 480x320 screen.</summary>
+		public js0a516a(Texture2D Image, Texture2D ImageHi, float SizeX, float SizeY, TextAnchor Anchor, ValleRa.Math.Vector.Vector2f OnScreenPos) : base(Image, ImageHi, SizeX, SizeY, Anchor, new MenuSlidePosXY.Pos(OnScreenPos.x, OnScreenPos.y))
+		{
+		}
+
 		/// <summary>The button's spare flag (MenuButtonBase.reserved).</summary>
 		public bool j3vkrf1q
 		{
@@ -45,6 +50,18 @@ namespace ValleRa
 		}
 
 		public Rect f9wys0d1()
+		{
+			return GetRect();
+		}
+
+		/// <summary>Draw, as the ConflictZone weapon controls call it.</summary>
+		public bool UpdateButton(GUIStyle Style, bool Active, bool AllowHold)
+		{
+			return Draw(Style, Active, AllowHold);
+		}
+
+		/// <summary>GetRect, as the ConflictZone weapon controls call it.</summary>
+		public Rect getCurrentButtonPosition()
 		{
 			return GetRect();
 		}

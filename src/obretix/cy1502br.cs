@@ -1,13 +1,14 @@
 using UnityEngine;
 namespace ValleRa
 {
-    public class MissileState
+    public partial class MissileState
     {
         public enum MotorPhase
         {
             Idle = 0,
             Launched = 1,
             Boost = 2,
+            Burning = Boost,
             Sustain = 3,
             Burnout = 4
         }

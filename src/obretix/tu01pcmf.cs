@@ -1,22 +1,46 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The state of the flight (Define, owc/Assets/Scripts/Define.cs, holds the same state under readable names, and
-	/// GameState under the flight HUD's names). Define is not in the build yet: it needs the flight engine and the
-	/// mission record; the flight engine (p19f46n8) and the last mission's result (q4elicbm, a MissionController)
-	/// join this class with them.
+	/// The state of the flight under its obfuscated names. Define (owc/Assets/Scripts/Define.cs) holds it under readable
+	/// names, and GameState under the flight HUD's names: one state, kept in Define.
 	/// </summary>
 	public static class tu01pcmf
 	{
 		/// <summary>
 		/// The flight is paused: the simulation does not step.
 		/// </summary>
-		public static bool r36n7b2p;
+		public static bool r36n7b2p
+		{
+			get { return Define.isPaused; }
+			set { Define.isPaused = value; }
+		}
 
 		/// <summary>
 		/// A flight is running (false while aircraft are only shown, as in the menus).
 		/// </summary>
-		public static bool hu973f17;
+		public static bool hu973f17
+		{
+			get { return Define.isGameRunning; }
+			set { Define.isGameRunning = value; }
+		}
+
+		/// <summary>
+		/// The flight engine of the flight running, null in the menus.
+		/// </summary>
+		public static FlightEngine p19f46n8
+		{
+			get { return Define.flightEngine; }
+			set { Define.flightEngine = value; }
+		}
+
+		/// <summary>
+		/// The mission flown now, or the last one flown (its result for the debrief and the awards).
+		/// </summary>
+		public static MissionController q4elicbm
+		{
+			get { return Define.missionRecord; }
+			set { Define.missionRecord = value; }
+		}
 
 		/// <summary>
 		/// The review and store prompt may be offered.

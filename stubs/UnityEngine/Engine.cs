@@ -436,6 +436,9 @@ namespace UnityEngine
 
 		public static NetworkReachability internetReachability { get { return EngineHost.Reachability; } }
 
+		/// <summary>A level asked for is still loading (it loads at the end of the frame).</summary>
+		public static bool isLoadingLevel { get { return EngineHost.pendingLevel != null; } }
+
 		public static void LoadLevel(string name)
 		{
 			EngineHost.pendingLevel = name;

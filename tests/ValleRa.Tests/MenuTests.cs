@@ -158,7 +158,7 @@ namespace ValleRa.Tests
 				host.Run(1);
 			}
 			Assert.Matches("^Mission0[1-5]$", host.Scene);
-			Assert.Equal(Scenes.Missing, "scene " + host.Scene + " is not in the build yet (FlightEngine)");
+			Assert.Null(Scenes.Missing);
 		}
 
 		[Fact]

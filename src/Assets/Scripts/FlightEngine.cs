@@ -4,12 +4,13 @@ using System;
 using System.Collections.Generic;
 using ValleRa;
 using static ValleRa.Coordinates;
+using ValleRaEngine = ValleRa.Coordinates.ValleRaEngine;
 using ValleRa.Environment;
 using ValleRa.Math;
 using Quaternion = UnityEngine.Quaternion;
 using ValleRa.Physics;
 
-public class FlightEngine : MonoBehaviour
+public partial class FlightEngine : MonoBehaviour
 {
     private const double kS = 1000d;
 
@@ -1209,6 +1210,7 @@ public class FlightEngine : MonoBehaviour
             double speed;
 
             Vector3D thrustStep = deltaTime * info.thrust * playerFrame.GetOrientationVectorJ();
+            thrustStep.z -= gravityStep;
 
             while (time < info.burnTime)
             {
@@ -1220,8 +1222,6 @@ public class FlightEngine : MonoBehaviour
                 position += positionStep * velocity;
                 time += deltaTime;
             }
-
-            thrustStep.z -= gravityStep;
 
             while (time < info.timeOfFlight)
             {

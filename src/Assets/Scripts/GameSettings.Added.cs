@@ -8,11 +8,19 @@ namespace ValleRa
 		/// <summary>The roster index of the player's aircraft (its name is the PlayerAircraft setting).</summary>
 		public static int playerAircraftIndex;
 
-		/// <summary>The satellite camera's elevation.</summary>
-		public static float cameraElevation;
+		/// <summary>The flight's tilt input (SatelliteCam) is set up with it as its horizontal sensitivity: sensitivityRoll.</summary>
+		public static float cameraElevation
+		{
+			get { return sensitivityRoll; }
+			set { sensitivityRoll = value; }
+		}
 
-		/// <summary>The satellite camera's distance.</summary>
-		public static float cameraDistance;
+		/// <summary>The flight's tilt input (SatelliteCam) is set up with it as its vertical sensitivity: sensitivityPitch.</summary>
+		public static float cameraDistance
+		{
+			get { return sensitivityPitch; }
+			set { sensitivityPitch = value; }
+		}
 
 		/// <summary>The volume of the radio messages: the sound volume.</summary>
 		public static float radioVolume

@@ -7,6 +7,7 @@ using static ValleRa.Coordinates;
 using ValleRa.Math;
 using Quaternion = UnityEngine.Quaternion;
 using ValleRa.Physics;
+using ValleRaEngine = ValleRa.Coordinates.ValleRaEngine;
 
 /**
 <summary>
@@ -14,7 +15,7 @@ using ValleRa.Physics;
 </summary>
 **/
 [AddComponentMenu("GameObject/GroundObject")]
-public class GroundObject : MonoBehaviour {
+public partial class GroundObject : MonoBehaviour {
 	public const string TypeName = "GroundObject";
 
 	/// <summary>
@@ -509,7 +510,7 @@ public class GroundObject : MonoBehaviour {
 	/// <param name="data">Data.</param>
 	private void SpawnSecondaryMissile(xsrd107f data) {
 		foreach (MissileObject instance in secondaryMissileInstances) {
-			if (instance.jlhuj1r3((fzb223xt)data.jr211x1p)) {
+			if (instance != null && instance.jlhuj1r3((fzb223xt)data.jr211x1p)) {
 				instance.jtwf4h96(targetPlayer, cy1502br.z0j0xpux.a7gr0853);
 				data.ed9jm311();
 				tfe_.wt1g536p(this, instance);

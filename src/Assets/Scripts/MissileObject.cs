@@ -4,9 +4,10 @@ using ValleRa;
 using static ValleRa.Coordinates;
 using ValleRa.Math;
 using ValleRa.Physics;
+using ValleRaEngine = ValleRa.Coordinates.ValleRaEngine;
 
 [AddComponentMenu("GameObject/MissileObject")]
-public class MissileObject : MonoBehaviour
+public partial class MissileObject : MonoBehaviour
 {
 	public const string ObjectName = "MissileObject";
 

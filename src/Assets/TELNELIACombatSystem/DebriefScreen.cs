@@ -153,7 +153,7 @@ public class DebriefScreen : MonoBehaviour
 		float windowWidth = 480;
 		float windowHeight = 320;
 		float buttonSize = 64;
-		bool showReview = ((AppSettingsHelper.accomplishments >= 500) && (debriefMission.kills > 0) &&
+		bool showReview = ((AppSettingsHelper.accomplishments >= 500) && (debriefMission != null) && (debriefMission.kills > 0) &&
 		                   MissionTransitionService.servicesAvailable);
 		float leftSideButtonDistanceX = windowWidth - 5.0f;
 		float leftSideButtonDistanceY = windowHeight - 5.0f;

@@ -9,5 +9,11 @@ namespace ValleRa
 		{
 			return wvij2qz2.on252611(Seconds);
 		}
+
+		/// <summary>The time of a mission's event as the debrief's log prints it ("m:ss").</summary>
+		public static string ConvertSecondsIntoDisplayableText(double Seconds)
+		{
+			return wvij2qz2.on252611(Seconds);
+		}
 	}
 }

@@ -7,7 +7,7 @@ using ValleRa.Physics;
 namespace ValleRa
 {
 	// Class for determining an AI's target
-	public class e29g2o6y
+	public partial class e29g2o6y
 	{
 		// We always cast from object->target (not the opposite), so the angles are
 		// with respect to the object.

@@ -10,7 +10,7 @@ namespace ValleRa
 	// ------------------------------------------------------------
 	// Terrain Height and Line-of-Sight Class
 	// ------------------------------------------------------------
-	public class e5mawy49
+	public partial class e5mawy49
 	{
 		// ----------------------------
 		// Constants

@@ -49,7 +49,7 @@ namespace ValleRa
 	/// <summary>
 	/// UnitDefinition under the names that the unit definitions use.
 	/// </summary>
-	public class u1197ex3 : UnitDefinition
+	public partial class u1197ex3 : UnitDefinition
 	{
 		public enum u13v0x2a
 		{

@@ -1,13 +1,14 @@
 using System;
 using ValleRa;
 using static ValleRa.Coordinates;
+using ValleRaEngine = ValleRa.Coordinates.ValleRaEngine;
 using ValleRa.Math;
 using Quaternion = UnityEngine.Quaternion;
 using ValleRa.Physics;
 using UnityEngine;
 
 [AddComponentMenu("GameObject/AircraftObject")]
-public class AircraftObject : MonoBehaviour
+public partial class AircraftObject : MonoBehaviour
 {
 	public const string tag = "AircraftObject";
 
@@ -1523,6 +1524,10 @@ public class AircraftObject : MonoBehaviour
 
 	private void SetupAnimations()
 	{
+		if (GetComponent<Animation>() == null)
+		{
+			return;
+		}
 		if (GetComponent<Animation>() != null)
 		{
 			GetComponent<Animation>().playAutomatically = false;

@@ -189,7 +189,7 @@ namespace ValleRa
 						weapCount++;
 					}
 					if (pl_aircraftObject.hardpointControllers != null) {
-						weapCount += pl_aircraftObject.hardpointControllers.Length;
+						weapCount += System.Math.Min(2, pl_aircraftObject.hardpointControllers.Length);
 					}
 					if (pl_flightRules.decoyLimit > 0) {
 						weapCount++;
@@ -205,7 +205,7 @@ namespace ValleRa
 																				g_engine.HUD_WeaponGunTexHi);
 							y += scrRectHeight;
 						}
-						if (pl_aircraftObject.hardpointControllers != null) {
+						if (pl_aircraftObject.hardpointControllers != null && pl_aircraftObject.hardpointControllers.Length > 0) {
 							Texture2D texNormal = g_engine.HUD_WeaponSRMTex;
 							Texture2D texHilite = g_engine.HUD_WeaponSRMTexHi;
 							HardpointController hardpointController = pl_aircraftObject.hardpointControllers[0];

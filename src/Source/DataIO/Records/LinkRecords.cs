@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class StationStore
+    public partial class StationStore
     {
         public const string SpecialStoreName = "OD5B1VHJ";
         public const double DelayFraction = 0.2;

@@ -3,6 +3,7 @@ using ValleRa;
 using ValleRa.Math;
 using Quaternion = UnityEngine.Quaternion;
 using static ValleRa.Coordinates;
+using ValleRaEngine = ValleRa.Coordinates.ValleRaEngine;
 
 public partial class MainScreen : MonoBehaviour {
 

@@ -3,7 +3,7 @@ using ValleRa;
 using ValleRa.Math;
 using UnityEngine;
 
-public class BulletObject : MonoBehaviour
+public partial class BulletObject : MonoBehaviour
 {
 	public const String TAG	=	"BulletObject";
 
@@ -40,6 +40,7 @@ public class BulletObject : MonoBehaviour
 		this.owner = attacker.w80j6876;
 		this.trajectory = new wcc5q2dv(missileDef, attacker.r3kld488(), vLaunch);
 		this.isExternalOrigin = attacker.i9e457ih();
+		this.velocityThreshold = missileDef.q6sb7v4i;
 
 		Initgame();
 	}

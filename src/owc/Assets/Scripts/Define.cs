@@ -279,7 +279,7 @@ namespace ValleRa
 	/// <summary>
 	/// 画面を暗転させるクラス
 	/// </summary>
-	public class ScreenFader
+	public partial class ScreenFader
 	{
 		private const float maxStep = 0.1f;
 		private const float fadeDuration = 0.3f;

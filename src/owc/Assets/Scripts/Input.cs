@@ -9,7 +9,7 @@ namespace ValleRa
 	/// <summary>
 	/// 入力インタフェース
 	/// </summary>
-	public abstract class InputBase
+	public abstract partial class InputBase
 	{
 		#region 入力値
 		public float horizontal;

@@ -321,7 +321,7 @@ public class z314t199
 
 	private void PlaceAaaEscort(RigidBody body)
 	{
-		double spacing = 75d * ((double)this.a27bvq6p / (double)this.w0d6yjm8);
+		double spacing = 75d * ((double)this.a27bvq6p / System.Math.Max(1d, this.w0d6yjm8));
 		Vector2D offset = new Vector2D((this.aaaSpawned + 0.5) * spacing, 100d);
 		offset.x += Random.GetRandom(50d);
 		offset.y += Random.GetRandom(250d);

@@ -61,6 +61,16 @@ namespace ValleRa
 			set { GameBase.eventFlags = value; }
 		}
 
+		/// <summary>Progress in the campaign year (scoring missions, 5 advance the year): the ground attack adds targets by it.</summary>
+		public static int r211ky64
+		{
+			get { return GameBase.campaignProgress; }
+			set { GameBase.campaignProgress = value; }
+		}
+
+		/// <summary>Every enemy comes at the highest skill (MissionController.PickVariant). Nothing in the game sets it.</summary>
+		public static bool vm7fzja7;
+
 		/// <summary>The player was signed in to the game service when last looked at.</summary>
 		public static bool rrea6ehz;
 
@@ -89,6 +99,14 @@ namespace ValleRa
 		public static string cm5o54u5()
 		{
 			return GameBase.SaveToString();
+		}
+
+		/// <summary>
+		/// Told the aircraft that the next mission is flown in (Define.CreateMissionRecord). The saved progress (GameBase)
+		/// keeps nothing by aircraft, so there is nothing to record.
+		/// </summary>
+		public static void w106l0s8(liqp5wia aircraft)
+		{
 		}
 
 		/// <summary>Spends a key (a skill point) on an aircraft.</summary>

@@ -11,6 +11,12 @@ namespace ValleRa
 			get { return lx7h6625; }
 		}
 
+		/// <summary>The campaign's title, as the debrief screen names it.</summary>
+		public string name
+		{
+			get { return lx7h6625; }
+		}
+
 		/// <summary>The first year of the campaign.</summary>
 		public int StartYear
 		{

@@ -3,7 +3,7 @@ namespace ValleRa {
 	using UnityEngine;
 	
 	// Base class for the HUD weapon buttons
-	public class GameHUD_WeaponControl {
+	public partial class GameHUD_WeaponControl {
 		
 		public static Color armingTextColor = new Color(1f, 0.6f, 0.1f, 1f);
 		public static Color textBackgroundColor = new Color(0.3f, 0.3f, 0.3f, 1f);

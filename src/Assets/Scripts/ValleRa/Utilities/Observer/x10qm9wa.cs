@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace ValleRa
 {
-public class x10qm9wa
+public partial class x10qm9wa
 {
 	private const double RepeatCooldown = 6d;
 	// ==========================================
@@ -71,7 +71,7 @@ public class x10qm9wa
 
 	public void q2708826(string message, double delay = 0d)
 	{
-		queue.Enqueue(message);
+		pendingMessage = message;
 		pendingDelay = delay;
 	}
 	// ==========================================

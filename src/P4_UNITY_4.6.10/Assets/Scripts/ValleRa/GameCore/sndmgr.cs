@@ -13,7 +13,7 @@ namespace ValleRa
 	// an audio source for them. Audio clips are referenced
 	//  by a 3 character string.
 	// ------------------------------------------------------------
-	public class dgx5bxy9
+	public partial class dgx5bxy9
 	{
 		// Inner Classes...
 		public class pvo4940k : ItemList.I

@@ -4,7 +4,7 @@ using ValleRa.Math;
 
 namespace ValleRa
 {
-	public class cim34964
+	public partial class cim34964
 	{
 		private const double MaxAltitude = 24384;
 

@@ -189,7 +189,7 @@ namespace ValleRa
 					}
 					else
 					{
-						AircraftData targetData = SeekerTarget.aircraftData;
+						liqp5wia targetData = SeekerTarget.aircraftData;
 						double jamFactor = EngineData.CalculateJammingFactor(weapon, targetData.electronics.jammerStrength, SeekerTarget.currentDistance);
 						if (jamFactor < 1)
 							SeekerJammed = true;

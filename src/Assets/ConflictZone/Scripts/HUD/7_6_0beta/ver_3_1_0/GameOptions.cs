@@ -1,0 +1,11 @@
+namespace ValleRa
+{
+	/// <summary>
+	/// The ConflictZone HUD's options.
+	/// </summary>
+	public class GameOptions
+	{
+		/// <summary>The full-screen mask is not drawn: not an option of the game as sold, so the mask is drawn.</summary>
+		public static bool disableScreenMask;
+	}
+}

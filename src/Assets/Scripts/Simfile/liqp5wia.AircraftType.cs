@@ -1,0 +1,51 @@
+global using AircraftType = ValleRa.liqp5wia;
+
+namespace ValleRa
+{
+	/// <summary>
+	/// liqp5wia under the name the flight engine (FlightEngine.cs) gives an aircraft's definition: AircraftType.
+	/// </summary>
+	public partial class liqp5wia
+	{
+		/// <summary>
+		/// the damage that downs the player in this aircraft: its size and survivability factor, which also sets
+		/// the aircraft object's health
+		/// </summary>
+		public double damageThreshold
+		{
+			get { return i7u197z6; }
+		}
+
+		/// <summary>
+		/// the radius that bounds the aircraft, m (blast and hit tests)
+		/// </summary>
+		public double flightSize
+		{
+			get { return ea2zvv71; }
+		}
+
+		/// <summary>
+		/// the loaded mass, kg
+		/// </summary>
+		public double flightMass
+		{
+			get { return izs6k2yl; }
+		}
+
+		/// <summary>
+		/// the prefab of the aircraft's model: its key
+		/// </summary>
+		public string prefab
+		{
+			get { return w644g5m0; }
+		}
+
+		/// <summary>
+		/// the model to fall back to: the definition whose model it reuses
+		/// </summary>
+		public string mdlName
+		{
+			get { return r976kzbt; }
+		}
+	}
+}

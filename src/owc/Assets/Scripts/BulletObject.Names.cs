@@ -1,0 +1,20 @@
+using ValleRa;
+using ValleRa.Math;
+
+/// <summary>
+/// BulletObject under the name FlightEngine.FireGun uses.
+/// </summary>
+public partial class BulletObject
+{
+	/// <summary>Launch: a round fired by an aircraft from a muzzle position.</summary>
+	public void setBullet(jehkl86m round, AircraftObject shooter, Vector3D muzzlePosition)
+	{
+		Launch(round, shooter, muzzlePosition);
+	}
+
+	/// <summary>Launch: a round fired by a ground unit from a muzzle position.</summary>
+	public void setBullet(jehkl86m round, GroundObject shooter, Vector3D muzzlePosition)
+	{
+		Launch(round, shooter, muzzlePosition);
+	}
+}

@@ -1,0 +1,162 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using ValleRa.Physics;
+using ValleRaPlayer;
+using Xunit;
+
+namespace ValleRa.Tests
+{
+	/// <summary>
+	/// Combat in the flight scene as the player runs it: started from the main menu, the player's gun and missile
+	/// against an enemy the mission sends, and a ground unit's fire at the player.
+	/// </summary>
+	public class CombatTests
+	{
+		/// <summary>Boots the game, starts the flight in that aircraft (null: the first one) and runs it until the player flies.</summary>
+		private static FlightEngine StartFlight(Host host, string aircraft)
+		{
+			string obb = Directory.CreateTempSubdirectory("obb").FullName;
+			File.WriteAllText(Path.Combine(obb, "main.1.ValleRa.obb"), "data");
+			GooglePlayDownloader.ExpansionFolder = obb;
+			Assert.True(host.Start(Scenes.First));
+			Assert.True(host.RunUntilScene("MainScreen", 600));
+			host.Run(40);
+			if (aircraft != null)
+			{
+				GameSettings.playerAircraftIndex = sxc1ihj3.c65dj7tj(aircraft);
+			}
+			Tap("startIcon");
+			for (int frame = 0; frame < 400 && (tu01pcmf.p19f46n8 == null || tu01pcmf.p19f46n8.playerFrame == null); frame++)
+			{
+				host.Run(1);
+			}
+			Assert.NotNull(tu01pcmf.p19f46n8.playerFrame);
+			host.Run(10);
+			return tu01pcmf.p19f46n8;
+		}
+
+		/// <summary>A new run forgets the codes GameSettings keeps decrypted in memory and the flight of the last run,
+		/// as a new process would.</summary>
+		private class RestartedSettings : GameSettings
+		{
+			public static void Forget()
+			{
+				code1 = null;
+				code2 = null;
+				code3 = null;
+				isFirstRun = false;
+				Define.isGameRunning = false;
+				Define.isPaused = false;
+				Define.ExitMission();
+			}
+		}
+
+		private static Host NewHost()
+		{
+			GameBase.ResetSaveData();
+			RestartedSettings.Forget();
+			return new Host(TextWriter.Null, Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt"));
+		}
+
+		private static void Tap(string texture)
+		{
+			GuiDraw button = EngineHost.Drawn.Last(d => d.texture == texture);
+			EngineHost.Tap(button.rect.center.x, button.rect.center.y);
+		}
+
+		/// <summary>The mission sends a unit (as MissionController.SpawnEnemy and the ground spawner make one), that far
+		/// ahead of the player; the flight engine puts it into the scene.</summary>
+		private static void SendEnemy(Host host, FlightEngine engine, k41h7698 unit, double distance)
+		{
+			RigidBody player = engine.playerFrame;
+			unit.ks4npznl.d8x53828 = true;
+			unit.a2i8pql7.position = player.position + distance * player.GetOrientationVectorJ();
+			unit.a2i8pql7.SetOrientation(player.GetOrientation());
+			engine.currentMission.CurrentEnemy = unit;
+			engine.currentMission.CurrentEnemyReady = false;
+			host.Run(2);
+		}
+
+		/// <summary>An enemy MiG-17F that far ahead, flying as the player flies.</summary>
+		private static AircraftObject SendMiG(Host host, FlightEngine engine, double distance)
+		{
+			SendEnemy(host, engine, new k41h7698(sxc1ihj3.s1b6zns0("MiG-17F")), distance);
+			AircraftObject enemy = engine.aircraftList.Single(a => a != engine.playerAircraft);
+			enemy.valleRa_BaseBody.SetVelocity(engine.playerFrame.velocity);
+			return enemy;
+		}
+
+		[Fact]
+		public void GunBurst_AtAnEnemyAhead_HitsAndDestroysIt_AndTheMissionScoresTheKill()
+		{
+			Host host = NewHost();
+			FlightEngine engine = StartFlight(host, null);
+			AircraftObject enemy = SendMiG(host, engine, 300.0);
+
+			GuiDraw gun = EngineHost.Drawn.Last(d => d.texture == "HUD_WeaponGunTex");
+			EngineHost.Hold(gun.rect.center.x, gun.rect.center.y, 30);
+			host.Run(50);
+
+			Assert.True(enemy.IsDestroyed());
+			Assert.DoesNotContain(enemy, engine.aircraftList);
+			Assert.Equal(1, engine.currentMission.Kills);
+			Assert.Equal(100, engine.currentMission.Score);
+			f6e47232 kill = engine.currentMission.Events.Single(e => e.ez59q959 == f6e47232.p18e8469.j0q5xxnc);
+			Assert.Equal(engine.playerAircraft.bombDropData[0].jr211x1p, kill.fa98en54);
+		}
+
+		[Fact]
+		public void Missile_LaunchedAtALockedEnemy_FliesToItAndDestroysIt()
+		{
+			Host host = NewHost();
+			FlightEngine engine = StartFlight(host, "F-4E");
+			AircraftObject enemy = SendMiG(host, engine, 1500.0);
+
+			// the seeker locks on, then the missile button fires
+			for (int frame = 0; frame < 200 && !EngineHost.Drawn.Any(d => d.text == "99%"); frame++)
+			{
+				host.Run(1);
+			}
+			Tap("HUD_WeaponSRMTex");
+			host.Run(10);
+			MissileObject missile = engine.missileList.Single(m => m.mIsPlayerMissile);
+			Assert.Same(enemy, missile.mTargetAircraft);
+
+			for (int frame = 0; frame < 400 && !enemy.IsDestroyed(); frame++)
+			{
+				host.Run(1);
+			}
+
+			Assert.True(enemy.IsDestroyed());
+			Assert.DoesNotContain(missile, engine.missileList);
+			Assert.Equal(1, engine.currentMission.Kills);
+			Assert.Same(missile.mDefinition, engine.currentMission.Events.Single(e => e.ez59q959 == f6e47232.p18e8469.j0q5xxnc).fa98en54);
+		}
+
+		[Theory]
+		[InlineData("ZPU-2", 1500.0, 60.0)]
+		[InlineData("SA-8L", 5000.0, 1000.0)]
+		public void GroundUnit_WithThePlayerInRange_FiresAndHitsHim(string name, double distance, double height)
+		{
+			Host host = NewHost();
+			FlightEngine engine = StartFlight(host, null);
+			// a veteran crew on the ground ahead of the player: an AAA gun (the player low), a SAM launcher
+			engine.playerFrame.position.z = height;
+			k41h7698 unit = new k41h7698(k96g952r.m9izmcdp(k96g952r.dch5igxu(name)));
+			unit.unsr6ye4 = (h87890pk.p18e8469)3;
+			SendEnemy(host, engine, unit, distance);
+			Assert.Contains(engine.groundObjList, g => g.groundInfo == unit);
+
+			// it has turned onto him and hit him within 20 s
+			System.Func<f6e47232, bool> hitByIt = e => e.ez59q959 == f6e47232.p18e8469.n1756966 && e.tzwd456w == unit.oua06kq2;
+			for (int frame = 0; frame < 1000 && !engine.currentMission.Events.Any(hitByIt); frame++)
+			{
+				host.Run(1);
+			}
+
+			f13gimnr weapon = unit.oua06kq2.gun ?? (f13gimnr)unit.oua06kq2.missile;
+			Assert.Same(weapon, engine.currentMission.Events.First(hitByIt).fa98en54);
+		}
+	}
+}
