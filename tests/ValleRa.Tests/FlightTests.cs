@@ -11,6 +11,12 @@ namespace ValleRa.Tests
 	/// </summary>
 	public class FlightTests
 	{
+		/// <summary>Each test starts as a new run of the game does: nothing paused.</summary>
+		public FlightTests()
+		{
+			Define.isPaused = false;
+		}
+
 		private const double Step = 0.02;
 
 		[Fact]

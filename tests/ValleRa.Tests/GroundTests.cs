@@ -11,6 +11,12 @@ namespace ValleRa.Tests
 	/// <summary>Ground units: the catalogue of definitions, the mission's choice of units, and the fire control of AAA guns and SAM sites, driven as GroundObject drives them.</summary>
 	public class GroundTests
 	{
+		/// <summary>Each test starts as a new run of the game does: nothing paused.</summary>
+		public GroundTests()
+		{
+			Define.isPaused = false;
+		}
+
 		private const double Step = 0.02;
 
 		/// <summary>The player's aircraft at a bearing (radians from the unit's nose), range and height from a unit at the origin, flying toward it.</summary>
