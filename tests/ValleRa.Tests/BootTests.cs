@@ -59,25 +59,6 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void QuitDialog_ShowsTheNativeAlertAndATapOnQuitAnswersIt()
-		{
-			Host host = NewHost(null);
-			UIViews.Init();
-			DialogBoxConfirmQuit dialog = new DialogBoxConfirmQuit();
-			host.Run(2);
-			Assert.NotNull(Drawn("Are you sure you want to quit?"));
-			Assert.Equal(-1, dialog.Update());
-
-			GuiDraw quit = Drawn("Quit");
-			EngineHost.Tap(quit.rect.center.x, quit.rect.center.y);
-			host.Run(3);
-
-			Assert.Equal(1, dialog.Update());
-			Assert.Null(Drawn("Quit"));
-			UIViews.Exit();
-		}
-
-		[Fact]
 		public void MissionStartFader_BringsTheMusicUpToTheMusicVolume()
 		{
 			NewHost(null);

@@ -25,7 +25,8 @@ namespace ValleRa.Tests
 		{
 			Host host = new Host(TextWriter.Null, Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt"));
 			RestartedSettings.Forget();
-			GameState.inMenus = true;
+			Define.isGameRunning = false;
+			Define.isPaused = false;
 			Define.ExitMission();
 			GameBase.ResetSaveData();
 			CampaignMgr.Select("Attack1");

@@ -19,6 +19,8 @@ namespace ValleRa.Tests
 				code2 = null;
 				code3 = null;
 				isFirstRun = false;
+				// and the unlocked aircraft that the game read from them
+				typeof(r2n56uca).GetField("unlocked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
 			}
 		}
 
@@ -29,6 +31,10 @@ namespace ValleRa.Tests
 			File.WriteAllText(Path.Combine(obb, "main.1.ValleRa.obb"), "data");
 			GooglePlayDownloader.ExpansionFolder = obb;
 			RestartedSettings.Forget();
+			// no flight left running by an earlier game in this process
+			Define.isGameRunning = false;
+			Define.isPaused = false;
+			Define.ExitMission();
 			return new Host(TextWriter.Null, prefs);
 		}
 
@@ -92,6 +98,54 @@ namespace ValleRa.Tests
 			Assert.Equal("Attack1", GameBase.campaignName);
 			Assert.Equal(1954, GameBase.campaignYear);
 			Assert.Equal(1, GameBase.skillPoints);
+		}
+
+		[Fact]
+		public void MainScreen_ArrowsBrowseTheAircraftAKeyUnlocksALockedOneWithoutKeysTheLockSaysWhyAndBackAsksToQuit()
+		{
+			Host host = StartGame(NewPrefs());
+			for (int i = 0; i < 400 && (DrawnTexture("rightIcon") == null || DrawnTexture("rightIcon").rect.xMax > 480f); i++)
+			{
+				host.Run(1);
+			}
+			// (with the full list shown, a minor version of the same aircraft may come next)
+			string first = Title();
+			for (int i = 0; i < 3 && Title() == first; i++)
+			{
+				Tap(DrawnTexture("rightIcon"), host, 60);
+			}
+			Assert.NotEqual(first, Title());
+			for (int i = 0; i < 40 && DrawnTexture("unlockIcon") == null; i++)
+			{
+				Tap(DrawnTexture("rightIcon"), host, 60);
+			}
+			Tap(DrawnTexture("unlockIcon"), host, 30);
+			Assert.Equal(0, GameBase.skillPoints);
+			Assert.NotNull(DrawnTexture("startIcon"));
+
+			// the session's free unlock, then the lock with no keys left
+			while (DrawnTexture("startIcon") != null)
+			{
+				Tap(DrawnTexture("rightIcon"), host, 60);
+			}
+			Tap(DrawnTexture("rewardIcon"), host, 30);
+			Assert.NotNull(DrawnTexture("startIcon"));
+			while (DrawnTexture("startIcon") != null)
+			{
+				Tap(DrawnTexture("rightIcon"), host, 60);
+			}
+			Tap(DrawnTexture("lockIcon"), host, 30);
+			Assert.Contains(EngineHost.Drawn, d => d.text == "You have no keys left to unlock this aircraft.");
+
+			// back closes the message, then asks to quit; Quit ends the app after its quit view
+			EngineHost.PressKey(KeyCode.Escape);
+			host.Run(60);
+			EngineHost.PressKey(KeyCode.Escape);
+			host.Run(10);
+			Assert.NotNull(Drawn("Are you sure you want to quit?"));
+			Tap(Drawn("Quit"), host, 300);
+			Assert.True(EngineHost.QuitRequested);
+			Assert.Empty(EngineHost.Errors);
 		}
 
 		[Fact]

@@ -25,6 +25,8 @@ namespace ValleRa.Tests
 			EngineHost.Reset();
 			RestartedSettings.Forget();
 			GameBase.ResetSaveData();
+			// the boot loads the (empty) progress, as InitScreen does
+			GameBase.LoadFromString("");
 		}
 
 		private static void Restart()
