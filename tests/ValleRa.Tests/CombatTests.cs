@@ -16,9 +16,6 @@ namespace ValleRa.Tests
 		/// <summary>Boots the game, starts the flight in that aircraft (null: the first one) and runs it until the player flies.</summary>
 		private static FlightEngine StartFlight(Host host, string aircraft)
 		{
-			string obb = Directory.CreateTempSubdirectory("obb").FullName;
-			File.WriteAllText(Path.Combine(obb, "main.1.ValleRa.obb"), "data");
-			GooglePlayDownloader.ExpansionFolder = obb;
 			Assert.True(host.Start(Scenes.First));
 			Assert.True(host.RunUntilScene("MainScreen", 600));
 			host.Run(40);
@@ -34,29 +31,6 @@ namespace ValleRa.Tests
 			Assert.NotNull(tu01pcmf.p19f46n8.playerFrame);
 			host.Run(10);
 			return tu01pcmf.p19f46n8;
-		}
-
-		/// <summary>A new run forgets the codes GameSettings keeps decrypted in memory and the flight of the last run,
-		/// as a new process would.</summary>
-		private class RestartedSettings : GameSettings
-		{
-			public static void Forget()
-			{
-				code1 = null;
-				code2 = null;
-				code3 = null;
-				isFirstRun = false;
-				Define.isGameRunning = false;
-				Define.isPaused = false;
-				Define.ExitMission();
-			}
-		}
-
-		private static Host NewHost()
-		{
-			GameBase.ResetSaveData();
-			RestartedSettings.Forget();
-			return new Host(TextWriter.Null, Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt"));
 		}
 
 		private static void Tap(string texture)
@@ -90,7 +64,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void GunBurst_AtAnEnemyAhead_HitsAndDestroysIt_AndTheMissionScoresTheKill()
 		{
-			Host host = NewHost();
+			Host host = NewRun.Player(null);
 			FlightEngine engine = StartFlight(host, null);
 			AircraftObject enemy = SendMiG(host, engine, 300.0);
 
@@ -109,7 +83,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void Missile_LaunchedAtALockedEnemy_FliesToItAndDestroysIt()
 		{
-			Host host = NewHost();
+			Host host = NewRun.Player(null);
 			FlightEngine engine = StartFlight(host, "F-4E");
 			AircraftObject enemy = SendMiG(host, engine, 1500.0);
 
@@ -139,7 +113,7 @@ namespace ValleRa.Tests
 		[InlineData("SA-8L", 5000.0, 1000.0)]
 		public void GroundUnit_WithThePlayerInRange_FiresAndHitsHim(string name, double distance, double height)
 		{
-			Host host = NewHost();
+			Host host = NewRun.Player(null);
 			FlightEngine engine = StartFlight(host, null);
 			// a veteran crew on the ground ahead of the player: an AAA gun (the player low), a SAM launcher
 			engine.playerFrame.position.z = height;

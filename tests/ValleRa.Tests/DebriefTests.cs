@@ -9,26 +9,10 @@ namespace ValleRa.Tests
 	/// <summary>The debrief after a mission, as the player runs it: the result, the progress kept and the awards.</summary>
 	public class DebriefTests
 	{
-		/// <summary>A restart forgets the codes that GameSettings keeps decrypted in memory, as a new process would.</summary>
-		private class RestartedSettings : GameSettings
-		{
-			public static void Forget()
-			{
-				code1 = null;
-				code2 = null;
-				code3 = null;
-			}
-		}
-
 		/// <summary>A player on a new prefs file, with fresh progress in the campaign's first year and no flight.</summary>
 		private static Host NewGame()
 		{
-			Host host = new Host(TextWriter.Null, Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt"));
-			RestartedSettings.Forget();
-			Define.isGameRunning = false;
-			Define.isPaused = false;
-			Define.ExitMission();
-			GameBase.ResetSaveData();
+			Host host = NewRun.Player(null);
 			CampaignMgr.Select("Attack1");
 			CampaignMgr.StartNewCampaign();
 			return host;
@@ -100,8 +84,7 @@ namespace ValleRa.Tests
 
 			// a new run of the game finds the progress kept
 			EngineHost.Reset();
-			RestartedSettings.Forget();
-			GameBase.ResetSaveData();
+			NewRun.Forget();
 			SaveData.Load();
 			Assert.Equal(100, GameBase.experience);
 			Assert.Equal(1, GameBase.campaignProgress);

@@ -10,21 +10,6 @@ namespace ValleRa.Tests
 	/// starts it from the main menu and flies it by the tilt of the device.</summary>
 	public class FlightSceneTests
 	{
-		/// <summary>A new process: GameSettings forgets the codes it keeps decrypted in memory, and no flight runs.</summary>
-		private class RestartedSettings : GameSettings
-		{
-			public static void Forget()
-			{
-				code1 = null;
-				code2 = null;
-				code3 = null;
-				isFirstRun = false;
-				Define.isGameRunning = false;
-				Define.isPaused = false;
-				Define.ExitMission();
-			}
-		}
-
 		/// <summary>The device as the player holds it when the flight starts (top tilted towards the player by 45 degrees),
 		/// then tilted: top further towards the player (pull) or away (push), or rolled right.</summary>
 		private static readonly Vector3 Held = new Vector3(0f, -0.707f, -0.707f);
@@ -38,11 +23,6 @@ namespace ValleRa.Tests
 		/// <summary>Starts the game on fresh saves, taps start in the main menu and runs until the player's aircraft flies.</summary>
 		private static FlightEngine StartFlight(Host host)
 		{
-			GameBase.ResetSaveData();
-			RestartedSettings.Forget();
-			string obb = Directory.CreateTempSubdirectory("obb").FullName;
-			File.WriteAllText(Path.Combine(obb, "main.1.ValleRa.obb"), "data");
-			GooglePlayDownloader.ExpansionFolder = obb;
 			Assert.True(host.Start(Scenes.First));
 			Assert.True(host.RunUntilScene("MainScreen", 500));
 			host.Run(60);
@@ -63,15 +43,10 @@ namespace ValleRa.Tests
 			return engine;
 		}
 
-		private static Host NewHost()
-		{
-			return new Host(TextWriter.Null, Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt"));
-		}
-
 		[Fact]
 		public void Flight_StartedFromTheMainMenu_FliesThePlayersAircraftByTheTilt_PullingClimbsAndSlowsAndRollingTurns()
 		{
-			Host host = NewHost();
+			Host host = NewRun.Player(null);
 			FlightEngine engine = StartFlight(host);
 			AircraftObject player = engine.playerAircraft;
 
@@ -102,7 +77,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void Flight_PushedIntoTheGround_CrashesThePlayer_EndsTheMissionShotDown_AndLoadsTheDebrief()
 		{
-			Host host = NewHost();
+			Host host = NewRun.Player(null);
 			FlightEngine engine = StartFlight(host);
 			MissionController mission = engine.currentMission;
 			EngineHost.SetTilt(Push);

@@ -10,27 +10,10 @@ namespace ValleRa.Tests
 	/// <summary>The flight HUD (GameHUD, its parts and its weapon controls) in the flight scene, as the player flies it.</summary>
 	public class HudTests
 	{
-		/// <summary>A restart forgets the codes that GameSettings keeps decrypted in memory, as a new process would.</summary>
-		private class RestartedSettings : GameSettings
-		{
-			public static void Forget()
-			{
-				code1 = null;
-				code2 = null;
-				code3 = null;
-				isFirstRun = false;
-			}
-		}
-
 		/// <summary>A fresh game started from its first scene to the main menu, then a flight scene in that aircraft.</summary>
 		private static Host StartFlight(string aircraft)
 		{
-			string obb = Directory.CreateTempSubdirectory("obb").FullName;
-			File.WriteAllText(Path.Combine(obb, "main.1.ValleRa.obb"), "data");
-			GooglePlayDownloader.ExpansionFolder = obb;
-			GameBase.ResetSaveData();
-			RestartedSettings.Forget();
-			Host host = new Host(TextWriter.Null, Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt"));
+			Host host = NewRun.Player(null);
 			Assert.True(host.Start(Scenes.First));
 			Assert.True(host.RunUntilScene("MainScreen", 500));
 			host.Run(60);

@@ -10,44 +10,10 @@ namespace ValleRa.Tests
 	/// <summary>The start (DownloadObb, InitScreen) and the menu screens as the player runs them.</summary>
 	public class MenuTests
 	{
-		/// <summary>A restart forgets the codes that GameSettings keeps decrypted in memory, as a new process would.</summary>
-		private class RestartedSettings : GameSettings
-		{
-			public static void Forget()
-			{
-				code1 = null;
-				code2 = null;
-				code3 = null;
-				isFirstRun = false;
-				// and the unlocked aircraft that the game read from them
-				typeof(r2n56uca).GetField("unlocked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-			}
-		}
-
-		/// <summary>A player on that prefs file, with the game's data file in place, as a phone starts the game.</summary>
-		private static Host NewHost(string prefs)
-		{
-			string obb = Directory.CreateTempSubdirectory("obb").FullName;
-			File.WriteAllText(Path.Combine(obb, "main.1.ValleRa.obb"), "data");
-			GooglePlayDownloader.ExpansionFolder = obb;
-			RestartedSettings.Forget();
-			// no flight left running by an earlier game in this process
-			Define.isGameRunning = false;
-			Define.isPaused = false;
-			Define.ExitMission();
-			return new Host(TextWriter.Null, prefs);
-		}
-
-		private static string NewPrefs()
-		{
-			GameBase.ResetSaveData();
-			return Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt");
-		}
-
 		/// <summary>Runs the game from its first scene until the title screen has loaded the main menu.</summary>
 		private static Host StartGame(string prefs)
 		{
-			Host host = NewHost(prefs);
+			Host host = NewRun.Player(prefs);
 			Assert.True(host.Start(Scenes.First));
 			Assert.True(host.RunUntilScene("InitScreen", 200));
 			Assert.True(host.RunUntilScene("MainScreen", 300));
@@ -78,8 +44,8 @@ namespace ValleRa.Tests
 		[Fact]
 		public void Start_FirstRun_GoesFromTheBootThroughTheTitleToMainScreenAndSavesTheDefaultAircraftAndCampaign()
 		{
-			string prefs = NewPrefs();
-			Host host = NewHost(prefs);
+			string prefs = NewRun.NewPrefs();
+			Host host = NewRun.Player(prefs);
 			host.Start(Scenes.First);
 			Assert.True(host.RunUntilScene("InitScreen", 200));
 			host.Run(2);
@@ -90,9 +56,7 @@ namespace ValleRa.Tests
 			Assert.True(r2n56uca.sd6lls1q(SaveData.playerAircraftIndex));
 
 			// what was saved is there for the next start
-			NewHost(prefs);
-			GameBase.campaignName = null;
-			GameBase.campaignYear = 0;
+			NewRun.Player(prefs);
 			SaveData.Load();
 			Assert.Equal("P-51D_atg", SaveData.GetString("PlayerAircraft"));
 			Assert.Equal("Attack1", GameBase.campaignName);
@@ -103,7 +67,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void MainScreen_ArrowsBrowseTheAircraftAKeyUnlocksALockedOneWithoutKeysTheLockSaysWhyAndBackAsksToQuit()
 		{
-			Host host = StartGame(NewPrefs());
+			Host host = StartGame(NewRun.NewPrefs());
 			for (int i = 0; i < 400 && (DrawnTexture("rightIcon") == null || DrawnTexture("rightIcon").rect.xMax > 480f); i++)
 			{
 				host.Run(1);
@@ -151,7 +115,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void DetailScreen_ShowsTheSheetOfTheDefinitionBrowsesAndBackReturnsToMainScreen()
 		{
-			Host host = StartGame(NewPrefs());
+			Host host = StartGame(NewRun.NewPrefs());
 			host.Start("DetailScreen");
 			host.Run(60);
 			liqp5wia p51 = sxc1ihj3.s1b6zns0("P-51D_atg");
@@ -180,7 +144,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void DetailScreen_AKeyUnlocksALockedAircraftWithoutKeysTheLockSaysWhyAndAnOwnedOneStartsTheFlight()
 		{
-			Host host = StartGame(NewPrefs());
+			Host host = StartGame(NewRun.NewPrefs());
 			Assert.Equal(1, GameBase.skillPoints);
 			host.Start("DetailScreen");
 			host.Run(60);
@@ -218,7 +182,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void OptionsScreen_AcceptSavesTheChangesForTheNextRunAndCancelRestoresThem()
 		{
-			string prefs = NewPrefs();
+			string prefs = NewRun.NewPrefs();
 			Host host = StartGame(prefs);
 			Assert.False(GameSettings.GetBool("DisableYearLimit"));
 			AWGame.ReturnScreenLevel = "MainScreen";

@@ -7,24 +7,12 @@ namespace ValleRa.Tests
 	/// <summary>Progress, saves and their guard, the campaign and the settings, as the game joins them.</summary>
 	public class ProgressTests
 	{
-		/// <summary>A restart forgets the codes that GameSettings keeps decrypted in memory.</summary>
-		private class RestartedSettings : GameSettings
-		{
-			public static void Forget()
-			{
-				code1 = null;
-				code2 = null;
-				code3 = null;
-			}
-		}
-
 		/// <summary>Starts the engine stand-in on a new prefs file and the game on fresh progress.</summary>
 		private static void FreshStart()
 		{
-			EngineHost.PrefsPath = Path.Combine(Directory.CreateTempSubdirectory("prefs").FullName, "PlayerPrefs.txt");
+			EngineHost.PrefsPath = NewRun.NewPrefs();
 			EngineHost.Reset();
-			RestartedSettings.Forget();
-			GameBase.ResetSaveData();
+			NewRun.Forget();
 			// the boot loads the (empty) progress, as InitScreen does
 			GameBase.LoadFromString("");
 		}
@@ -32,8 +20,7 @@ namespace ValleRa.Tests
 		private static void Restart()
 		{
 			EngineHost.Reset();
-			RestartedSettings.Forget();
-			GameBase.ResetSaveData();
+			NewRun.Forget();
 		}
 
 		[Fact]
