@@ -5,27 +5,8 @@ namespace ValleRa
 	/// <summary>
 	/// The screen scaler (GUIScale) under the name that the debrief and detail screens use.
 	/// </summary>
-	public class MenuLayout
+	public class MenuLayout : ScreenAnchor
 	{
-		/// <summary>A point of the 480x320 screen that a button is placed at.</summary>
-		public struct Point
-		{
-			public Point(float X, float Y)
-			{
-				x = X;
-				y = Y;
-			}
-
-			public float x;
-
-			public float y;
-
-			public static implicit operator MenuSlidePosXY.Pos(Point P)
-			{
-				return new MenuSlidePosXY.Pos(P.x, P.y);
-			}
-		}
-
 		public static void Init(bool FullScreen)
 		{
 			GUIScale.OnGUIStart(FullScreen);

@@ -1,7 +1,8 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// Where the debrief screen's and the HUD's buttons are placed.
+	/// Where the screens' buttons and panels are placed: the points of the 480x320 screen that the screens' layout
+	/// classes (Layout, MenuLayout, ScreenLayout) hold too.
 	/// </summary>
 	public class ScreenAnchor
 	{
