@@ -298,15 +298,11 @@ namespace ValleRaPlayer
 			return false;
 		}
 
-		/// <summary>A model's prefab: the game's script of that name (when it is in the build) with those components.</summary>
+		/// <summary>A model's prefab: the game's script of that name with those components.</summary>
 		private static GameObject GamePrefab(string path, string script, params Type[] components)
 		{
 			List<Type> types = new List<Type>();
-			Type type = Scenes.GameType(script);
-			if (type != null)
-			{
-				types.Add(type);
-			}
+			types.Add(Scenes.GameType(script));
 			types.AddRange(components);
 			return EngineHost.Prefab(path, types.ToArray());
 		}
