@@ -61,6 +61,16 @@ namespace ValleRa.Tests
 			return enemy;
 		}
 
+		/// <summary>A veteran crew of that ground unit that far ahead of the player, who flies at that height.</summary>
+		private static k41h7698 SendVeteranCrew(Host host, FlightEngine engine, string name, double distance, double height)
+		{
+			engine.playerFrame.position.z = height;
+			k41h7698 unit = new k41h7698(k96g952r.m9izmcdp(k96g952r.dch5igxu(name)));
+			unit.unsr6ye4 = (h87890pk.p18e8469)3;
+			SendEnemy(host, engine, unit, distance);
+			return unit;
+		}
+
 		[Fact]
 		public void GunBurst_AtAnEnemyAhead_HitsAndDestroysIt_AndTheMissionScoresTheKill()
 		{
@@ -115,11 +125,8 @@ namespace ValleRa.Tests
 		{
 			Host host = NewRun.Player(null);
 			FlightEngine engine = StartFlight(host, null);
-			// a veteran crew on the ground ahead of the player: an AAA gun (the player low), a SAM launcher
-			engine.playerFrame.position.z = height;
-			k41h7698 unit = new k41h7698(k96g952r.m9izmcdp(k96g952r.dch5igxu(name)));
-			unit.unsr6ye4 = (h87890pk.p18e8469)3;
-			SendEnemy(host, engine, unit, distance);
+			// an AAA gun (the player low), a SAM launcher
+			k41h7698 unit = SendVeteranCrew(host, engine, name, distance, height);
 			Assert.Contains(engine.groundObjList, g => g.groundInfo == unit);
 
 			// it has turned onto him and hit him within 20 s
@@ -131,6 +138,39 @@ namespace ValleRa.Tests
 
 			f13gimnr weapon = unit.oua06kq2.gun ?? (f13gimnr)unit.oua06kq2.missile;
 			Assert.Same(weapon, engine.currentMission.Events.First(hitByIt).fa98en54);
+		}
+
+		[Fact]
+		public void AntiAircraftGun_FiringAtThePlayer_ShootsHimDown_ByTheRoundsCalibreAgainstHisArmour()
+		{
+			Host host = NewRun.Player(null);
+			FlightEngine engine = StartFlight(host, null);
+			SendVeteranCrew(host, engine, "ZPU-2", 1500.0, 60.0);
+
+			Assert.True(host.RunUntilScene("DebriefScreen", 1500));
+			Assert.True(engine.currentMission.playerWasShotDown);
+		}
+
+		[Theory]
+		[InlineData("PT-76")]
+		[InlineData("M48A2")]
+		public void GunHits_OnALightOrHeavyTank_DestroyIt_ByTheRoundsCalibre(string name)
+		{
+			Host host = NewRun.Player(null);
+			FlightEngine engine = StartFlight(host, null);
+			k41h7698 unit = new k41h7698(k96g952r.m9izmcdp(k96g952r.dch5igxu(name)));
+			SendEnemy(host, engine, unit, 3000.0);
+			GroundObject tank = engine.groundObjList.Single(g => g.groundInfo == unit);
+
+			// the player's 12.7 mm rounds hit it, as BulletObject hands each hit on: 38 % (light), 6 % (heavy) a hit
+			GunData gun = (GunData)engine.playerAircraft.bombDropData[0].jr211x1p;
+			for (int hit = 0; hit < 300 && !tank.IsCrashed(); hit++)
+			{
+				engine.vu5976u6(tank, gun, engine.playerAircraft.ybeym3ct, ValleRa.Math.Vector3D.ZeroVector());
+			}
+
+			Assert.True(tank.IsCrashed());
+			Assert.Equal(1, engine.currentMission.SecondaryKills);
 		}
 	}
 }

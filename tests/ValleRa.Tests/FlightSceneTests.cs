@@ -86,5 +86,20 @@ namespace ValleRa.Tests
 			Assert.Null(GameState.flightEngine);
 			Assert.False(tu01pcmf.hu973f17);
 		}
+
+		[Fact]
+		public void Flight_PulledHard_SoundsTheStallWarning_AsTheAngleOfAttackNearsTheStall()
+		{
+			Host host = NewRun.Player(null);
+			StartFlight(host);
+			System.Func<AudioSource> stall = () => EngineHost.Objects().Select(o => o.GetComponent<AudioSource>())
+				.First(a => a != null && a.clip != null && a.clip.name == "StallSound");
+			host.Run(20);
+			Assert.False(stall().isPlaying);
+
+			EngineHost.SetTilt(Pull);
+			host.Run(60);
+			Assert.True(stall().isPlaying && stall().volume > 0f);
+		}
 	}
 }

@@ -25,11 +25,11 @@ namespace ValleRa
 		}
 
 		/// <summary>
-		/// the loaded mass, kg
+		/// the armour rating, set against a gun round's calibre
 		/// </summary>
 		public double flightMass
 		{
-			get { return izs6k2yl; }
+			get { return g605l1zr; }
 		}
 
 		/// <summary>

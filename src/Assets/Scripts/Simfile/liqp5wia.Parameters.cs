@@ -55,11 +55,11 @@ namespace ValleRa
 		}
 
 		/// <summary>
-		/// the load factor limit, g
+		/// the stall angle of attack, rad (the flight model's maxAlpha)
 		/// </summary>
 		public double MaxG
 		{
-			get { return bx3qi928; }
+			get { return cl3v62d3; }
 		}
 	}
 }

@@ -31,10 +31,10 @@ namespace ValleRa
 			get { return MaxFlightTime; }
 		}
 
-		/// <summary>RoundMass, kg.</summary>
+		/// <summary>Caliber (kp7i9edj), mm: set against the target's armour rating.</summary>
 		public double flightMass
 		{
-			get { return RoundMass; }
+			get { return Caliber; }
 		}
 
 		/// <summary>Armour piercing (crklp64i): the round's kill chance does not go by the target's armour.</summary>
