@@ -41,6 +41,18 @@ namespace ValleRa
 		{
 		}
 
+		/// <summary>Shows the service's leaderboards: not signed in, nothing shows and the app has the focus back at once.</summary>
+		public static void ShowLeaderboards()
+		{
+			UnityEngine.EngineHost.LendFocus();
+		}
+
+		/// <summary>Shows the service's achievements: not signed in, nothing shows and the app has the focus back at once.</summary>
+		public static void ShowAchievements()
+		{
+			UnityEngine.EngineHost.LendFocus();
+		}
+
 		/// <summary>Closes the connection to the service at quit.</summary>
 		public static void w33w6405()
 		{

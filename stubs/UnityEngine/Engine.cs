@@ -57,6 +57,8 @@ namespace UnityEngine
 
 		private static readonly List<ScriptedTouch> script = new List<ScriptedTouch>();
 
+		private static bool focusLent;
+
 		private class ScriptedTouch
 		{
 			public Vector2 guiPosition;
@@ -72,6 +74,7 @@ namespace UnityEngine
 			destroyQueue.Clear();
 			Errors.Clear();
 			script.Clear();
+			focusLent = false;
 			pendingLevel = null;
 			pendingOperation = null;
 			QuitRequested = false;
@@ -195,6 +198,12 @@ namespace UnityEngine
 			GUI.BeginFrame();
 			Send("OnGUI");
 			GUI.click = null;
+			if (focusLent)
+			{
+				focusLent = false;
+				Send("OnApplicationFocus", false);
+				Send("OnApplicationFocus", true);
+			}
 			EndOfFrame();
 		}
 
@@ -214,6 +223,12 @@ namespace UnityEngine
 			{
 				Send("OnApplicationFocus", true);
 			}
+		}
+
+		/// <summary>Another app's screen (a service's view) takes the focus at the end of this frame and gives it back.</summary>
+		public static void LendFocus()
+		{
+			focusLent = true;
 		}
 
 		private static void Send(string message, bool value)

@@ -113,6 +113,22 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
+		public void MainScreen_TheLeaderboardButtonDarkensTheMenuUntilTheGameServiceGivesTheFocusBack()
+		{
+			Host host = StartGame(NewRun.NewPrefs());
+			host.Run(300);
+			Tap(DrawnTexture("gcLeaderboardIcon"), host, 2);
+			Assert.NotNull(DrawnTexture("whiteTexture"));
+
+			host.Run(5);
+			Assert.Null(DrawnTexture("whiteTexture"));
+			string first = Title();
+			Tap(DrawnTexture("rightIcon"), host, 60);
+			Assert.NotEqual(first, Title());
+			Assert.Empty(EngineHost.Errors);
+		}
+
+		[Fact]
 		public void DetailScreen_ShowsTheSheetOfTheDefinitionBrowsesAndBackReturnsToMainScreen()
 		{
 			Host host = StartGame(NewRun.NewPrefs());

@@ -27,10 +27,17 @@ namespace ValleRa
 			MoveOffScreen();
 		}
 
-		/// <summary>Draws the button; true when it was tapped.</summary>
+		/// <summary>Draws the button; true when it was tapped, and the game service shows the leaderboards or the achievements.</summary>
 		public bool WasClicked()
 		{
-			return Draw(true, false);
+			bool clicked = Draw(true, false);
+			if (clicked)
+			{
+				AppState.OverlayActive = true;
+				if (showAchievements) a7gwo3h4.ShowAchievements();
+				else a7gwo3h4.ShowLeaderboards();
+			}
+			return clicked;
 		}
 
 		private bool showAchievements;
