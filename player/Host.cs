@@ -245,11 +245,11 @@ namespace ValleRaPlayer
 			}
 			if (Array.IndexOf(music, path) >= 0 || Array.IndexOf(flightClips, path) >= 0 || IsVoice(path))
 			{
-				return new AudioClip(path);
+				return Placeholders.Clip(path);
 			}
 			if (path.StartsWith("AudioSource_", StringComparison.Ordinal))
 			{
-				return EngineHost.Prefab(path, typeof(AudioSource));
+				return SoundPrefab(path, typeof(AudioSource));
 			}
 			if (Array.IndexOf(trails, path) >= 0)
 			{
@@ -261,7 +261,7 @@ namespace ValleRaPlayer
 			}
 			if (path.StartsWith("Detonator-", StringComparison.Ordinal))
 			{
-				return EngineHost.Prefab(path, typeof(ParticleSystem), typeof(AudioSource));
+				return SoundPrefab(path, typeof(ParticleSystem), typeof(AudioSource));
 			}
 			if (path == "GameObject_Bullet")
 			{
@@ -284,6 +284,14 @@ namespace ValleRaPlayer
 				return GamePrefab(path, "GroundObject");
 			}
 			return new Texture2D(path);
+		}
+
+		/// <summary>A prefab whose AudioSource holds a blank clip of its name, as its art would.</summary>
+		private static GameObject SoundPrefab(string path, params Type[] components)
+		{
+			GameObject prefab = EngineHost.Prefab(path, components);
+			prefab.GetComponent<AudioSource>().clip = Placeholders.Clip(path);
+			return prefab;
 		}
 
 		private static bool IsVoice(string path)

@@ -12,7 +12,7 @@ namespace ValleRaPlayer
 		public const string First = "DownloadObb";
 
 		/// <summary>Scene name: the scripts on its scene object, then the scripts on its main camera, then (if any)
-		/// the scene's sound objects, each an object of that name with an AudioSource holding a clip of that name.</summary>
+		/// the scene's sound objects, each an object of that name with an AudioSource holding a blank clip of that name.</summary>
 		private static readonly Dictionary<string, string[][]> table = new Dictionary<string, string[][]>
 		{
 			{ "DownloadObb", new[] { new[] { "DownloadObb" }, new string[0], new[] { "flyby" } } },
@@ -93,7 +93,7 @@ namespace ValleRaPlayer
 				foreach (string sound in scripts[i])
 				{
 					GameObject soundObject = new GameObject(sound);
-					soundObject.AddComponent<AudioSource>().clip = new AudioClip(sound);
+					soundObject.AddComponent<AudioSource>().clip = Placeholders.Clip(sound);
 				}
 			}
 			return true;
@@ -146,9 +146,15 @@ namespace ValleRaPlayer
 			}
 			if (type == typeof(AudioClip))
 			{
-				return new AudioClip(name);
+				return Clip(name);
 			}
 			return null;
+		}
+
+		/// <summary>A blank clip: a second of silence.</summary>
+		public static AudioClip Clip(string name)
+		{
+			return new AudioClip(name, 1f);
 		}
 	}
 }

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace UnityEngine
@@ -166,7 +167,7 @@ namespace UnityEngine
 			Input.acceleration = acceleration;
 		}
 
-		/// <summary>One frame: Start, FixedUpdate, Update, coroutines, LateUpdate, OnGUI, then destroys and scene loads.</summary>
+		/// <summary>One frame: Start, FixedUpdate, the playing sounds, Update, coroutines, LateUpdate, OnGUI, then destroys and scene loads.</summary>
 		public static void Frame()
 		{
 			Time.frameCount++;
@@ -182,6 +183,13 @@ namespace UnityEngine
 				}
 			}
 			Send("FixedUpdate");
+			foreach (GameObject go in objects.ToArray())
+			{
+				foreach (AudioSource source in go.components.OfType<AudioSource>())
+				{
+					source.Advance(Time.deltaTime);
+				}
+			}
 			Send("Update");
 			foreach (MonoBehaviour mb in Behaviours())
 			{

@@ -7,10 +7,14 @@ namespace UnityEngine
 {
 	public class AudioClip : Object
 	{
-		public AudioClip(string name)
+		public AudioClip(string name, float length)
 		{
 			this.name = name;
+			this.length = length;
 		}
+
+		/// <summary>The clip's length in seconds.</summary>
+		public float length { get; private set; }
 	}
 
 	public enum AudioVelocityUpdateMode
@@ -57,6 +61,20 @@ namespace UnityEngine
 		public void Pause()
 		{
 			playing = false;
+		}
+
+		/// <summary>A frame has passed: the clip plays on, and one that is not looped stops at its end.</summary>
+		internal void Advance(float deltaTime)
+		{
+			if (playing && clip != null)
+			{
+				time += deltaTime;
+				if (time >= clip.length)
+				{
+					if (loop) time -= clip.length;
+					else Stop();
+				}
+			}
 		}
 
 		public void PlayOneShot(AudioClip clip, float volumeScale)

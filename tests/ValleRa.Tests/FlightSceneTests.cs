@@ -52,10 +52,8 @@ namespace ValleRa.Tests
 
 			EngineHost.SetTilt(Held);
 			host.Run(50);
-			// the engine sounds and the radio calls the start of the mission
+			// the engine sounds
 			Assert.True(player.GetComponent<AudioSource>().isPlaying);
-			Assert.Contains(EngineHost.Objects(), o => o.GetComponent<AudioSource>() != null && o.GetComponent<AudioSource>().isPlaying
-				&& o.GetComponent<AudioSource>().clip != null && o.GetComponent<AudioSource>().clip.name == "T1start");
 			double altitude = player.rigidBody.position.z;
 			double speed = player.controller.d523yj8r;
 			double heading = player.rigidBody.GetYawAngle();
@@ -100,6 +98,21 @@ namespace ValleRa.Tests
 			EngineHost.SetTilt(Pull);
 			host.Run(60);
 			Assert.True(stall().isPlaying && stall().volume > 0f);
+		}
+
+		[Fact]
+		public void Flight_TheRadio_PlaysItsQueuedMessagesInTurn_EachWhenTheOneBeforeHasEnded()
+		{
+			Host host = NewRun.Player(null);
+			StartFlight(host);
+			AudioSource radio = EngineHost.Objects().Select(o => o.GetComponent<AudioSource>())
+				.First(a => a != null && a.isPlaying && a.clip != null && a.clip.name == "T1start");
+			for (int i = 0; i < 200 && radio.clip.name == "T1start"; i++)
+			{
+				host.Run(1);
+			}
+			Assert.NotEqual("T1start", radio.clip.name);
+			Assert.True(radio.isPlaying);
 		}
 	}
 }
