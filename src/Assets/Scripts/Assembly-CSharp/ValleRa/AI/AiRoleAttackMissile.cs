@@ -46,7 +46,7 @@ namespace ValleRa
 				Vector3D aerialDeviation = aiMind.enemyCraft - aiMind.craft;
 				double alignment = orientation.j * aiMind.craft.GetOrientationVectorJ();
 				double leadTime = 2.0 - (alignment + 1.0);
-				aerialDeviation -= leadTime * aiMind.enemyCraft.velocity;
+				aerialDeviation += leadTime * aiMind.enemyCraft.velocity;
 				double square = aerialDeviation.GetSquare();
 				double num = 1.0;
 				if (square > 1.0)
