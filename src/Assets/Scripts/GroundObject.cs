@@ -132,10 +132,11 @@ public partial class GroundObject : MonoBehaviour {
 	/// <param name="instance">Unit instance.</param>
 	public void conn_toValleraUnit(qusno486 unit, k41h7698 instance) {
 		name_ = unit.w644g5m0;
+		groundUnit = unit;
 		if (instance != null) {
 			AttachInstance(instance);
+			Initialize();
 		}
-		Initialize();
 	}
 
 	private void AttachInstance(k41h7698 instance) {
