@@ -213,6 +213,7 @@ public class InitScreen : MonoBehaviour {
 
 				if (nonRetryNetworkDownMessage != null)
 				{
+					bGoToMainScreen = false;
 					netMsgSignInUpdate = nonRetryNetworkDownMessage.Update();
 				}
 				
