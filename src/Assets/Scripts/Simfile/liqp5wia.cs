@@ -443,7 +443,7 @@ namespace ValleRa
 				if (this.t1476ma0.Length == 1)
 				{
 					jehkl86m gun = a1s5q83q.tq60r113(this.t1476ma0[0]);
-					this.hef2wezt = (double)this.nouh0rv0[0] * gun.lu4df4iy / 60.0;
+					this.hef2wezt = (gun != null) ? (double)this.nouh0rv0[0] * gun.lu4df4iy / 60.0 : 0.0;
 				}
 				else
 				{
