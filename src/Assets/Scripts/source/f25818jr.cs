@@ -120,6 +120,7 @@ namespace ValleRa
 						else
 						{
 							isPending = true;
+							counter++;
 							Show();
 						}
 					}
