@@ -194,14 +194,16 @@ public class DebriefScreen : MonoBehaviour
 		keysEarned = 0;
 		if (debriefMission != null)
 		{
+			starsEarned = Misc.Clamp<int>(0, 5, debriefMission.score / 100);
+			if ((debriefMission.kills > 0) && (starsEarned == 0))
+			{
+				starsEarned = 1;  // At least 1 star if a kill was achieved
+			}
+			
+			showSuccess = starsEarned > 0;
+			
 			if (!debriefMission.processed)
 			{
-				starsEarned = Misc.Clamp<int>(0, 5, debriefMission.score / 100);
-				if ((debriefMission.kills > 0) && (starsEarned == 0))
-				{
-					starsEarned = 1;  // At least 1 star if a kill was achieved
-				}
-				
 				promotionOccured = AppSettingsHelper.AddScore(debriefMission.score);
 					
 				AppSettingsHelper.RecordMission(debriefMission.playerKilled, debriefMission.kills, debriefMission.duration);
@@ -219,12 +221,14 @@ public class DebriefScreen : MonoBehaviour
 				// Ensures only one command will process this
 				debriefMission.processed = true;
 				
-				showSuccess = starsEarned > 0;
-				
 				_BuildDebriefText();
 				CommandConsole.Refresh(true);
 				PlayerStats.missionsSinceOffer++;
 				PlayerStats.scoreSinceReview += debriefMission.score;
+			}
+			else
+			{
+				_BuildDebriefText();
 			}
 		}
 		
