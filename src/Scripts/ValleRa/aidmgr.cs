@@ -179,7 +179,7 @@ namespace ValleRa
 							if (wasTargeted || wasSupported)
 							{	// True if target was in 'target' or 'support' radar 1 iterations ago.
 								// Ensures seeker register a target for 1 iterations even if exits cone instantly.
-								if (state.ow829r9n > -0.866)
+								if (state.ow829r9n > Cos30)
 								{
 									// Target within seeker head FOV 
 									state.rdclq82z = true;
