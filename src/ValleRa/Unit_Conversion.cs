@@ -108,7 +108,7 @@ namespace ValleRa.Physics
             public const double toFPS = 3.280839895013123;
             public const double toKMPH = 3.6;
             public const double toMPH = 2.236936;
-            public const double toKnots = 1.9426801;
+            public const double toKnots = (3600.0 / 1852.0);
         }
         public static class KMPH
         {
