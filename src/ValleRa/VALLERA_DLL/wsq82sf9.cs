@@ -32,6 +32,7 @@ namespace ValleRa
 			{
 				if (!string.IsNullOrEmpty(name) && !nameToCodeCache.TryGetValue(name, out result))
 				{
+					result = UnknownCode;
 					foreach (KeyValuePair<string, string> current in codeToName)
 					{
 						if (StringUtil.Equal(current.Value, name, true))
