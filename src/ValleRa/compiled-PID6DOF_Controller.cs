@@ -33,7 +33,10 @@ namespace ValleRa
         public void SetOutput(Vector2F Output)
         {
             _rateCmd = Output;
-            needsReset = true;
+            needsReset = System.Math.Abs(_position.x - Output.x) <= _gains.position_epsilon
+                && System.Math.Abs(_rate.x) <= _gains.rate_epsilon
+                && System.Math.Abs(_position.y - Output.y) <= _gains.position_epsilon
+                && System.Math.Abs(_rate.y) <= _gains.rate_epsilon;
         }
         public Vector2F GetOutput()
         {
