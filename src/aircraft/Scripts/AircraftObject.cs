@@ -367,7 +367,7 @@ public partial class AircraftObject : MonoBehaviour
 			{
 				return;
 			}
-			if (!valleRa_Input.nd566l47 && IsPlayer())
+			if (!valleRa_Input.nd566l47 && IsPlayer() && flightEngine.i4vr9mz3 != null)
 			{
 				valleRa_Input.v0793dcj.e1r6q888 = flightEngine.i4vr9mz3.at31131s;
 				valleRa_Input.n98w27f2.e1r6q888 = flightEngine.i4vr9mz3.psu7t51b;
@@ -709,7 +709,7 @@ public partial class AircraftObject : MonoBehaviour
 						bool widowmaker = podIndex >= 0;
 						if (aircraftType.r41enbtq)
 						{
-							if (aircraftType.r4c4763m == null || aircraftType.r4c4763m[storeIndex] != -1)
+							if (aircraftType.r4c4763m == null || storeIndex >= aircraftType.r4c4763m.Length || aircraftType.r4c4763m[storeIndex] != -1)
 							{
 								widowmaker = true;
 							}
@@ -750,7 +750,7 @@ public partial class AircraftObject : MonoBehaviour
 						valleRa_Input.r3hj3g3j = false;
 						LaunchStore(xsrd107f);
 						valleRa_State.p96064k5++;
-						if (aircraftType.r4c4763m != null && xsrd107f.jbqfo6dr >= 0)
+						if (aircraftType.r4c4763m != null && xsrd107f.jbqfo6dr >= 0 && xsrd107f.jbqfo6dr < aircraftType.o420678x.Length)
 						{
 							int num = aircraftType.o420678x[xsrd107f.jbqfo6dr] - xsrd107f.oh16v3yy - 1;
 							if (xsrd107f.jbqfo6dr == 1)
@@ -798,7 +798,7 @@ public partial class AircraftObject : MonoBehaviour
 	public int GetStationIndex(int storeIndex)
 	{
 		int num = 0;
-		for (int i = 0; i < rocketLaunchData.Length; i++)
+		for (int i = 0; i < rocketLaunchData.Length && i < aircraftType.o420678x.Length; i++)
 		{
 			num += aircraftType.o420678x[i];
 			if (storeIndex < num)
