@@ -778,6 +778,15 @@ public partial class MainScreen : MonoBehaviour {
                         SaveBackup();
                         AppState.QuitApplication(false);
                     }
+                    else
+                    {
+                        AppState.OverlayActive = false;
+                        if (busyOverlay != null)
+                        {
+                            busyOverlay.Close();
+                            busyOverlay = null;
+                        }
+                    }
                 }
             }
 
