@@ -260,7 +260,7 @@ namespace ValleRa
                         double railAcceleration = force.y * this.body.GetInvMass();
                         this.railSpeed += ValleRa.Math.Misc.RectangularIntegration(dt, railAcceleration);
                         double railDistance = ValleRa.Math.Misc.AdamsIntegration(dt, this.railSpeed, previousRailSpeed);
-                        this.mountOffset += this.mountRotation.j * railDistance;
+                        this.mountOffset += (this.hasMountRotation ? this.mountRotation.j : new ValleRa.Math.Vector3D(0, 1, 0)) * railDistance;
                         ValleRa.Math.Vector3D velocity = this.launcher.velocity + this.railSpeed * this.body.GetOrientationVectorJ();
                         this.body.SetVelocity(velocity);
                         if (this.flightTime >= this.data.of2bnshp)
