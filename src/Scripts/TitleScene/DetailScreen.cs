@@ -12,7 +12,7 @@ public partial class DetailScreen : MonoBehaviour
     private const double KGtoLB = 2.204623;
     private const double NtoLBF = 0.224808924;
     private const double WtoHP = 0.001341022;
-    private const double MStoKNOTS = 1.9426801;
+    private const double MStoKNOTS = 1.9438445;
     private const double MtoFEET = 3.280839895013123;
 
     public GUISkin customSkin;
