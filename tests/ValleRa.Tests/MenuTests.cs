@@ -65,6 +65,31 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
+		public void Start_Online_WhenTheSignInFails_KeepsTheTitleWithTheMessageUntilOkIsTapped()
+		{
+			Host host = NewRun.Player(null);
+			EngineHost.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+			try
+			{
+				host.Start(Scenes.First);
+				Assert.True(host.RunUntilScene("InitScreen", 200));
+				for (int i = 0; i < 300 && Drawn("OK") == null; i++)
+				{
+					host.Run(1);
+				}
+				host.Run(60);
+				Assert.Equal("InitScreen", host.Scene);
+				Assert.Contains(EngineHost.Drawn, d => d.kind == "box" && d.text.Contains("Unable to sign into Google Play Games!"));
+				Tap(Drawn("OK"), host, 0);
+				Assert.True(host.RunUntilScene("MainScreen", 100));
+			}
+			finally
+			{
+				EngineHost.Reachability = NetworkReachability.NotReachable;
+			}
+		}
+
+		[Fact]
 		public void MainScreen_ArrowsBrowseTheAircraftAKeyUnlocksALockedOneWithoutKeysTheLockSaysWhyAndBackAsksToQuit()
 		{
 			Host host = StartGame(NewRun.NewPrefs());
@@ -101,12 +126,16 @@ namespace ValleRa.Tests
 			Tap(DrawnTexture("lockIcon"), host, 30);
 			Assert.Contains(EngineHost.Drawn, d => d.text == "You have no keys left to unlock this aircraft.");
 
-			// back closes the message, then asks to quit; Quit ends the app after its quit view
+			// back closes the message, then asks to quit; Cancel lifts the dark overlay, Quit ends the app after its quit view
 			EngineHost.PressKey(KeyCode.Escape);
 			host.Run(60);
 			EngineHost.PressKey(KeyCode.Escape);
 			host.Run(10);
 			Assert.NotNull(Drawn("Are you sure you want to quit?"));
+			Tap(Drawn("Cancel"), host, 30);
+			Assert.DoesNotContain(EngineHost.Drawn, d => d.texture == "whiteTexture" && d.rect.x < 0f);
+			EngineHost.PressKey(KeyCode.Escape);
+			host.Run(10);
 			Tap(Drawn("Quit"), host, 300);
 			Assert.True(EngineHost.QuitRequested);
 			Assert.Empty(EngineHost.Errors);
