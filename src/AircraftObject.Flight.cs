@@ -3,8 +3,8 @@ using ValleRa;
 using ValleRa.Physics;
 
 /// <summary>
-/// AircraftObject under the names the flight engine (FlightEngine.cs), the chase camera (ValleRa_AircraftCamera.cs),
-/// the cockpit sounds (ValleRa_SoundManager.cs) and the main menu's hangar (MainScreen.cs) use.
+/// AircraftObject under the names the flight engine (FlightEngine.cs), the chase camera (AircraftCamera.cs),
+/// the cockpit sounds (SoundManager.cs) and the main menu's hangar (MainScreen.cs) use.
 /// </summary>
 public partial class AircraftObject
 {

@@ -4,7 +4,7 @@ using ValleRa.Math;
 using ValleRaEngine = ValleRa.Coordinates.ValleRaEngine;
 
 /// <summary>
-/// FlightEngine under the names the aircraft object (AircraftObject.cs), the chase camera (ValleRa_AircraftCamera.cs)
+/// FlightEngine under the names the aircraft object (AircraftObject.cs), the chase camera (AircraftCamera.cs)
 /// and the HUD's sounds use.
 /// </summary>
 public partial class FlightEngine

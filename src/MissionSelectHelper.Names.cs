@@ -2,7 +2,7 @@ using ValleRa;
 
 // The roster (MissionSelectHelper) creates its aircraft under these names: names of files whose class is
 // called otherwise, or names of the obfuscated build. Each stands for the definition it is, found by the
-// order of the roster, which follows the NameCodes list (wsq82sf9.cs), and by the constructor it is called with.
+// order of the roster, which follows the NameCodes list (NameCodes.cs), and by the constructor it is called with.
 
 /// <summary>
 /// AD4 (AD_4)

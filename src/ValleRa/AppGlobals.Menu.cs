@@ -4,7 +4,7 @@ namespace ValleRa
 {
 	/// <summary>
 	/// The app state that the screens and menu controls share under their other names (Globals, Game, GameMgr...)
-	/// and that AppGlobals (ohtw5a85.cs) did not hold yet.
+	/// and that AppGlobals (AppGlobals.cs) did not hold yet.
 	/// </summary>
 	public partial class AppGlobals
 	{

@@ -4,7 +4,7 @@ namespace ValleRa
 {
 	/// <summary>
 	/// The app state that the menu screens share under their other names (AWGame, AppState, GameState) and that
-	/// AppGlobals (ohtw5a85.cs) did not hold yet.
+	/// AppGlobals (AppGlobals.cs) did not hold yet.
 	/// </summary>
 	public partial class AppGlobals
 	{

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The settings that the screens and the flight scene read and that GameSettings (nc7324g8.cs) did not hold.
+	/// The settings that the screens and the flight scene read and that GameSettings (GameSettings.cs) did not hold.
 	/// </summary>
 	public partial class GameSettings
 	{

@@ -3,7 +3,7 @@ global using OptionData = ValleRa.GameSettings;
 namespace ValleRa
 {
 	/// <summary>
-	/// GameSettings under the name the cockpit sounds (ValleRa_SoundManager.cs) read the volume by: OptionData.
+	/// GameSettings under the name the cockpit sounds (SoundManager.cs) read the volume by: OptionData.
 	/// </summary>
 	public partial class GameSettings
 	{

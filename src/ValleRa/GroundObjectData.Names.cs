@@ -92,7 +92,7 @@ namespace ValleRa
 			Initialize();
 		}
 
-		// ---- the names of the support definitions (ValleRa/SupportClasses/pvidb5pw.cs) ----
+		// ---- the names of the support definitions (GroundObjectData_M55_ZPU_2.cs) ----
 
 		public string modelName { get { return Name; } set { Name = value; } }
 		public string displayName { get { return DisplayName; } set { DisplayName = value; } }

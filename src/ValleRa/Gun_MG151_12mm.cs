@@ -628,7 +628,7 @@ namespace ValleRa
 namespace ValleRa
 {
 	// The gun registry (a1s5q83q) names these guns by their obfuscated class names,
-	// in the order of the gun codes in NameCodes (wsq82sf9.cs).
+	// in the order of the gun codes in NameCodes (NameCodes.cs).
 
 	/// <summary>Breda12mmGun, "12MM_BREDA".</summary>
 	public class lhg784y4 : Breda12mmGun

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>
-	/// ObjectUtil (nk0uxpmr.cs) under the name the flight engine (FlightEngine.cs) uses to put models into the scene.
+	/// ObjectUtil (ObjectUtil.cs) under the name the flight engine (FlightEngine.cs) uses to put models into the scene.
 	/// </summary>
 	public static class Tools
 	{

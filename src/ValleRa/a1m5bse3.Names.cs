@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The string cipher (StringCipher, in a1m5bse3.cs) under its obfuscated names.
+	/// The string cipher (StringCipher, in StringCipher.cs) under its obfuscated names.
 	/// </summary>
 	public class a1m5bse3
 	{

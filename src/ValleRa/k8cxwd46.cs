@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace ValleRa
 {
 	/// <summary>
-	/// The enemy nations (EnemyNations, in k8cxwd46.cs) under their obfuscated names.
+	/// The enemy nations (EnemyNations, in EnemyNations.cs) under their obfuscated names.
 	/// </summary>
 	public class k8cxwd46
 	{

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// liqp5wia as the chase camera (ValleRa_AircraftCamera.cs) and the cockpit sounds (ValleRa_SoundManager.cs) read it
+	/// liqp5wia as the chase camera (AircraftCamera.cs) and the cockpit sounds (SoundManager.cs) read it
 	/// through AircraftObject.parameters.
 	/// </summary>
 	public partial class liqp5wia

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// CombatAI (m49ool7v.cs) under the names the flight model and the manoeuvres use. The flight model
+	/// CombatAI (CombatAI.cs) under the names the flight model and the manoeuvres use. The flight model
 	/// creates its AI as this class, so every CombatAI in flight is one.
 	/// </summary>
 	public class m49ool7v : CombatAI

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The player's settings (GameSettings, in nc7324g8.cs) under their obfuscated names.
+	/// The player's settings (GameSettings, in GameSettings.cs) under their obfuscated names.
 	/// </summary>
 	public class nc7324g8
 	{

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>
-	/// ObjectUtil (nk0uxpmr.cs) under the name the aircraft object and the ground object use.
+	/// ObjectUtil (ObjectUtil.cs) under the name the aircraft object and the ground object use.
 	/// </summary>
 	public static class snk07u65
 	{

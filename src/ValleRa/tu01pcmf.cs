@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The state of the flight under its obfuscated names. Define (owc/Assets/Scripts/Define.cs) holds it under readable
+	/// The state of the flight under its obfuscated names. Define (Define.cs) holds it under readable
 	/// names, and GameState under the flight HUD's names: one state, kept in Define.
 	/// </summary>
 	public static class tu01pcmf

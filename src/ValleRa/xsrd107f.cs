@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// StationStore (LinkRecords.cs) under the name the aircraft object, the ground object and the weapon controls use:
+	/// StationStore (StationStore.cs) under the name the aircraft object, the ground object and the weapon controls use:
 	/// one gun barrel or store station with its count and its timer.
 	/// </summary>
 	public class xsrd107f : StationStore

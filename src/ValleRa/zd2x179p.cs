@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// ControlInput (permisos_0137.cs) under the names that the flight model, the aircraft object and the
+	/// ControlInput (ControlInput.cs) under the names that the flight model, the aircraft object and the
 	/// manoeuvres use: the six ramped channels and the pilot's flags.
 	/// </summary>
 	public class zd2x179p : AiControls
