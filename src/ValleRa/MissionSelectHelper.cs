@@ -153,27 +153,27 @@ namespace ValleRa {
 
     static void Initialize () {
       units = new List<liqp5wia> ();
-      units.Add ((liqp5wia)new j8xs12g8());
+      units.Add ((liqp5wia)new AD_4());
       units.Add ((liqp5wia)new xdba7m85());
       units.Add ((liqp5wia)new m7sp29v6());
       units.Add ((liqp5wia)new ig7190n7());
       units.Add ((liqp5wia)new cu2425n6());
-      units.Add ((liqp5wia)new mm5767e7());
-      units.Add ((liqp5wia)new r57mm8t0());
-      units.Add ((liqp5wia)new k122bv87());
-      units.Add ((liqp5wia)new og23dy5v());
-      units.Add ((liqp5wia)new aw9ha9kq());
-      units.Add ((liqp5wia)new q5141zdo());
-      units.Add ((liqp5wia)new z7b4t136());
-      units.Add ((liqp5wia)new h1914kvi());
-      units.Add ((liqp5wia)new eyvh430m());
-      units.Add ((liqp5wia)new gvp01od7(28));
-      units.Add ((liqp5wia)new p515w870());
-      units.Add ((liqp5wia)new ejnn192b());
-      units.Add ((liqp5wia)new w8058rx4());
-      units.Add ((liqp5wia)new qz7c081p());
-      units.Add ((liqp5wia)new kan4s652());
-      units.Add ((liqp5wia)new g4f046w3());
+      units.Add ((liqp5wia)new A_4B());
+      units.Add ((liqp5wia)new A_4C());
+      units.Add ((liqp5wia)new A_4E_62_A_4E_70());
+      units.Add ((liqp5wia)new A_4E_65());
+      units.Add ((liqp5wia)new A_4F());
+      units.Add ((liqp5wia)new A4F74());
+      units.Add ((liqp5wia)new A4M71());
+      units.Add ((liqp5wia)new A4M74());
+      units.Add ((liqp5wia)new A4M77());
+      units.Add ((liqp5wia)new A4M85(28));
+      units.Add ((liqp5wia)new A6A());
+      units.Add ((liqp5wia)new A6E());
+      units.Add ((liqp5wia)new A6E_79());
+      units.Add ((liqp5wia)new A7A());
+      units.Add ((liqp5wia)new A7B());
+      units.Add ((liqp5wia)new A7C());
       units.Add ((liqp5wia)new z39u3ma0());
       units.Add ((liqp5wia)new tix2y0j9());
       units.Add ((liqp5wia)new a6tw50n5());
@@ -189,62 +189,62 @@ namespace ValleRa {
       // units.Add ((liqp5wia)new fagio3e1()); // F-100D_atg: defined nowhere
       // units.Add ((liqp5wia)new g91r045y()); // F-100D_64_atg: defined nowhere
       // units.Add ((liqp5wia)new v3n4b412()); // F-100D_68_atg: defined nowhere
-      units.Add ((liqp5wia)new fv5v57lg());
-      units.Add ((liqp5wia)new k757rifr());
-      units.Add ((liqp5wia)new i1el1okq());
-      units.Add ((liqp5wia)new z2n326o3());
-      units.Add ((liqp5wia)new v8lcs0rd());
-      units.Add ((liqp5wia)new yal7dvy5());
-      units.Add ((liqp5wia)new gj253id0());
+      units.Add ((liqp5wia)new F104CAtg());
+      units.Add ((liqp5wia)new F104C66Atg());
+      units.Add ((liqp5wia)new CF104_atg());
+      units.Add ((liqp5wia)new CF104_72_atg());
+      units.Add ((liqp5wia)new CF104_76_atg());
+      units.Add ((liqp5wia)new F104GAtg());
+      units.Add ((liqp5wia)new F104SAtg());
       units.Add ((liqp5wia)new xj4y7ain());
       units.Add ((liqp5wia)new w4gbdl3i());
-      units.Add ((liqp5wia)new ulsk49s4());
-      units.Add ((liqp5wia)new k62sgs4i());
-      units.Add ((liqp5wia)new f5013e10());
-      units.Add ((liqp5wia)new u48iy1sa());
-      units.Add ((liqp5wia)new t5719293());
-      units.Add ((liqp5wia)new m90b62o3());
+      units.Add ((liqp5wia)new F4B_ATG());
+      units.Add ((liqp5wia)new F4B_65_ATG());
+      units.Add ((liqp5wia)new F4B_67_ATG());
+      units.Add ((liqp5wia)new F4C_ATG());
+      units.Add ((liqp5wia)new F4D_ATG());
+      units.Add ((liqp5wia)new F4D_67_ATG());
       units.Add ((liqp5wia)new m7592z1j());
       units.Add ((liqp5wia)new p6n0gk86());
       units.Add ((liqp5wia)new u10v7fk4(15));
-      units.Add ((liqp5wia)new r2unqlwl());
-      units.Add ((liqp5wia)new t762d9y1());
-      units.Add ((liqp5wia)new yw491520());
-      units.Add ((liqp5wia)new mmjxawu0());
-      units.Add ((liqp5wia)new x5s51et7());
-      units.Add ((liqp5wia)new e88hlry3());
-      units.Add ((liqp5wia)new q219a526());
-      units.Add ((liqp5wia)new q6z1n69w());
-      units.Add ((liqp5wia)new iy9jl968());
-      units.Add ((liqp5wia)new o6014v2s());
+      units.Add ((liqp5wia)new F4FAttack());
+      units.Add ((liqp5wia)new F4F80Attack());
+      units.Add ((liqp5wia)new F4JAttack());
+      units.Add ((liqp5wia)new F4KAtg());
+      units.Add ((liqp5wia)new F4K75Atg());
+      units.Add ((liqp5wia)new PhantomF4MAttack());
+      units.Add ((liqp5wia)new F4M75Atg());
+      units.Add ((liqp5wia)new PhantomF4M1980Attack());
+      units.Add ((liqp5wia)new PhantomF4NAttack());
+      units.Add ((liqp5wia)new PhantomF4SAttack());
       // units.Add ((liqp5wia)new gy1wa06v()); // F-5A_atg: defined nowhere
       // units.Add ((liqp5wia)new i34881j3()); // F-5C_atg: defined nowhere
-      units.Add ((liqp5wia)new s5ilpp75());
+      units.Add ((liqp5wia)new CF5A_atg());
       // units.Add ((liqp5wia)new awy9ul0i()); // NF-5A_atg: defined nowhere
       // units.Add ((liqp5wia)new b5wn9b4x()); // NF-5A_78_atg: defined nowhere
       units.Add ((liqp5wia)new zr1un956(35));
-      units.Add ((liqp5wia)new iw5algo4(18));
-      units.Add ((liqp5wia)new jlx565v7(20));
-      units.Add ((liqp5wia)new wosmy6mr(26));
+      units.Add ((liqp5wia)new F16AAtg(18));
+      units.Add ((liqp5wia)new F16A82Atg(20));
+      units.Add ((liqp5wia)new F16CAtg(26));
       // units.Add ((liqp5wia)new a19q5zc6(22)); // F-18A_atg: defined nowhere
       // units.Add ((liqp5wia)new r13t0b14(32)); // F-18C_atg: defined nowhere
       // units.Add ((liqp5wia)new z41i8f79(36)); // F-18D_MC_atg: defined nowhere
       // units.Add ((liqp5wia)new db792pv8(56)); // F-18E_atg (F18E_ATG): the F18E definition it builds on is not in the source
       // units.Add ((liqp5wia)new z8g482q9(61)); // F-18F_atg (F18F_ATG): the F18E definition it builds on is not in the source
       units.Add ((liqp5wia)new jn1hn531());
-      units.Add ((liqp5wia)new r1xki52t());
-      units.Add ((liqp5wia)new enp9u638());
-      units.Add ((liqp5wia)new e95p27sj());
-      units.Add ((liqp5wia)new hifm01r0());
+      units.Add ((liqp5wia)new Vampire5Attack());
+      units.Add ((liqp5wia)new Vampire9Attack());
+      units.Add ((liqp5wia)new Hunter6Atg());
+      units.Add ((liqp5wia)new Hunter9Atg());
       // units.Add ((liqp5wia)new pc8b6ii8()); // Harrier1_atg (Harrier1Atg): the m9235xn2 definition it builds on is not in the source
       // units.Add ((liqp5wia)new wbto67dq()); // Harrier1A_atg (Harrier1AAtg): the y86ys0mi definition it builds on is not in the source
-      units.Add ((liqp5wia)new w638gk45());
-      units.Add ((liqp5wia)new n02uc2yh());
-      units.Add ((liqp5wia)new cv434955(27));
-      units.Add ((liqp5wia)new bkkp0a43(46));
+      units.Add ((liqp5wia)new AV_8A_AG());
+      units.Add ((liqp5wia)new Harrier3Atg());
+      units.Add ((liqp5wia)new AV_8B_AG(27));
+      units.Add ((liqp5wia)new AV_8B_N_AG(46));
       // units.Add ((liqp5wia)new t44o230x()); // MystereIVA_atg: defined nowhere
-      units.Add ((liqp5wia)new izytd63l());
-      units.Add ((liqp5wia)new r2f76oxz());
+      units.Add ((liqp5wia)new SuperMystereB2Attack());
+      units.Add ((liqp5wia)new VautourIIA());
       units.Add ((liqp5wia)new i8u81dzg());
       // units.Add ((liqp5wia)new ng6x2d3r()); // Mirage5BA_atg: defined nowhere
       // units.Add ((liqp5wia)new qe18k3ia()); // Mirage5BA_80_atg: defined nowhere
@@ -256,29 +256,29 @@ namespace ValleRa {
       units.Add ((liqp5wia)new e65z9qn6());
       units.Add ((liqp5wia)new nl59q24m());
       units.Add ((liqp5wia)new x2e56771(40));
-      units.Add ((liqp5wia)new korpm6z5());
-      units.Add ((liqp5wia)new t1ke0x4u());
-      units.Add ((liqp5wia)new osmg027l(23));
-      units.Add ((liqp5wia)new xl9nom87(38));
+      units.Add ((liqp5wia)new Jaguar1Atg());
+      units.Add ((liqp5wia)new Jaguar178Atg());
+      units.Add ((liqp5wia)new Jaguar1AAtg(23));
+      units.Add ((liqp5wia)new Jaguar1A90Atg(38));
       units.Add ((liqp5wia)new z4uv07p6(51));
-      units.Add ((liqp5wia)new e773ot5m(60));
+      units.Add ((liqp5wia)new e595bx70(60));
       units.Add ((liqp5wia)new xecy41u0(76));
       units.Add ((liqp5wia)new f8c3pxh7());
       units.Add ((liqp5wia)new z93kv8mg());
       units.Add ((liqp5wia)new r9t47it6());
       units.Add ((liqp5wia)new oq5wpk7q());
       units.Add ((liqp5wia)new g607g462());
-      units.Add ((liqp5wia)new x5j1zj45());
+      units.Add ((liqp5wia)new MiG21SAttack());
       units.Add ((liqp5wia)new hl4vk758());
-      units.Add ((liqp5wia)new or15t02w());
+      units.Add ((liqp5wia)new MiG21SMAttack());
       units.Add ((liqp5wia)new l9468os6());
-      units.Add ((liqp5wia)new qj530ct1());
-      units.Add ((liqp5wia)new xtqpgr38());
-      units.Add ((liqp5wia)new i5g3u046());
-      units.Add ((liqp5wia)new l2977x55());
-      units.Add ((liqp5wia)new frnh92lq());
-      units.Add ((liqp5wia)new ad9uzj31());
-      units.Add ((liqp5wia)new ha97yt3a());
+      units.Add ((liqp5wia)new MiG21BisAttack());
+      units.Add ((liqp5wia)new MiG23M_atg());
+      units.Add ((liqp5wia)new MiG23MF_atg());
+      units.Add ((liqp5wia)new MiG23BN());
+      units.Add ((liqp5wia)new MiG23ML_atg());
+      units.Add ((liqp5wia)new MiG23MLA_atg());
+      units.Add ((liqp5wia)new MiG23MLD_atg());
       units.Add ((liqp5wia)new le2x1m3s());
       units.Add ((liqp5wia)new wi8zs22x(24));
       units.Add ((liqp5wia)new dlmqa481(30));
@@ -291,38 +291,38 @@ namespace ValleRa {
       // units.Add ((liqp5wia)new r9a075t7()); // Su-17: defined nowhere
       // units.Add ((liqp5wia)new h9n8d995()); // Su-17M: defined nowhere
       // units.Add ((liqp5wia)new i17eqb41(21)); // Su-25: defined nowhere
-      units.Add ((liqp5wia)new z1y42syr(31));
-      units.Add ((liqp5wia)new ja38tuvs(37));
-      units.Add ((liqp5wia)new g30bma8h(69));
-      units.Add ((liqp5wia)new v768z45l(86));
-      units.Add ((liqp5wia)new yd5er146(85));
+      units.Add ((liqp5wia)new Su25Frogfoot86(31));
+      units.Add ((liqp5wia)new Su25Frogfoot89(37));
+      units.Add ((liqp5wia)new Su27SMAtg(69));
+      units.Add ((liqp5wia)new Su27SM3Atg(86));
+      units.Add ((liqp5wia)new Su30M2Atg(85));
       // units.Add ((liqp5wia)new fwv53bt1(55)); // Su-30SM_atg or Su-33_atg: defined nowhere
-      units.Add ((liqp5wia)new s0440x0t());
+      units.Add ((liqp5wia)new Yak36MAttack());
       units.Add ((liqp5wia)new Unit_flyable_airplane_Yak38_atg());
       // units.Add ((liqp5wia)new k74z45u4(true)); // F-84F: defined nowhere
       // units.Add ((liqp5wia)new w7ifjujy(true)); // F-100C: defined nowhere
       // units.Add ((liqp5wia)new ez51jhmn(true)); // F-100D: defined nowhere
       // units.Add ((liqp5wia)new z7j6b78w(true)); // F-100D_64: defined nowhere
-      units.Add ((liqp5wia)new tx3i20qo(true));
-      units.Add ((liqp5wia)new w852d7t3(true));
+      units.Add ((liqp5wia)new F4C(true));
+      units.Add ((liqp5wia)new F4D(true));
       units.Add ((liqp5wia)new c6qe65ya(true));
       units.Add ((liqp5wia)new wpsxr49z(true));
       units.Add ((liqp5wia)new w88x989p(true));
-      units.Add ((liqp5wia)new df356j18(true));
-      units.Add ((liqp5wia)new i4pdht6h(true));
-      units.Add ((liqp5wia)new z7c4g6m1(true));
+      units.Add ((liqp5wia)new F16A(true));
+      units.Add ((liqp5wia)new F16A82(true));
+      units.Add ((liqp5wia)new F16C(true));
       units.Add ((liqp5wia)new t5c3n17p(true));
       units.Add ((liqp5wia)new qce55805(true));
       units.Add ((liqp5wia)new i55z4n30(true));
       units.Add ((liqp5wia)new g26dga0n(true));
       units.Add ((liqp5wia)new xofix3t0(true));
       units.Add ((liqp5wia)new ehg320jt(true));
-      units.Add ((liqp5wia)new h5u40ih2(true));
-      units.Add ((liqp5wia)new y589s7t7(true));
-      units.Add ((liqp5wia)new t85094m7(true));
-      units.Add ((liqp5wia)new a67le02q(true));
-      units.Add ((liqp5wia)new oq2u42dx(true));
-      units.Add ((liqp5wia)new l561na98(true));
+      units.Add ((liqp5wia)new MiG21S(true));
+      units.Add ((liqp5wia)new MiG21SM(true));
+      units.Add ((liqp5wia)new MiG21Bis(true));
+      units.Add ((liqp5wia)new MiG23M(true));
+      units.Add ((liqp5wia)new MiG23ML(true));
+      units.Add ((liqp5wia)new MiG23MLA(true));
       units.Add ((liqp5wia)new lzuidsa4(true));
       units.Add ((liqp5wia)new auiopm15(true));
       initialized = true;
