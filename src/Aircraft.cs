@@ -3,17 +3,17 @@ using ValleRa.Math;
 
 /// <summary>
 /// The aircraft definition liqp5wia under the four member schemes that its Aircraft children are written in
-/// (AircraftsP18B, the DraveTor/Obranor MiG-23s, the RenneRio F-4B/F-18, the extracted CF-104/CF-5A files);
+/// (AircraftsP18B, the MiG-23s, the F-4B/F-18s, the CF-104/CF-5A files);
 /// each member reads and writes the liqp5wia field it stands for. It derives from AircraftDefinition because the
-/// F-4B_atg variant (ulsk49s4) writes the AircraftDefinition names on the RenneRio F-4B.
+/// F-4B_atg variant (F4B_ATG) writes the AircraftDefinition names on the F-4B.
 /// </summary>
 public class Aircraft : AircraftDefinition
 {
 	/// <summary>
-	/// Set by the RenneRio key (unitName): serviceCeiling, maxThrust and gunPositions then mean the service ceiling,
+	/// Set by the F-4B/F-18 key (unitName): serviceCeiling, maxThrust and gunPositions then mean the service ceiling,
 	/// the afterburner thrust and the exhaust points, not the ceiling, dry thrust and gun mounts of AircraftsP18B.
 	/// </summary>
-	private bool renneRioNames;
+	private bool f4bF18Names;
 
 	/// <summary>
 	/// Set by the CF key (AircraftClass): ServiceCeiling, ClP, CnR, CnP and ClBeta then stand for other fields than in the MiG-23 files.
@@ -51,7 +51,7 @@ public class Aircraft : AircraftDefinition
 		set
 		{
 			w644g5m0 = value;
-			renneRioNames = true;
+			f4bF18Names = true;
 		}
 	}
 
@@ -204,10 +204,10 @@ public class Aircraft : AircraftDefinition
 
 	public double serviceCeiling
 	{
-		get { return renneRioNames ? uti9697r : x5rg5839; }
+		get { return f4bF18Names ? uti9697r : x5rg5839; }
 		set
 		{
-			if (renneRioNames)
+			if (f4bF18Names)
 			{
 				uti9697r = value;
 			}
@@ -372,10 +372,10 @@ public class Aircraft : AircraftDefinition
 
 	public double maxThrust
 	{
-		get { return renneRioNames ? ca0k58i7 : q47x15ar; }
+		get { return f4bF18Names ? ca0k58i7 : q47x15ar; }
 		set
 		{
-			if (renneRioNames)
+			if (f4bF18Names)
 			{
 				ca0k58i7 = value;
 			}
@@ -438,10 +438,10 @@ public class Aircraft : AircraftDefinition
 
 	public Vector3D[] gunPositions
 	{
-		get { return renneRioNames ? r5urwj9y : t8v54ea1; }
+		get { return f4bF18Names ? r5urwj9y : t8v54ea1; }
 		set
 		{
-			if (renneRioNames)
+			if (f4bF18Names)
 			{
 				r5urwj9y = value;
 			}

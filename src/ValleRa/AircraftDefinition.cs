@@ -4,7 +4,7 @@ namespace ValleRa
 {
 	/// <summary>
 	/// The aircraft definition liqp5wia under the two member schemes that its AircraftDefinition children are written in
-	/// (the F-4 file ulsk49s4 and the cc73o472 file); each member reads and writes the liqp5wia field it stands for.
+	/// (F4C_F4D_F4E.cs and Su7_SuperMystere_Vampire_Vautour_Yak36.cs); each member reads and writes the liqp5wia field it stands for.
 	/// </summary>
 	public class AircraftDefinition : liqp5wia
 	{

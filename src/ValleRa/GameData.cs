@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>
-	/// The running flight engine (GameState.Engine) under the name the ConflictZone weapon controls read it by: its HUD
+	/// The running flight engine (GameState.Engine) under the name the HUD_ weapon controls read it by: its HUD
 	/// textures, the player's target manager and the rocket sight.
 	/// </summary>
 	public class GameData

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The weapon controls' base under the names the ConflictZone controls (HUD_SeekerControl, HUD_CCIPControl) use.
+	/// The weapon controls' base under the names the HUD_ controls (HUD_SeekerControl, HUD_CCIPControl) use.
 	/// </summary>
 	public partial class GameHUD_WeaponControl
 	{

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The state of the flight (tu01pcmf) under the name the ConflictZone weapon controls read it by.
+	/// The state of the flight (tu01pcmf) under the name the HUD_ weapon controls read it by.
 	/// </summary>
 	public class GameManager
 	{

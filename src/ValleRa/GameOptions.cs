@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The ConflictZone HUD's options.
+	/// The HUD_ weapon controls' options.
 	/// </summary>
 	public class GameOptions
 	{

@@ -58,7 +58,7 @@ namespace ValleRa
 		public int jd601fvf { get { return crewCount; } set { crewCount = value; } }
 		public double wx0zc9dc { get { return spotRange; } set { spotRange = value; } }
 
-		// ---- the names of the 1959 definitions (Assets/1959-Sources/AIR_GROUND/GROUND) ----
+		// ---- the names of the 1959 definitions (Centurion5.cs ... M4A3E8.cs) ----
 
 		public string sysname { get { return Name; } set { Name = value; } }
 		public string name { get { return DisplayName; } set { DisplayName = value; } }

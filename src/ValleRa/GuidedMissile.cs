@@ -3,7 +3,7 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The missile definition (fzb223xt) under the member names of the HarmonyV2 weapon files.
+	/// The missile definition (fzb223xt) under the member names of Aim9_Kh25_Missiles.cs.
 	/// FullName is the Device display name.
 	/// </summary>
 	public class GuidedMissile : fzb223xt

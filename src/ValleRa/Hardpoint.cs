@@ -4,7 +4,7 @@ namespace ValleRa
 {
 	/// <summary>
 	/// Hardpoint is fzb223xt: these are its members under the names of the
-	/// ConflictZone HUD weapon controls.
+	/// HUD_ weapon controls.
 	/// </summary>
 	public partial class fzb223xt
 	{

@@ -3,7 +3,7 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The missile definition (fzb223xt) under the member names of the WelvoNia weapon files.
+	/// The missile definition (fzb223xt) under the member names of the Weapon_ASM and Weapon_BVR_Missile files.
 	/// Name and FullName are the Device names.
 	/// </summary>
 	public class MissileWeapon : fzb223xt

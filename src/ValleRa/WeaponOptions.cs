@@ -3,7 +3,7 @@ global using WeaponOptions = ValleRa.xsrd107f;
 namespace ValleRa
 {
 	/// <summary>
-	/// A store station under the name the ConflictZone weapon controls give it: WeaponOptions.
+	/// A store station under the name the HUD_ weapon controls give it: WeaponOptions.
 	/// </summary>
 	public partial class StationStore
 	{

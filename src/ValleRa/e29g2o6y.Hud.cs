@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// The target manager under the names the HUD reads it by: the ConflictZone missile control
+	/// The target manager under the names the HUD reads it by: the HUD_ missile control
 	/// (GameData.missileTargeting) and the target boxes and arrows (FlightEngine.targetDetector).
 	/// </summary>
 	public partial class e29g2o6y

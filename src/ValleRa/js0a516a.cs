@@ -12,7 +12,7 @@ namespace ValleRa
 		{
 		}
 
-		/// <summary>The ConflictZone weapon controls' form (HUD_IconButton), placed at a Vector2f of the 480x320 screen.</summary>
+		/// <summary>The HUD_ weapon controls' form (HUD_IconButton), placed at a Vector2f of the 480x320 screen.</summary>
 		public js0a516a(Texture2D Image, Texture2D ImageHi, float SizeX, float SizeY, TextAnchor Anchor, ValleRa.Math.Vector.Vector2f OnScreenPos) : base(Image, ImageHi, SizeX, SizeY, Anchor, new MenuSlidePosXY.Pos(OnScreenPos.x, OnScreenPos.y))
 		{
 		}
@@ -54,13 +54,13 @@ namespace ValleRa
 			return GetRect();
 		}
 
-		/// <summary>Draw, as the ConflictZone weapon controls call it.</summary>
+		/// <summary>Draw, as the HUD_ weapon controls call it.</summary>
 		public bool UpdateButton(GUIStyle Style, bool Active, bool AllowHold)
 		{
 			return Draw(Style, Active, AllowHold);
 		}
 
-		/// <summary>GetRect, as the ConflictZone weapon controls call it.</summary>
+		/// <summary>GetRect, as the HUD_ weapon controls call it.</summary>
 		public Rect getCurrentButtonPosition()
 		{
 			return GetRect();

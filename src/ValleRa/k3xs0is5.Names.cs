@@ -12,7 +12,7 @@ public static class Aircrafts
 }
 
 /// <summary>
-/// The nations of k3xs0is5.vw7djewh under the names that the RenneRio F-4B definitions use.
+/// The nations of k3xs0is5.vw7djewh under the names that the F-4B definitions (F4B.cs) use.
 /// </summary>
 public static class Forces
 {
@@ -35,7 +35,7 @@ public static class Nations
 }
 
 /// <summary>
-/// The nations of k3xs0is5.vw7djewh under the names that the DraveTor/Obranor MiG-23 definitions use.
+/// The nations of k3xs0is5.vw7djewh under the names that the MiG-23 definitions (MiG-23M.cs...) use.
 /// </summary>
 public static class Manufacturers
 {
@@ -86,7 +86,7 @@ namespace ValleRa
 	}
 
 	/// <summary>
-	/// The nations of k3xs0is5.vw7djewh under the names that the ulsk49s4 F-4 definitions use.
+	/// The nations of k3xs0is5.vw7djewh under the names that the F-4 definitions of F4C_F4D_F4E.cs use.
 	/// </summary>
 	public static class UnitIdent
 	{
@@ -97,7 +97,7 @@ namespace ValleRa
 	}
 
 	/// <summary>
-	/// The nations of k3xs0is5.vw7djewh under the names that the cc73o472 definitions (Country) and the ground guns (Side) use.
+	/// The nations of k3xs0is5.vw7djewh under the names that the definitions of Su7_SuperMystere_Vampire_Vautour_Yak36.cs (Country) and the ground guns (Side) use.
 	/// </summary>
 	public static class NationInfo
 	{

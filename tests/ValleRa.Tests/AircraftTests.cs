@@ -95,17 +95,17 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void RenneRioAndCfNames_FillTheirOwnFields()
+		public void F4bF18AndCfNames_FillTheirOwnFields()
 		{
 			F4B phantom = new F4B();
 			CF104 starfighter = new CF104();
 
-			// RenneRio maxThrust is the afterburner thrust and gunPositions the exhaust points
+			// F-4B/F-18 maxThrust is the afterburner thrust and gunPositions the exhaust points
 			Assert.Equal(151239.6, phantom.ca0k58i7, 6);
 			Assert.Equal(2, phantom.r5urwj9y.Length);
 			Assert.Equal(-5.33, phantom.r5urwj9y[0].y, 9);
 			Assert.Null(phantom.t8v54ea1);
-			// CF ClBeta is the roll-sideslip slot (scaled by area and span when finalised), not the DraveTor one
+			// CF ClBeta is the roll-sideslip slot (scaled by area and span when finalised), not the MiG-23 one
 			Assert.Equal(-0.0008 * 18.22 * starfighter.z7q8kjgf, starfighter.p8219wey, 9);
 		}
 
