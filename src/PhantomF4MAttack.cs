@@ -2,7 +2,7 @@ using ValleRa;
 using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 
-public class PhantomF4MAttack : t64qxgs2
+public class PhantomF4MAttack : F4M
 {
 	public PhantomF4MAttack()
 	{

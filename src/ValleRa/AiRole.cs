@@ -5,9 +5,9 @@ namespace ValleRa
 {
 	/// <summary>
 	/// Base of the AiRole classes: a manoeuvre of the combat AI under the roles' names. The states of CombatAI
-	/// that have no EvasiveManeuver subclass of their own run a role (xvrg58q5 GunAttack, yiic6987
-	/// HeatMissileAttack, hqa158x3 LongRangeAttack, ygecb98d Approach, tm9v7sre Pursue, o3w0z064 Turn,
-	/// j2h14e39 RecoverSpeed, b810irk5 Idle). A role reaches the AI through aiMind and flies with the
+	/// that have no EvasiveManeuver subclass of their own run a role (GunAttack AiRoleAttackGun, HeatMissileAttack
+	/// AiRoleAttackMissile, LongRangeAttack AiRoleAttackMissileLongRange, Approach AiRoleIntercept, Pursue AiRolePursue,
+	/// Turn AiRoleEvade, RecoverSpeed AiRoleDescend, Idle AiRoleCombatAltitude). A role reaches the AI through aiMind and flies with the
 	/// manoeuvre helpers, which its own helpers hand on to.
 	/// </summary>
 	public abstract class AiRole : EvasiveManeuver

@@ -124,66 +124,66 @@ namespace ValleRa
         switch (newState)
         {
           case CombatAI.State.GunAttack:
-            this.maneuver = new xvrg58q5();
+            this.maneuver = new AiRoleAttackGun();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.HeatMissileAttack:
-            this.maneuver = new yiic6987();
+            this.maneuver = new AiRoleAttackMissile();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.RadarMissileAttack:
-            this.maneuver = new biqqu0rj();
+            this.maneuver = new RadarMissileEvasion();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.LongRangeAttack:
-            this.maneuver = new hqa158x3();
+            this.maneuver = new AiRoleAttackMissileLongRange();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.Approach:
-            this.maneuver = new ygecb98d();
+            this.maneuver = new AiRoleIntercept();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.Pursue:
-            this.maneuver = new tm9v7sre();
+            this.maneuver = new AiRolePursue();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.Dive:
-            this.maneuver = new m6x0ef7f();
+            this.maneuver = new TurnTowardThreatManeuver();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.Climb:
-            this.maneuver = new vfx0105r();
+            this.maneuver = new BreakTurnManeuver();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.Turn:
-            this.maneuver = new o3w0z064();
+            this.maneuver = new AiRoleEvade();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.Extend:
-            this.maneuver = new psft47ox();
+            this.maneuver = new ExtendAwayManeuver();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.ExtendLow:
-            this.maneuver = new zi4mh898();
+            this.maneuver = new DiveAwayManeuver();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.ExtendHigh:
-            this.maneuver = new l03q62h8();
+            this.maneuver = new ClimbAwayManeuver();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.RecoverSpeed:
-            this.maneuver = new j2h14e39();
+            this.maneuver = new AiRoleDescend();
             started = this.maneuver.Start(this);
             break;
           case CombatAI.State.AvoidGround:
-            this.maneuver = new q56lepja();
+            this.maneuver = new ZoomClimbManeuver();
             started = this.maneuver.Start(this);
             break;
         }
         this.state = newState;
         if (!started)
         {
-          this.maneuver = new b810irk5();
+          this.maneuver = new AiRoleCombatAltitude();
           this.maneuver.Start(this);
           this.state = CombatAI.State.Idle;
           started = true;

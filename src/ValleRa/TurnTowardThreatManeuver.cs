@@ -71,13 +71,3 @@ namespace ValleRa
 		}
 	}
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// TurnTowardThreatManeuver under the name CombatAI uses.
-	/// </summary>
-	public class m6x0ef7f : TurnTowardThreatManeuver
-	{
-	}
-}

@@ -9,7 +9,7 @@ namespace ValleRa
 		/// How a missile is launched, as the HUD's seeker decides it (FlightInput.missile, i.e. the launch mode
 		/// cy1502br.z0j0xpux that the aircraft hands to the missile): a locked shot flies to a hit, a shot without a
 		/// full lock may miss, a failed one leaves the rail unguided. The AI's shot is chosen the same three ways
-		/// (biqqu0rj, AiControls.LaunchMode).
+		/// (RadarMissileEvasion, AiControls.LaunchMode).
 		/// </summary>
 		public enum MissileEnum
 		{

@@ -67,7 +67,7 @@ namespace ValleRa
 				// 7.62
 				guns.Add(new l8v6h7qp());
 
-				guns.Add(new lhg784y4());
+				guns.Add(new Breda12mmGun());
 
 				// 0.50
 				guns.Add(new da1gbo7s());
@@ -75,57 +75,57 @@ namespace ValleRa
 				// 0.50
 				guns.Add(new bsyu3yu1());
 
-				guns.Add(new r70wb13g());
+				guns.Add(new MG131Gun());
 
-				guns.Add(new xxg6z8l9());
+				guns.Add(new KPVGun());
 
-				guns.Add(new yakun613());
+				guns.Add(new HS404Gun());
 
-				guns.Add(new r3298wf1());
+				guns.Add(new HispanoMk2Gun());
 
-				guns.Add(new w4246n6b());
+				guns.Add(new HispanoMk5Gun());
 
-				guns.Add(new g4931t35());
+				guns.Add(new M2CannonGun());
 
-				guns.Add(new iz8x8880());
+				guns.Add(new M3Gun());
 
-				guns.Add(new zd7839u4());
+				guns.Add(new M24Gun());
 
-				guns.Add(new l0qa6ih6());
+				guns.Add(new M39Gun());
 
-				guns.Add(new g2wp3t45());
+				guns.Add(new M61A1Gun());
 
-				guns.Add(new km4fig70());
+				guns.Add(new M61A2Gun());
 
-				guns.Add(new bgg1p620());
+				guns.Add(new M168Gun());
 
-				guns.Add(new y1hc7dfg());
+				guns.Add(new MG151Gun());
 
-				guns.Add(new jc4f0l11());
+				guns.Add(new Mk11Gun());
 
-				guns.Add(new y4c8gl92());
+				guns.Add(new Mk12Gun());
 
-				guns.Add(new tmays19h());
+				guns.Add(new Mk15Gun());
 
-				guns.Add(new ib455rpn());
+				guns.Add(new Mk16Gun());
 
-				guns.Add(new oqz82lm6());
+				guns.Add(new ShVAKGun());
 
-				guns.Add(new z32u8363());
+				guns.Add(new AM23Gun());
 
-				guns.Add(new u74pebcj());
+				guns.Add(new AZP23Gun());
 
-				guns.Add(new v00omdef());
+				guns.Add(new GSh23Gun());
 
-				guns.Add(new m3i9395s());
+				guns.Add(new GSh623Gun());
 
-				guns.Add(new f63967y4());
+				guns.Add(new NR23Gun());
 
-				guns.Add(new i39b1r8u());
+				guns.Add(new NS23Gun());
 
-				guns.Add(new xk8r7624());
+				guns.Add(new ZU23CannonGun());
 
-				guns.Add(new n0b7c14g());
+				guns.Add(new GAU12Gun());
 
 				// 25mm
 				guns.Add(new er1r48a6());

@@ -28,13 +28,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Hvar5Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class bfe1syhh : Hvar5Projectile
-	{
-	}
-}

@@ -154,13 +154,3 @@ namespace ValleRa
 		}
 	}
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// RadarMissileEvasion under the name CombatAI uses.
-	/// </summary>
-	public class biqqu0rj : RadarMissileEvasion
-	{
-	}
-}

@@ -38,13 +38,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa1BMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class c7u3191y : Aa1BMissile
-	{
-	}
-}

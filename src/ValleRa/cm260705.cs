@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa11BMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class cm260705 : Aa11BMissile
-	{
-	}
-}

@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// MeteorProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class cq00b704 : MeteorProjectile
-	{
-	}
-}

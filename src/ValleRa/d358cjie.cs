@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa3AMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class d358cjie : Aa3AMissile
-	{
-	}
-}

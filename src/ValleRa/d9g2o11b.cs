@@ -39,13 +39,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// S530DProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class d9g2o11b : S530DProjectile
-	{
-	}
-}

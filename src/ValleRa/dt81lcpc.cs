@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AspideProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class dt81lcpc : AspideProjectile
-	{
-	}
-}

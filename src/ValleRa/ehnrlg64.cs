@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// RedTopProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class ehnrlg64 : RedTopProjectile
-	{
-	}
-}

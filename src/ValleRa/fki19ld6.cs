@@ -38,13 +38,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa13Missile under the name the weapon catalogue uses.
-	/// </summary>
-	public class fki19ld6 : Aa13Missile
-	{
-	}
-}

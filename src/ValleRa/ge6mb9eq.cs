@@ -41,13 +41,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// RvvSDProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class ge6mb9eq : RvvSDProjectile
-	{
-	}
-}

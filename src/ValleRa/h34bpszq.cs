@@ -39,13 +39,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AS7MProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class h34bpszq : AS7MProjectile
-	{
-	}
-}

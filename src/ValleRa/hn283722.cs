@@ -38,13 +38,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa6CMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class hn283722 : Aa6CMissile
-	{
-	}
-}

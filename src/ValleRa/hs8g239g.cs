@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AIM4D under the name the weapon catalogue uses.
-	/// </summary>
-	public class hs8g239g : AIM4D
-	{
-	}
-}

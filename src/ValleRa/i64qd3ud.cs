@@ -39,13 +39,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa12BMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class i64qd3ud : Aa12BMissile
-	{
-	}
-}

@@ -44,13 +44,3 @@ namespace ValleRa
     }
 
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AIM132 under the name the weapon catalogue uses.
-	/// </summary>
-	public class io0qxn36 : AIM132
-	{
-	}
-}

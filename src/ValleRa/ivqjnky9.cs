@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// R550Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class ivqjnky9 : R550Projectile
-	{
-	}
-}

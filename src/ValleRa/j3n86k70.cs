@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa7AMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class j3n86k70 : Aa7AMissile
-	{
-	}
-}

@@ -234,53 +234,7 @@ namespace ValleRa
     }
 
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AIM7D under the name the weapon catalogue uses.
-	/// </summary>
-	public class j53gb1xy : AIM7D
-	{
-	}
-}
-
 namespace ValleRa
 {
 	// The weapon catalogue (WeaponCatalog) names these classes by obfuscated names.
-
-	/// <summary>
-	/// AIM7E under the name the weapon catalogue uses.
-	/// </summary>
-	public class w1lb0mqi : AIM7E
-	{
-	}
-
-	/// <summary>
-	/// AIM7E2 under the name the weapon catalogue uses.
-	/// </summary>
-	public class a3y7q7fh : AIM7E2
-	{
-	}
-
-	/// <summary>
-	/// AIM7E4 under the name the weapon catalogue uses.
-	/// </summary>
-	public class y4z98b29 : AIM7E4
-	{
-	}
-
-	/// <summary>
-	/// AIM7F under the name the weapon catalogue uses.
-	/// </summary>
-	public class eec7n2lb : AIM7F
-	{
-	}
-
-	/// <summary>
-	/// AIM7M under the name the weapon catalogue uses.
-	/// </summary>
-	public class ar2vlcxq : AIM7M
-	{
-	}
 }

@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// R530Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class jjagy941 : R530Projectile
-	{
-	}
-}

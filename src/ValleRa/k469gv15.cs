@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AA9B under the name the weapon catalogue uses.
-	/// </summary>
-	public class k469gv15 : AA9B
-	{
-	}
-}

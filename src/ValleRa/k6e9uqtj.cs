@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa7CMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class k6e9uqtj : Aa7CMissile
-	{
-	}
-}

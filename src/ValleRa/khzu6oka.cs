@@ -28,13 +28,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Rocket68mmProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class khzu6oka : Rocket68mmProjectile
-	{
-	}
-}

@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// R550Magic2Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class kyf7yndl : R550Magic2Projectile
-	{
-	}
-}

@@ -29,13 +29,3 @@ namespace ValleRa
 		}
 	}
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// ClimbAwayManeuver under the name CombatAI uses.
-	/// </summary>
-	public class l03q62h8 : ClimbAwayManeuver
-	{
-	}
-}

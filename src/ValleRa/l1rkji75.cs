@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa11DMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class l1rkji75 : Aa11DMissile
-	{
-	}
-}

@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa3BMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class m41enq1r : Aa3BMissile
-	{
-	}
-}

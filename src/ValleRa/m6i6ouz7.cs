@@ -38,13 +38,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Brimstone2Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class m6i6ouz7 : Brimstone2Projectile
-	{
-	}
-}

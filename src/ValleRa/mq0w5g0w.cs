@@ -29,13 +29,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Rocket80mmProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class mq0w5g0w : Rocket80mmProjectile
-	{
-	}
-}

@@ -36,13 +36,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa11Missile under the name the weapon catalogue uses.
-	/// </summary>
-	public class n0m1vs25 : Aa11Missile
-	{
-	}
-}

@@ -28,13 +28,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// RP3Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class ne42hxd8 : RP3Projectile
-	{
-	}
-}

@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa2DMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class nr7h8en2 : Aa2DMissile
-	{
-	}
-}

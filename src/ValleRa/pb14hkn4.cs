@@ -28,13 +28,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Rocket57mmProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class pb14hkn4 : Rocket57mmProjectile
-	{
-	}
-}

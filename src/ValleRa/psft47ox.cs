@@ -29,13 +29,3 @@ namespace ValleRa
 		}
 	}
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// ExtendAwayManeuver under the name CombatAI uses.
-	/// </summary>
-	public class psft47ox : ExtendAwayManeuver
-	{
-	}
-}

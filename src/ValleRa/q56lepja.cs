@@ -75,13 +75,3 @@ namespace ValleRa
 		}
 	}
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// ZoomClimbManeuver under the name CombatAI uses.
-	/// </summary>
-	public class q56lepja : ZoomClimbManeuver
-	{
-	}
-}

@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// MicaEMProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class qe9dgmvr : MicaEMProjectile
-	{
-	}
-}

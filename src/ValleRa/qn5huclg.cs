@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa2Missile under the name the weapon catalogue uses.
-	/// </summary>
-	public class qn5huclg : Aa2Missile
-	{
-	}
-}

@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// IrisTProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class qq126px0 : IrisTProjectile
-	{
-	}
-}

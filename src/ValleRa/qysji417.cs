@@ -41,13 +41,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// MicaIRProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class qysji417 : MicaIRProjectile
-	{
-	}
-}

@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa8Missile under the name the weapon catalogue uses.
-	/// </summary>
-	public class raf28a6u : Aa8Missile
-	{
-	}
-}

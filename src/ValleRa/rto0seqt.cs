@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Mim23CProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class rto0seqt : Mim23CProjectile
-	{
-	}
-}

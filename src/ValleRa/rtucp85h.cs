@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa8BMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class rtucp85h : Aa8BMissile
-	{
-	}
-}

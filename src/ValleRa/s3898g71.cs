@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa2CMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class s3898g71 : Aa2CMissile
-	{
-	}
-}

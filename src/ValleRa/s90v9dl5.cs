@@ -28,13 +28,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Rocket275Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class s90v9dl5 : Rocket275Projectile
-	{
-	}
-}

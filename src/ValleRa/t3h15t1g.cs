@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// BrimstoneProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class t3h15t1g : BrimstoneProjectile
-	{
-	}
-}

@@ -40,13 +40,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// FirestreakProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class t9y2uvw2 : FirestreakProjectile
-	{
-	}
-}

@@ -41,13 +41,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// R530EProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class ta1nv4jf : R530EProjectile
-	{
-	}
-}

@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa3CMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class td97lp45 : Aa3CMissile
-	{
-	}
-}

@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa3DMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class u18xa396 : Aa3DMissile
-	{
-	}
-}

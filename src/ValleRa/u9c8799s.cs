@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa1CMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class u9c8799s : Aa1CMissile
-	{
-	}
-}

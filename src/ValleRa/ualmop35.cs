@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa10AMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class ualmop35 : Aa10AMissile
-	{
-	}
-}

@@ -38,13 +38,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa11CMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class uj09wt8k : Aa11CMissile
-	{
-	}
-}

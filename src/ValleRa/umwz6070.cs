@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa1Missile under the name the weapon catalogue uses.
-	/// </summary>
-	public class umwz6070 : Aa1Missile
-	{
-	}
-}

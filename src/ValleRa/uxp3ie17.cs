@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa6AMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class uxp3ie17 : Aa6AMissile
-	{
-	}
-}

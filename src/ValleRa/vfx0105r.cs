@@ -75,13 +75,3 @@ namespace ValleRa
 		}
 	}
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// BreakTurnManeuver under the name CombatAI uses.
-	/// </summary>
-	public class vfx0105r : BreakTurnManeuver
-	{
-	}
-}

@@ -41,13 +41,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// RvvMDProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class vu1sx431 : RvvMDProjectile
-	{
-	}
-}

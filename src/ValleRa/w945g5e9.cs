@@ -39,13 +39,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// S530FProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class w945g5e9 : S530FProjectile
-	{
-	}
-}

@@ -36,13 +36,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// SA2BProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class wg7d174t : SA2BProjectile
-	{
-	}
-}

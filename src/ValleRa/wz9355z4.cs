@@ -38,13 +38,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa9Missile under the name the weapon catalogue uses.
-	/// </summary>
-	public class wz9355z4 : Aa9Missile
-	{
-	}
-}

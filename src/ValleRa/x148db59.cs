@@ -36,13 +36,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Mim23AProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class x148db59 : Mim23AProjectile
-	{
-	}
-}

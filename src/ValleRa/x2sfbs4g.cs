@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Mim23BProjectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class x2sfbs4g : Mim23BProjectile
-	{
-	}
-}

@@ -38,13 +38,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa12Missile under the name the weapon catalogue uses.
-	/// </summary>
-	public class xf5k75d8 : Aa12Missile
-	{
-	}
-}

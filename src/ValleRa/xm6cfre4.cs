@@ -39,13 +39,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Python3Projectile under the name the weapon catalogue uses.
-	/// </summary>
-	public class xm6cfre4 : Python3Projectile
-	{
-	}
-}

@@ -37,13 +37,3 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// Aa6BMissile under the name the weapon catalogue uses.
-	/// </summary>
-	public class xpwwr56u : Aa6BMissile
-	{
-	}
-}

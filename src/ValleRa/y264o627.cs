@@ -84,25 +84,7 @@ namespace ValleRa
     }
 
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AIM54A under the name the weapon catalogue uses.
-	/// </summary>
-	public class y264o627 : AIM54A
-	{
-	}
-}
-
 namespace ValleRa
 {
 	// The weapon catalogue (WeaponCatalog) names these classes by obfuscated names.
-
-	/// <summary>
-	/// AIM54C under the name the weapon catalogue uses.
-	/// </summary>
-	public class x953xyb1 : AIM54C
-	{
-	}
 }

@@ -160,39 +160,7 @@ namespace ValleRa
         }
     }
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// AIM120A under the name the weapon catalogue uses.
-	/// </summary>
-	public class z5lym1m6 : AIM120A
-	{
-	}
-}
-
 namespace ValleRa
 {
 	// The weapon catalogue (WeaponCatalog) names these classes by obfuscated names.
-
-	/// <summary>
-	/// AIM120B under the name the weapon catalogue uses.
-	/// </summary>
-	public class q38glj7k : AIM120B
-	{
-	}
-
-	/// <summary>
-	/// AIM120C under the name the weapon catalogue uses.
-	/// </summary>
-	public class iut51x52 : AIM120C
-	{
-	}
-
-	/// <summary>
-	/// AIM120D under the name the weapon catalogue uses.
-	/// </summary>
-	public class q66o755g : AIM120D
-	{
-	}
 }

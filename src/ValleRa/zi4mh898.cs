@@ -29,13 +29,3 @@ namespace ValleRa
 		}
 	}
 }
-
-namespace ValleRa
-{
-	/// <summary>
-	/// DiveAwayManeuver under the name CombatAI uses.
-	/// </summary>
-	public class zi4mh898 : DiveAwayManeuver
-	{
-	}
-}
