@@ -6,7 +6,7 @@ namespace ValleRa
 
 	/// <summary>
 	/// MissileDefinition is fzb223xt: these are its members under the names of the
-	/// unity/Assets/Scripts/CS weapon files.
+	/// Soviet missile files (Aa1Missile ... Aa13Missile).
 	/// </summary>
 	public partial class fzb223xt
 	{

@@ -3,8 +3,8 @@ global using jehkl86m = ValleRa.GunData;
 namespace ValleRa
 {
 	/// <summary>
-	/// jehkl86m is GunData: the gun definition under the names the gun classes
-	/// of Scripts/Assembly-CSharp and their callers use.
+	/// jehkl86m is GunData: the gun definition under the obfuscated names that the gun classes and their
+	/// callers use.
 	/// </summary>
 	public partial class GunData
 	{
