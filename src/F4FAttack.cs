@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class F4FAttack : a3cr199e
+public class F4FAttack : F4F
 {
 	public F4FAttack()
 	{

@@ -4,7 +4,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Aircraft;
 using ValleRa.Math;
 
-public class Jaguar1 : bu065bfi {
+public class Jaguar1 : JaguarA {
 
 public Jaguar1() {
 w644g5m0 = "Jaguar1";

@@ -2,8 +2,8 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class qm359218: liqp5wia {
-	public qm359218() {
+public class Jaguar3: liqp5wia {
+	public Jaguar3() {
 		w644g5m0 = "Jaguar3";
 		wnm1rm5c = "Jaguar GR.3";
 		t88om52o = vw7djewh.RAF;

@@ -2,8 +2,8 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class z84147x8: liqp5wia {
-	public z84147x8() {
+public class Jaguar3A: liqp5wia {
+	public Jaguar3A() {
 		w644g5m0 = "Jaguar3A";
 		wnm1rm5c = "Jaguar GR.3A";
 		t88om52o = vw7djewh.RAF;
@@ -184,8 +184,8 @@ public class z84147x8: liqp5wia {
 	}
 }
 
-public class e595bx70: z84147x8 {
-	public e595bx70() : base() {
+public class Jaguar3A_atg: Jaguar3A {
+	public Jaguar3A_atg() : base() {
 		w9o5ef07 = false;
 		w644g5m0 = "Jaguar3A_atg";
 
@@ -207,14 +207,14 @@ public class e595bx70: z84147x8 {
 		vm1vu162 = 18;
 		l48z7j1a();
 	}
-	public e595bx70(int logId) : this() {
+	public Jaguar3A_atg(int logId) : this() {
 		w9o5ef07 = false;
 		c29za9hj = logId;
 	}
 }
 
-public class z4uv07p6: qm359218 {
-	public z4uv07p6() : base() {
+public class Jaguar3_atg: Jaguar3 {
+	public Jaguar3_atg() : base() {
 		w9o5ef07 = false;
 		w644g5m0 = "Jaguar3_atg";
 		r976kzbt = "Jaguar3_atg";
@@ -229,7 +229,7 @@ public class z4uv07p6: qm359218 {
 		vm1vu162 = 18;
 		l48z7j1a();
 	}
-	public z4uv07p6(int logId) : this() {
+	public Jaguar3_atg(int logId) : this() {
 		w9o5ef07 = false;
 		c29za9hj = logId;
 	}

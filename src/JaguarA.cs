@@ -2,8 +2,8 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class bu065bfi : liqp5wia {
-	public bu065bfi() {
+public class JaguarA : liqp5wia {
+	public JaguarA() {
 		w644g5m0 = "JaguarA";
 		wnm1rm5c = "Jaguar A";
 		t88om52o = vw7djewh.FRANCE;
@@ -168,8 +168,8 @@ public class bu065bfi : liqp5wia {
 	}
 }
 
-public class xgr5qsw9: bu065bfi {
-	public xgr5qsw9() : base() {
+public class JaguarA_78: JaguarA {
+	public JaguarA_78() : base() {
 		w644g5m0 = "JaguarA_78";
 		pec09tgt = 1978;
 		uw0oe8z6 = 1990;
@@ -191,8 +191,8 @@ public class xgr5qsw9: bu065bfi {
 	}
 }
 
-public class nl59q24m: xgr5qsw9 {
-	public nl59q24m() : base() {
+public class JaguarA_78_atg: JaguarA_78 {
+	public JaguarA_78_atg() : base() {
 		w9o5ef07 = false;
 		w644g5m0 = "JaguarA_78_atg";
 		r976kzbt = "JaguarA_78";
@@ -207,8 +207,8 @@ public class nl59q24m: xgr5qsw9 {
 	}
 }
 
-public class esc70dw0: xgr5qsw9 {
-	public esc70dw0() : base() {
+public class JaguarA_91: JaguarA_78 {
+	public JaguarA_91() : base() {
 		w644g5m0 = "JaguarA_91";
 		pec09tgt = 1991;
 		uw0oe8z6 = 2005;
@@ -225,8 +225,8 @@ public class esc70dw0: xgr5qsw9 {
 	}
 }
 
-public class x2e56771: esc70dw0 {
-	public x2e56771() : base() {
+public class JaguarA_91_atg: JaguarA_91 {
+	public JaguarA_91_atg() : base() {
 		w9o5ef07 = false;
 		w644g5m0 = "JaguarA_91_atg";
 		r976kzbt = "JaguarA_91";
@@ -240,14 +240,14 @@ public class x2e56771: esc70dw0 {
 		l48z7j1a();
 	}
 
-	public x2e56771(int logId) : this() {
+	public JaguarA_91_atg(int logId) : this() {
 		w9o5ef07 = false;
 		c29za9hj = logId;
 	}
 }
 
-public class e65z9qn6: bu065bfi {
-	public e65z9qn6() : base() {
+public class JaguarA_atg: JaguarA {
+	public JaguarA_atg() : base() {
 		w9o5ef07 = false;
 		w644g5m0 = "JaguarA_atg";
 		r976kzbt = "JaguarA";

@@ -2,8 +2,8 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class i7hs88xk: liqp5wia {
-	public i7hs88xk() {
+public class Meteor8: liqp5wia {
+	public Meteor8() {
 		w644g5m0 = "Meteor8";
 		wnm1rm5c = "Meteor F.8";
 		t88om52o = vw7djewh.RAF;
@@ -153,8 +153,8 @@ public class i7hs88xk: liqp5wia {
 	}
 }
 
-public class jn1hn531: i7hs88xk {
-	public jn1hn531() : base() {
+public class Meteor8_atg: Meteor8 {
+	public Meteor8_atg() : base() {
 		w9o5ef07 = true;
 		w644g5m0 = "Meteor8_atg";
 		c6729364 = false;

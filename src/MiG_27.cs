@@ -1,9 +1,9 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class le2x1m3s : liqp5wia
+public class MiG27 : liqp5wia
 {
-	public le2x1m3s()
+	public MiG27()
 	{
 		w9o5ef07 = true;
 		w644g5m0 = "MiG-27";

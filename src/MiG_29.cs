@@ -1,9 +1,9 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class lzuidsa4 : liqp5wia
+public class MiG29A : liqp5wia
 {
-	public lzuidsa4()
+	public MiG29A()
 	{
 		w9o5ef07 = true;
 		w644g5m0 = "MiG-29A";
@@ -188,21 +188,21 @@ public class lzuidsa4 : liqp5wia
 		z97v5tp2();
 	}
 
-	public lzuidsa4(bool isPlayer) : this()
+	public MiG29A(bool isPlayer) : this()
 	{
 		s6r6p6tp = isPlayer;
 	}
 
-	public lzuidsa4(int countryIndex) : this()
+	public MiG29A(int countryIndex) : this()
 	{
 		w9o5ef07 = true;
 		c29za9hj = countryIndex;
 	}
 }
 
-public class wi8zs22x : lzuidsa4
+public class MiG29A_atg : MiG29A
 {
-	public wi8zs22x()
+	public MiG29A_atg()
 	{
 		w9o5ef07 = true;
 		w644g5m0 = "MiG-29A_atg";
@@ -230,7 +230,7 @@ public class wi8zs22x : lzuidsa4
 		l48z7j1a();
 	}
 
-	public wi8zs22x(int country_index)
+	public MiG29A_atg(int country_index)
 		: this()
 	{
 		w9o5ef07 = true;
@@ -239,9 +239,9 @@ public class wi8zs22x : lzuidsa4
 }
 
 
-public class auiopm15 : liqp5wia
+public class MiG29C : liqp5wia
 {
-	public auiopm15()
+	public MiG29C()
 	{
 		w9o5ef07 = true;
 		w644g5m0 = "MiG-29C";
@@ -428,21 +428,21 @@ public class auiopm15 : liqp5wia
 		z97v5tp2();
 	}
 
-	public auiopm15(bool isPlayer) : this()
+	public MiG29C(bool isPlayer) : this()
 	{
 		s6r6p6tp = isPlayer;
 	}
 
-	public auiopm15(int countryIndex) : this()
+	public MiG29C(int countryIndex) : this()
 	{
 		w9o5ef07 = true;
 		c29za9hj = countryIndex;
 	}
 }
 
-public class dlmqa481 : auiopm15
+public class MiG29C_atg : MiG29C
 {
-	public dlmqa481()
+	public MiG29C_atg()
 	{
 		w9o5ef07 = true;
 		w644g5m0 = "MiG-29C_atg";
@@ -470,7 +470,7 @@ public class dlmqa481 : auiopm15
 		l48z7j1a();
 	}
 
-	public dlmqa481(int country_index)
+	public MiG29C_atg(int country_index)
 		: this()
 	{
 		w9o5ef07 = true;
@@ -478,9 +478,9 @@ public class dlmqa481 : auiopm15
 	}
 }
 
-public class wher4561 : liqp5wia
+public class MiG29K : liqp5wia
 {
-	public wher4561()
+	public MiG29K()
 	{
 		w9o5ef07 = false;
 		w644g5m0 = "MiG-29K";
@@ -661,7 +661,7 @@ public class wher4561 : liqp5wia
 		z97v5tp2();
 	}
 
-	public wher4561(int country_index)
+	public MiG29K(int country_index)
 		: this()
 	{
 		w9o5ef07 = false;

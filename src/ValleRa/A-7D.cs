@@ -3,9 +3,9 @@ using System;
 namespace ValleRa {
 	// A-7D
 	
-    public class z39u3ma0 : liqp5wia
+    public class A7D : liqp5wia
     {
-        public z39u3ma0()
+        public A7D()
         {
             w9o5ef07 = true;
             w644g5m0 = "A-7D";
@@ -122,9 +122,9 @@ namespace ValleRa {
         }
     }
     
-    public class tix2y0j9 : liqp5wia
+    public class A7D_75 : liqp5wia
     {
-        public tix2y0j9()
+        public A7D_75()
         {
             w9o5ef07 = true;
             w644g5m0 = "A-7D_75";
@@ -246,9 +246,9 @@ namespace ValleRa {
         }
     }
 
-    public class a6tw50n5 : liqp5wia
+    public class A7D_78 : liqp5wia
     {
-        public a6tw50n5()
+        public A7D_78()
         {
             
             w9o5ef07 = true;
@@ -370,7 +370,7 @@ namespace ValleRa {
             z97v5tp2();
         }
 
-        public a6tw50n5(int r2r173lg) : this()
+        public A7D_78(int r2r173lg) : this()
         {
             
             w9o5ef07 = true;
@@ -381,9 +381,9 @@ namespace ValleRa {
     
     // A-7E
     
-	public class l69sk851 : liqp5wia
+	public class A7E : liqp5wia
 	{
-		public l69sk851()
+		public A7E()
 		{
             w9o5ef07 = true;
             w644g5m0 = "A-7E";
@@ -502,9 +502,9 @@ namespace ValleRa {
 		}
 	}
 
-    public class uv12150c : l69sk851
+    public class A7E_74 : A7E
     {
-        public uv12150c()
+        public A7E_74()
         {
             w9o5ef07 = true;
             w644g5m0 = "A-7E_74";
@@ -527,9 +527,9 @@ namespace ValleRa {
 
     // B-57B
     
-	public class nz71h6u5 : liqp5wia
+	public class B57B : liqp5wia
 	{
-		public nz71h6u5()
+		public B57B()
 		{
             w9o5ef07 = true;
             w644g5m0 = "B-57B";

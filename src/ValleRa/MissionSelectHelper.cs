@@ -154,10 +154,10 @@ namespace ValleRa {
     static void Initialize () {
       units = new List<liqp5wia> ();
       units.Add ((liqp5wia)new AD_4());
-      units.Add ((liqp5wia)new xdba7m85());
-      units.Add ((liqp5wia)new m7sp29v6());
-      units.Add ((liqp5wia)new ig7190n7());
-      units.Add ((liqp5wia)new cu2425n6());
+      units.Add ((liqp5wia)new A1H());
+      units.Add ((liqp5wia)new A1J());
+      units.Add ((liqp5wia)new A1J_USAF());
+      units.Add ((liqp5wia)new A4A());
       units.Add ((liqp5wia)new A_4B());
       units.Add ((liqp5wia)new A_4C());
       units.Add ((liqp5wia)new A_4E_62_A_4E_70());
@@ -174,16 +174,16 @@ namespace ValleRa {
       units.Add ((liqp5wia)new A7A());
       units.Add ((liqp5wia)new A7B());
       units.Add ((liqp5wia)new A7C());
-      units.Add ((liqp5wia)new z39u3ma0());
-      units.Add ((liqp5wia)new tix2y0j9());
-      units.Add ((liqp5wia)new a6tw50n5());
-      units.Add ((liqp5wia)new l69sk851());
-      units.Add ((liqp5wia)new uv12150c());
-      units.Add ((liqp5wia)new r4w2mkna());
-      units.Add ((liqp5wia)new y3v3ka9z());
-      units.Add ((liqp5wia)new nn49rv1v(78));
-      units.Add ((liqp5wia)new nz71h6u5());
-      units.Add ((liqp5wia)new oby9kb8s());
+      units.Add ((liqp5wia)new A7D());
+      units.Add ((liqp5wia)new A7D_75());
+      units.Add ((liqp5wia)new A7D_78());
+      units.Add ((liqp5wia)new A7E());
+      units.Add ((liqp5wia)new A7E_74());
+      units.Add ((liqp5wia)new A10A());
+      units.Add ((liqp5wia)new A10A_78());
+      units.Add ((liqp5wia)new A10C(78));
+      units.Add ((liqp5wia)new B57B());
+      units.Add ((liqp5wia)new P51D_atg());
       // units.Add ((liqp5wia)new h3896eds()); // F-84F_atg: defined nowhere
       // units.Add ((liqp5wia)new bp263g8k()); // F-100C_atg: defined nowhere
       // units.Add ((liqp5wia)new fagio3e1()); // F-100D_atg: defined nowhere
@@ -196,17 +196,17 @@ namespace ValleRa {
       units.Add ((liqp5wia)new CF104_76_atg());
       units.Add ((liqp5wia)new F104GAtg());
       units.Add ((liqp5wia)new F104SAtg());
-      units.Add ((liqp5wia)new xj4y7ain());
-      units.Add ((liqp5wia)new w4gbdl3i());
+      units.Add ((liqp5wia)new F105D_atg());
+      units.Add ((liqp5wia)new F105D_66_atg());
       units.Add ((liqp5wia)new F4B_ATG());
       units.Add ((liqp5wia)new F4B_65_ATG());
       units.Add ((liqp5wia)new F4B_67_ATG());
       units.Add ((liqp5wia)new F4C_ATG());
       units.Add ((liqp5wia)new F4D_ATG());
       units.Add ((liqp5wia)new F4D_67_ATG());
-      units.Add ((liqp5wia)new m7592z1j());
-      units.Add ((liqp5wia)new p6n0gk86());
-      units.Add ((liqp5wia)new u10v7fk4(15));
+      units.Add ((liqp5wia)new F4E_atg());
+      units.Add ((liqp5wia)new F4E_72_atg());
+      units.Add ((liqp5wia)new F4E_75_atg(15));
       units.Add ((liqp5wia)new F4FAttack());
       units.Add ((liqp5wia)new F4F80Attack());
       units.Add ((liqp5wia)new F4JAttack());
@@ -222,7 +222,7 @@ namespace ValleRa {
       units.Add ((liqp5wia)new CF5A_atg());
       // units.Add ((liqp5wia)new awy9ul0i()); // NF-5A_atg: defined nowhere
       // units.Add ((liqp5wia)new b5wn9b4x()); // NF-5A_78_atg: defined nowhere
-      units.Add ((liqp5wia)new zr1un956(35));
+      units.Add ((liqp5wia)new F15E_atg(35));
       units.Add ((liqp5wia)new F16AAtg(18));
       units.Add ((liqp5wia)new F16A82Atg(20));
       units.Add ((liqp5wia)new F16CAtg(26));
@@ -231,7 +231,7 @@ namespace ValleRa {
       // units.Add ((liqp5wia)new z41i8f79(36)); // F-18D_MC_atg: defined nowhere
       // units.Add ((liqp5wia)new db792pv8(56)); // F-18E_atg (F18E_ATG): the F18E definition it builds on is not in the source
       // units.Add ((liqp5wia)new z8g482q9(61)); // F-18F_atg (F18F_ATG): the F18E definition it builds on is not in the source
-      units.Add ((liqp5wia)new jn1hn531());
+      units.Add ((liqp5wia)new Meteor8_atg());
       units.Add ((liqp5wia)new Vampire5Attack());
       units.Add ((liqp5wia)new Vampire9Attack());
       units.Add ((liqp5wia)new Hunter6Atg());
@@ -245,33 +245,33 @@ namespace ValleRa {
       // units.Add ((liqp5wia)new t44o230x()); // MystereIVA_atg: defined nowhere
       units.Add ((liqp5wia)new SuperMystereB2Attack());
       units.Add ((liqp5wia)new VautourIIA());
-      units.Add ((liqp5wia)new i8u81dzg());
+      units.Add ((liqp5wia)new Mirage3E_atg());
       // units.Add ((liqp5wia)new ng6x2d3r()); // Mirage5BA_atg: defined nowhere
       // units.Add ((liqp5wia)new qe18k3ia()); // Mirage5BA_80_atg: defined nowhere
       // units.Add ((liqp5wia)new g99u9xyx()); // Mirage5F_atg: defined nowhere
       // units.Add ((liqp5wia)new z68iu18m()); // MirageF1C_atg: defined nowhere
       // units.Add ((liqp5wia)new m9077rcf()); // MirageF1C_200_atg: defined nowhere
       // units.Add ((liqp5wia)new m4hjdzm3(41)); // MirageF1CT_atg: defined nowhere
-      units.Add ((liqp5wia)new z2n29k03(47));
-      units.Add ((liqp5wia)new e65z9qn6());
-      units.Add ((liqp5wia)new nl59q24m());
-      units.Add ((liqp5wia)new x2e56771(40));
+      units.Add ((liqp5wia)new Mirage2000D(47));
+      units.Add ((liqp5wia)new JaguarA_atg());
+      units.Add ((liqp5wia)new JaguarA_78_atg());
+      units.Add ((liqp5wia)new JaguarA_91_atg(40));
       units.Add ((liqp5wia)new Jaguar1Atg());
       units.Add ((liqp5wia)new Jaguar178Atg());
       units.Add ((liqp5wia)new Jaguar1AAtg(23));
       units.Add ((liqp5wia)new Jaguar1A90Atg(38));
-      units.Add ((liqp5wia)new z4uv07p6(51));
-      units.Add ((liqp5wia)new e595bx70(60));
-      units.Add ((liqp5wia)new xecy41u0(76));
-      units.Add ((liqp5wia)new f8c3pxh7());
-      units.Add ((liqp5wia)new z93kv8mg());
-      units.Add ((liqp5wia)new r9t47it6());
-      units.Add ((liqp5wia)new oq5wpk7q());
-      units.Add ((liqp5wia)new g607g462());
+      units.Add ((liqp5wia)new Jaguar3_atg(51));
+      units.Add ((liqp5wia)new Jaguar3A_atg(60));
+      units.Add ((liqp5wia)new RafaleB_atg(76));
+      units.Add ((liqp5wia)new MiG17F_atg());
+      units.Add ((liqp5wia)new MiG17PF_atg());
+      units.Add ((liqp5wia)new MiG19S_atg());
+      units.Add ((liqp5wia)new MiG21F_atg());
+      units.Add ((liqp5wia)new MiG21PFM_atg());
       units.Add ((liqp5wia)new MiG21SAttack());
-      units.Add ((liqp5wia)new hl4vk758());
+      units.Add ((liqp5wia)new MiG21M_atg());
       units.Add ((liqp5wia)new MiG21SMAttack());
-      units.Add ((liqp5wia)new l9468os6());
+      units.Add ((liqp5wia)new MiG21MF_atg());
       units.Add ((liqp5wia)new MiG21BisAttack());
       units.Add ((liqp5wia)new MiG23M_atg());
       units.Add ((liqp5wia)new MiG23MF_atg());
@@ -279,12 +279,12 @@ namespace ValleRa {
       units.Add ((liqp5wia)new MiG23ML_atg());
       units.Add ((liqp5wia)new MiG23MLA_atg());
       units.Add ((liqp5wia)new MiG23MLD_atg());
-      units.Add ((liqp5wia)new le2x1m3s());
-      units.Add ((liqp5wia)new wi8zs22x(24));
-      units.Add ((liqp5wia)new dlmqa481(30));
-      units.Add ((liqp5wia)new ty682817(45));
-      units.Add ((liqp5wia)new af3kr53y(79));
-      units.Add ((liqp5wia)new o6i9ow75(96));
+      units.Add ((liqp5wia)new MiG27());
+      units.Add ((liqp5wia)new MiG29A_atg(24));
+      units.Add ((liqp5wia)new MiG29C_atg(30));
+      units.Add ((liqp5wia)new MiG29S_atg(45));
+      units.Add ((liqp5wia)new MiG29SMT_atg(79));
+      units.Add ((liqp5wia)new MiG29K_atg(96));
       // units.Add ((liqp5wia)new p6682e44()); // Su-7B_atg (Su7BAttack): the Su7B definition it builds on is not in the source
       // units.Add ((liqp5wia)new q8b53sa9()); // Su-7BM_atg (Su7BMAttack): the Su7BM definition it builds on is not in the source
       // units.Add ((liqp5wia)new jks3vrr8()); // Su-7BMK_atg: defined nowhere
@@ -305,26 +305,26 @@ namespace ValleRa {
       // units.Add ((liqp5wia)new z7j6b78w(true)); // F-100D_64: defined nowhere
       units.Add ((liqp5wia)new F4C(true));
       units.Add ((liqp5wia)new F4D(true));
-      units.Add ((liqp5wia)new c6qe65ya(true));
-      units.Add ((liqp5wia)new wpsxr49z(true));
-      units.Add ((liqp5wia)new w88x989p(true));
+      units.Add ((liqp5wia)new F4E(true));
+      units.Add ((liqp5wia)new F4E_72(true));
+      units.Add ((liqp5wia)new F4E_75(true));
       units.Add ((liqp5wia)new F16A(true));
       units.Add ((liqp5wia)new F16A82(true));
       units.Add ((liqp5wia)new F16C(true));
-      units.Add ((liqp5wia)new t5c3n17p(true));
-      units.Add ((liqp5wia)new qce55805(true));
-      units.Add ((liqp5wia)new i55z4n30(true));
-      units.Add ((liqp5wia)new g26dga0n(true));
-      units.Add ((liqp5wia)new xofix3t0(true));
-      units.Add ((liqp5wia)new ehg320jt(true));
+      units.Add ((liqp5wia)new MiG17(true));
+      units.Add ((liqp5wia)new MiG17F(true));
+      units.Add ((liqp5wia)new MiG17PF(true));
+      units.Add ((liqp5wia)new MiG19S(true));
+      units.Add ((liqp5wia)new MiG21F(true));
+      units.Add ((liqp5wia)new MiG21PFM(true));
       units.Add ((liqp5wia)new MiG21S(true));
       units.Add ((liqp5wia)new MiG21SM(true));
       units.Add ((liqp5wia)new MiG21Bis(true));
       units.Add ((liqp5wia)new MiG23M(true));
       units.Add ((liqp5wia)new MiG23ML(true));
       units.Add ((liqp5wia)new MiG23MLA(true));
-      units.Add ((liqp5wia)new lzuidsa4(true));
-      units.Add ((liqp5wia)new auiopm15(true));
+      units.Add ((liqp5wia)new MiG29A(true));
+      units.Add ((liqp5wia)new MiG29C(true));
       initialized = true;
     }
   }

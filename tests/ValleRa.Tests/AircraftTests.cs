@@ -67,7 +67,7 @@ namespace ValleRa.Tests
 		/// (the rows of Aircraft cover its four schemes, whose ceiling and thrust names differ in meaning).
 		/// </summary>
 		[Theory]
-		[InlineData(typeof(le2x1m3s), "MiG-27", 1975, k3xs0is5.vw7djewh.SOVIET, 11908.0, 37.35, 16800.0, 14630.4, 81395.2)]
+		[InlineData(typeof(MiG27), "MiG-27", 1975, k3xs0is5.vw7djewh.SOVIET, 11908.0, 37.35, 16800.0, 14630.4, 81395.2)]
 		[InlineData(typeof(A6E), "A-6E", 1972, k3xs0is5.vw7djewh.USN, 12078.0, 49.14, 13594.0, 13594.0, 82737.0)]
 		[InlineData(typeof(MiG23M), "MiG-23M", 1973, k3xs0is5.vw7djewh.SOVIET, 10890.0, 37.35, 17500.0, 15240.0, 81395.2)]
 		[InlineData(typeof(F4B), "F-4B", 1961, k3xs0is5.vw7djewh.USN, 12439.5, 49.24, 16764.0, 15849.6, 88964.4)]
