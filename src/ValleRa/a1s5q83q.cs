@@ -59,21 +59,21 @@ namespace ValleRa
 				guns = new List<jehkl86m>();
 
 				// 7.62mm
-				guns.Add(new ws1dwp16());
+				guns.Add(new M2Cal30Gun());
 
 				// 0.303
-				guns.Add(new h9019sbq());
+				guns.Add(new Browning303Gun());
 
 				// 7.62
-				guns.Add(new l8v6h7qp());
+				guns.Add(new M134Gun());
 
 				guns.Add(new Breda12mmGun());
 
 				// 0.50
-				guns.Add(new da1gbo7s());
+				guns.Add(new M2Cal50Gun());
 
 				// 0.50
-				guns.Add(new bsyu3yu1());
+				guns.Add(new M3Cal50Gun());
 
 				guns.Add(new MG131Gun());
 
@@ -128,100 +128,100 @@ namespace ValleRa
 				guns.Add(new GAU12Gun());
 
 				// 25mm
-				guns.Add(new er1r48a6());
+				guns.Add(new GAU22Gun());
 
 				// 27mm
-				guns.Add(new eqt80cf2());
+				guns.Add(new BK27Gun());
 
 				// 30mm
-				guns.Add(new k6qhxb9p());
+				guns.Add(new ADEN3MGun());
 
 				// 30mm
-				guns.Add(new lwvh99d5());
+				guns.Add(new ADEN4Gun());
 
 				// 30mm
-				guns.Add(new zh3170g3());
+				guns.Add(new DEFA541Gun());
 
 				// 30mm
-				guns.Add(new avlr4s5n());
+				guns.Add(new DEFA552Gun());
 
 				// 30mm
-				guns.Add(new ei9qouhu());
+				guns.Add(new DEFA553Gun());
 
 				// 30mm
-				guns.Add(new igsvkwrn());
+				guns.Add(new DEFA554Gun());
 
 				// 30mm Gatling
-				guns.Add(new i9r62dz7());
+				guns.Add(new GAU8Gun());
 
 				// 30mm Gatling
-				guns.Add(new a82k4v08());
+				guns.Add(new GAU13Gun());
 
 				// 30mm
-				guns.Add(new y67gij70());
+				guns.Add(new GIAT30M791Gun());
 
 				// 30mm
-				guns.Add(new dodtxm20());
+				guns.Add(new GSh301Gun());
 
 				// 30mm
-				guns.Add(new e66i036k());
+				guns.Add(new GSh302Gun());
 
 				// 30mm
-				guns.Add(new fbpz4gzc());
+				guns.Add(new GSh630Gun());
 
 				// 30mm KCA
-				guns.Add(new r5r6ar5r());
+				guns.Add(new KCAGun());
 
 				// 30
-				guns.Add(new c0qy7i55());
+				guns.Add(new NR30Gun());
 
 				// 30
-				guns.Add(new sf06fw9l());
+				guns.Add(new Type301Gun());
 
 				// 37
-				guns.Add(new bw818eyk());
+				guns.Add(new M4Gun());
 
 				// 37
-				guns.Add(new zf03g2n5());
+				guns.Add(new M10Gun());
 
 				// 37
-				guns.Add(new i3n2tyh2());
+				guns.Add(new N37DGun());
 
 				// 37
-				guns.Add(new pp3o1wv3());
+				guns.Add(new NS37Gun());
 
 				// 57mm? S-68
-				guns.Add(new y2t9y406());
+				guns.Add(new S68Gun());
 
 				// 23mm
-				guns.Add(new c134x6u4());
+				guns.Add(new GP9GunPod());
 
 				// 20mm
-				guns.Add(new y54s5957());
+				guns.Add(new Mk4GunPod());
 
 				// 20mm
-				guns.Add(new umyi8f7b());
+				guns.Add(new SUU16GunPod());
 
 				// 25mm
-				guns.Add(new ih8q3a79());
+				guns.Add(new GAU22GunPod());
 
 				// 20mm
-				guns.Add(new vhb633e2());
+				guns.Add(new SUU23GunPod());
 
 				// 23mm
-				guns.Add(new akskv5wb());
+				guns.Add(new UPK23GunPod());
 
 				// 30mm
-				guns.Add(new euj4chtc());
+				guns.Add(new GIAT554Gun());
 
 				// 30mm Gatling
-				guns.Add(new lws52spk());
+				guns.Add(new AO18Gun());
 
 				// 30mm
-				guns.Add(new qwqflf17());
+				guns.Add(new GSh30Gun());
 
 				// 40mm
-				guns.Add(new uul5v02w());
+				guns.Add(new TypeSGun());
 
 				initialized = true;
 			}

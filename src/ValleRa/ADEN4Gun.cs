@@ -1,0 +1,19 @@
+namespace ValleRa
+{
+	public class ADEN4Gun : jehkl86m
+	{
+		public ADEN4Gun()
+		{
+			vyqjf91m = "30MM_ADEN4";
+			x6z07926 = "30mm ADEN Mk.4 cannon";
+			kp7i9edj = 30.0;
+			lu4df4iy = 1200.0;
+			s239776c = 810.0;
+			yl61t7x8 = 0.247;
+			ag7fg698 = 0.042484;
+			s413hr87 = 0.520;
+			zl22gfy9 = "Cannon";
+			sq01f34s();
+		}
+	}
+}
