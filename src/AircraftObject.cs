@@ -416,7 +416,7 @@ public partial class AircraftObject : MonoBehaviour
 	{
 		if (!weapon.w74169oe)
 		{
-			jehkl86m gunType = (jehkl86m)weapon;
+			GunData gunType = (GunData)weapon;
 			if (!gunType.crklp64i && !ValleRa.Math.Random.CheckChance(EvadeChance) && armorRating > gunType.kp7i9edj)
 			{
 				double num = gunType.kp7i9edj / armorRating;
@@ -1415,7 +1415,7 @@ public partial class AircraftObject : MonoBehaviour
 		}
 		if (!IsRemote() && valleRa_SBE.n4hili41() && bombDropData != null)
 		{
-			jehkl86m gunType = (jehkl86m)bombDropData[0].jr211x1p;
+			GunData gunType = (GunData)bombDropData[0].jr211x1p;
 			if (gunType != null)
 			{
 				gunSound = flightEngine.q8ygrhr5.ra13gkv7("sGS");

@@ -7,13 +7,13 @@ using ValleRa.Math;
 public partial class BulletObject
 {
 	/// <summary>Launch: a round fired by an aircraft from a muzzle position.</summary>
-	public void setBullet(jehkl86m round, AircraftObject shooter, Vector3D muzzlePosition)
+	public void setBullet(GunData round, AircraftObject shooter, Vector3D muzzlePosition)
 	{
 		Launch(round, shooter, muzzlePosition);
 	}
 
 	/// <summary>Launch: a round fired by a ground unit from a muzzle position.</summary>
-	public void setBullet(jehkl86m round, GroundObject shooter, Vector3D muzzlePosition)
+	public void setBullet(GunData round, GroundObject shooter, Vector3D muzzlePosition)
 	{
 		Launch(round, shooter, muzzlePosition);
 	}

@@ -7,7 +7,7 @@ public partial class BulletObject : MonoBehaviour
 {
 	public const String TAG	=	"BulletObject";
 
-	private jehkl86m	missileDef		=	null;
+	private GunData	missileDef		=	null;
 	private wcc5q2dv	trajectory		=	null;
 	private AircraftObject		attacker		=	null;
 	private k41h7698			owner			=	null;
@@ -19,7 +19,7 @@ public partial class BulletObject : MonoBehaviour
 	private FlightEngine fp	=	null;
 	private Transform	tfm	=	null;
 
-	public void Launch(jehkl86m missileDef, AircraftObject attacker, Vector3D vLaunch)
+	public void Launch(GunData missileDef, AircraftObject attacker, Vector3D vLaunch)
 	{
 		this.missileDef = missileDef;
 		this.attacker = attacker;
@@ -32,7 +32,7 @@ public partial class BulletObject : MonoBehaviour
 		Initgame();
 	}
 
-	public void Launch(jehkl86m missileDef, GroundObject attacker, Vector3D vLaunch)
+	public void Launch(GunData missileDef, GroundObject attacker, Vector3D vLaunch)
 	{
 		this.missileDef = missileDef;
 		this.attacker = null;

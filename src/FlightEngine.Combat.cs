@@ -85,13 +85,13 @@ public partial class FlightEngine
 	}
 
 	/// <summary>AircraftHitBy: a round hits an aircraft.</summary>
-	public void n85dog9g(AircraftObject aircraft, jehkl86m round, k41h7698 shooter, Vector3D velocity)
+	public void n85dog9g(AircraftObject aircraft, GunData round, k41h7698 shooter, Vector3D velocity)
 	{
 		AircraftHitBy(aircraft, round, shooter, velocity);
 	}
 
 	/// <summary>GroundObjectHitBy: a round hits a ground object.</summary>
-	public void vu5976u6(GroundObject groundObj, jehkl86m round, k41h7698 shooter, Vector3D velocity)
+	public void vu5976u6(GroundObject groundObj, GunData round, k41h7698 shooter, Vector3D velocity)
 	{
 		GroundObjectHitBy(groundObj, round, shooter, velocity);
 	}

@@ -17,13 +17,13 @@ public partial class GroundObject
 	private RigidBody gunFrame;
 
 	/// <summary>conn_toValleraUnit: FlightEngine.CreateGroundObject joins the new object to its unit.</summary>
-	public void setGroundObject(qusno486 unit, k41h7698 instance)
+	public void setGroundObject(GroundObjectData unit, k41h7698 instance)
 	{
 		conn_toValleraUnit(unit, instance);
 	}
 
 	/// <summary>groundUnit: the unit's definition.</summary>
-	public qusno486 groundObject
+	public GroundObjectData groundObject
 	{
 		get { return groundUnit; }
 	}
@@ -155,7 +155,7 @@ public partial class GroundObject
 	}
 
 	/// <summary>groundUnit.</summary>
-	public qusno486 y1761g0c
+	public GroundObjectData y1761g0c
 	{
 		get { return groundUnit; }
 	}

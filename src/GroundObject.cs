@@ -51,12 +51,12 @@ public partial class GroundObject : MonoBehaviour {
 	/// <summary>
 	/// ValleRa GroundUnit
 	/// </summary>
-	public qusno486 groundUnit;
+	public GroundObjectData groundUnit;
 
 	/// <summary>
 	///	State of this unit
 	/// </summary>
-	public mju27m98 unitState;
+	public GunState unitState;
 
 	/// <summary>
 	/// ValleRa RigidBody
@@ -66,7 +66,7 @@ public partial class GroundObject : MonoBehaviour {
 	/// <summary>
 	///	Simulation of this unit
 	/// </summary>
-	public tx15444k unitSimulation;
+	public ArtilleryInfantryGun unitSimulation;
 
 	/// <summary>
 	/// Instance of this unit
@@ -81,7 +81,7 @@ public partial class GroundObject : MonoBehaviour {
 	/// <summary>
 	/// State of the leader
 	/// </summary>
-	private mju27m98 leaderState;
+	private GunState leaderState;
 
 	/// <summary>
 	/// ValleRa FlightEngine
@@ -130,7 +130,7 @@ public partial class GroundObject : MonoBehaviour {
 	/// </summary>
 	/// <param name="unit">Unit.</param>
 	/// <param name="instance">Unit instance.</param>
-	public void conn_toValleraUnit(qusno486 unit, k41h7698 instance) {
+	public void conn_toValleraUnit(GroundObjectData unit, k41h7698 instance) {
 		name_ = unit.w644g5m0;
 		groundUnit = unit;
 		if (instance != null) {
@@ -233,7 +233,7 @@ public partial class GroundObject : MonoBehaviour {
 
 		tfe_ = tu01pcmf.p19f46n8;
 
-		unitSimulation = new tx15444k(unitInstance);
+		unitSimulation = new ArtilleryInfantryGun(unitInstance);
 		unitState = unitSimulation.oi4j22o0;
 
 		rigidBody.position = Unity.toValleRa(groundUnitTransform.position);

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class ADEN3MGun : jehkl86m
+	public class ADEN3MGun : GunData
 	{
 		public ADEN3MGun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class ADEN4Gun : jehkl86m
+	public class ADEN4Gun : GunData
 	{
 		public ADEN4Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class AO18Gun : jehkl86m
+	public class AO18Gun : GunData
 	{
 		public AO18Gun()
 		{

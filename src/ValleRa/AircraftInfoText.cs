@@ -41,7 +41,7 @@ namespace ValleRa
 
         public static string GetGunText(liqp5wia aircraft, int index)
         {
-            jehkl86m gun = aircraft.j0q9724d(index);
+            GunData gun = aircraft.j0q9724d(index);
             if (gun != null)
             {
                 int count = aircraft.nouh0rv0[index];

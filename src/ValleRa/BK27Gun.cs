@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class BK27Gun : jehkl86m
+	public class BK27Gun : GunData
 	{
 		public BK27Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class Browning303Gun : jehkl86m
+	public class Browning303Gun : GunData
 	{
 		public Browning303Gun()
 		{

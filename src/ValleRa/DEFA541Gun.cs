@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class DEFA541Gun : jehkl86m
+	public class DEFA541Gun : GunData
 	{
 		public DEFA541Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class DEFA552Gun : jehkl86m
+	public class DEFA552Gun : GunData
 	{
 		public DEFA552Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class DEFA553Gun : jehkl86m
+	public class DEFA553Gun : GunData
 	{
 		public DEFA553Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class DEFA554Gun : jehkl86m
+	public class DEFA554Gun : GunData
 	{
 		public DEFA554Gun()
 		{

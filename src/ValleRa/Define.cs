@@ -218,7 +218,7 @@ namespace ValleRa
 	public class Define
 	{
 		public static FlightEngine flightEngine;
-		public static t1gkv909 missionRecord;
+		public static MissionController missionRecord;
 		public static bool isGameRunning;
 		public static bool isPaused;
 		public static bool stateFlag1;
@@ -239,13 +239,13 @@ namespace ValleRa
 			}
 		}
 
-		public static t1gkv909 CreateMissionRecord()
+		public static MissionController CreateMissionRecord()
 		{
 			liqp5wia setting = sxc1ihj3.cvsv677p(nc7324g8.za65sd42);
 			fyb60f0o.w106l0s8(setting);
 			if (missionRecord == null)
 			{
-				missionRecord = new t1gkv909();
+				missionRecord = new MissionController();
 			}
 			int value1 = fyb60f0o.x628j359;
 			int value2 = g3i2g4x1.dvp02jt5();

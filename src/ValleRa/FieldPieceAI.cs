@@ -6,7 +6,7 @@ namespace ValleRa
     public partial class FieldPieceAI
     {
         public GroundObjectData data;
-        public mju27m98 state;
+        public GunState state;
         public RigidBody body;
         public Matrix3D localMatrix;
         public Matrix3D worldMatrix;
@@ -17,7 +17,7 @@ namespace ValleRa
         private AntiAircraftGunAI gunAI;
         private MissileSiteAI missileAI;
 
-        public FieldPieceAI(tx15444k unit, k41h7698 settings)
+        public FieldPieceAI(ArtilleryInfantryGun unit, k41h7698 settings)
         {
             data = unit.x6332rh1;
             state = unit.oi4j22o0;

@@ -1,6 +1,6 @@
 namespace ValleRa
 { 	
-	public class GAU13Gun : jehkl86m
+	public class GAU13Gun : GunData
 	{
 		public GAU13Gun()
 		{

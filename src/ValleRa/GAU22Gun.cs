@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GAU22Gun : jehkl86m
+	public class GAU22Gun : GunData
 	{
 		public GAU22Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GAU22GunPod : jehkl86m
+	public class GAU22GunPod : GunData
 	{
 		public GAU22GunPod()
 		{ 

@@ -1,6 +1,6 @@
 namespace ValleRa
 { 	
-	public class GAU8Gun : jehkl86m
+	public class GAU8Gun : GunData
 	{
 		public GAU8Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GIAT30M791Gun : jehkl86m
+	public class GIAT30M791Gun : GunData
 	{
 		public GIAT30M791Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GIAT554Gun : jehkl86m
+	public class GIAT554Gun : GunData
 	{
 		public GIAT554Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GP9GunPod : jehkl86m
+	public class GP9GunPod : GunData
 	{
 		public GP9GunPod()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GSh301Gun : jehkl86m
+	public class GSh301Gun : GunData
 	{
 		public GSh301Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GSh302Gun : jehkl86m
+	public class GSh302Gun : GunData
 	{
 		public GSh302Gun()
 		{

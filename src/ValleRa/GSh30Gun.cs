@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GSh30Gun : jehkl86m
+	public class GSh30Gun : GunData
 	{
 		public GSh30Gun()
 		{

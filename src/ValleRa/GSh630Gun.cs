@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class GSh630Gun : jehkl86m
+	public class GSh630Gun : GunData
 	{
 		public GSh630Gun()
 		{

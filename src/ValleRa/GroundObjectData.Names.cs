@@ -49,7 +49,7 @@ namespace ValleRa
 
 		public string d9h6l5d6 { get { return radarName; } set { radarName = value; } }
 		public Vector3D[] t8v54ea1 { get { return gunPositions; } set { gunPositions = value; } }
-		public jehkl86m o39whu8y { get { return gun; } set { gun = value; } }
+		public GunData o39whu8y { get { return gun; } set { gun = value; } }
 		public Vector3D[] a75jm9g9 { get { return launcherPositions; } set { launcherPositions = value; } }
 		public fzb223xt rh08t7y5 { get { return missile; } set { missile = value; } }
 		public bool ecx826y0 { get { return isStatic; } set { isStatic = value; } }

@@ -9,6 +9,6 @@ namespace ValleRa
 		/// The facility the unit hosts (a unit of its own, such as a site's building), which makes it a preferred
 		/// ground target (e29g2o6y.m78oeb90). None of the definitions has one.
 		/// </summary>
-		public qusno486 x58i2z63;
+		public GroundObjectData x58i2z63;
 	}
 }

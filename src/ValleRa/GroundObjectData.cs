@@ -48,7 +48,7 @@ namespace ValleRa
         public double spotRange = 50.0;
         public bool hasWeaponPositions;
         public bool hasYawLimits;
-        public jehkl86m gun;
+        public GunData gun;
         public fzb223xt missile;
         public double launchAngleCosine;
         public int maxGuidedMissiles = 1;

@@ -1,9 +1,7 @@
-global using jehkl86m = ValleRa.GunData;
-
 namespace ValleRa
 {
 	/// <summary>
-	/// jehkl86m is GunData: the gun definition under the obfuscated names that the gun classes and their
+	/// The gun definition (GunData) under the obfuscated names that the gun classes and their
 	/// callers use.
 	/// </summary>
 	public partial class GunData

@@ -3,7 +3,7 @@ global using GunRound = ValleRa.GunData;
 namespace ValleRa
 {
 	/// <summary>
-	/// GunData (jehkl86m) under the name the flight engine (FlightEngine.cs) gives a gun's round: GunRound.
+	/// GunData under the name the flight engine (FlightEngine.cs) gives a gun's round: GunRound.
 	/// </summary>
 	public partial class GunData
 	{

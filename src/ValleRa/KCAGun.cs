@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class KCAGun : jehkl86m
+	public class KCAGun : GunData
 	{
 		public KCAGun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class M10Gun : jehkl86m
+	public class M10Gun : GunData
 	{
 		public M10Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {	
-	public class M134Gun : jehkl86m
+	public class M134Gun : GunData
 	{
 		public M134Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class M2Cal30Gun : jehkl86m
+	public class M2Cal30Gun : GunData
 	{
 		public M2Cal30Gun()
 		{

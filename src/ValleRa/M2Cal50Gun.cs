@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class M2Cal50Gun : jehkl86m
+	public class M2Cal50Gun : GunData
 	{
 		public M2Cal50Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class M3Cal50Gun : jehkl86m
+	public class M3Cal50Gun : GunData
 	{
 		public M3Cal50Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class M4Gun : jehkl86m
+	public class M4Gun : GunData
 	{
 		public M4Gun()
 		{

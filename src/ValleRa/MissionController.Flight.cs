@@ -105,7 +105,7 @@ namespace ValleRa
 		}
 
 		/// <summary>A ground unit of the type was destroyed by the munition.</summary>
-		public void GroundObjectHit(qusno486 groundObject, f13gimnr munition)
+		public void GroundObjectHit(GroundObjectData groundObject, f13gimnr munition)
 		{
 			RegisterSecondaryKill(groundObject, munition);
 		}

@@ -1,10 +1,8 @@
-global using t1gkv909 = ValleRa.MissionController;
-
 namespace ValleRa
 {
 	/// <summary>
 	/// MissionController under the obfuscated names that the rest of the game uses for the mission record
-	/// (t1gkv909: Define.missionRecord, tu01pcmf.q4elicbm): its set-up and steps, its result and the help it gives.
+	/// (Define.missionRecord, tu01pcmf.q4elicbm): its set-up and steps, its result and the help it gives.
 	/// </summary>
 	public partial class MissionController
 	{

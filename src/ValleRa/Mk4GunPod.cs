@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 
-	public class Mk4GunPod : jehkl86m
+	public class Mk4GunPod : GunData
 	{
 		public Mk4GunPod()
 		{ 

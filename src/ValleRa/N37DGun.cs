@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class N37DGun : jehkl86m
+	public class N37DGun : GunData
 	{
 		public N37DGun()
 		{

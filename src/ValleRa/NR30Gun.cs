@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class NR30Gun : jehkl86m
+	public class NR30Gun : GunData
 	{
 		public NR30Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class NS37Gun : jehkl86m
+	public class NS37Gun : GunData
 	{
 		public NS37Gun()
 		{

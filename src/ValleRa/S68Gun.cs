@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class S68Gun : jehkl86m
+	public class S68Gun : GunData
 	{
 		public S68Gun()
 		{

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class SUU16GunPod : jehkl86m
+	public class SUU16GunPod : GunData
 	{
 		public SUU16GunPod()
 		{ 

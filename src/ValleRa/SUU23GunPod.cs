@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class SUU23GunPod : jehkl86m
+	public class SUU23GunPod : GunData
 	{
 		public SUU23GunPod()
 		{

@@ -63,7 +63,7 @@ namespace ValleRa
         {
             if (IsGun())
             {
-                timer += ((jehkl86m)store).mtkh0n42;
+                timer += ((GunData)store).mtkh0n42;
             }
         }
 
@@ -71,7 +71,7 @@ namespace ValleRa
         {
             if (IsGun())
             {
-                timer = ((jehkl86m)store).mtkh0n42 * factor;
+                timer = ((GunData)store).mtkh0n42 * factor;
             }
         }
 

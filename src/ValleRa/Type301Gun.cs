@@ -3,7 +3,7 @@ using System;
 namespace ValleRa
 {
 
-	public class Type301Gun : jehkl86m
+	public class Type301Gun : GunData
 	{
 		public Type301Gun()
 		{

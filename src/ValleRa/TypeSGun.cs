@@ -3,7 +3,7 @@ using System;
 namespace ValleRa
 {
 
-	public class TypeSGun : jehkl86m
+	public class TypeSGun : GunData
 	{
 		public TypeSGun()
 		{

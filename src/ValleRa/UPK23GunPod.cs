@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public class UPK23GunPod : jehkl86m
+	public class UPK23GunPod : GunData
 	{
 		public UPK23GunPod()
 		{ 

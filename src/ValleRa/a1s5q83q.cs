@@ -6,14 +6,14 @@ namespace ValleRa
 
 	public static class a1s5q83q
 	{
-		private static List<jehkl86m> guns;
+		private static List<GunData> guns;
 
 		private static bool initialized = false;
 
-		public static jehkl86m tq60r113(string name)
+		public static GunData tq60r113(string name)
 		{
 			EnsureInitialized();
-			foreach(jehkl86m gun in guns)
+			foreach(GunData gun in guns)
 			{
 				if(gun.vyqjf91m.Equals(name, StringComparison.OrdinalIgnoreCase))
 					return gun;
@@ -27,7 +27,7 @@ namespace ValleRa
 			return guns.Count;
 		}
 
-		public static jehkl86m plt183h9(int index)
+		public static GunData plt183h9(int index)
 		{
 			EnsureInitialized();
 			if(index >= 0 && index < guns.Count)
@@ -41,7 +41,7 @@ namespace ValleRa
 		{
 			EnsureInitialized();
 			int index = 0;
-			foreach(jehkl86m gun in guns)
+			foreach(GunData gun in guns)
 			{
 				if(gun.vyqjf91m.Equals(name, StringComparison.OrdinalIgnoreCase))
 				{
@@ -56,7 +56,7 @@ namespace ValleRa
 		{
 			if(!initialized)
 			{
-				guns = new List<jehkl86m>();
+				guns = new List<GunData>();
 
 				// 7.62mm
 				guns.Add(new M2Cal30Gun());

@@ -249,7 +249,7 @@ namespace ValleRa
 				}
 				else
 				{
-					qusno486 groundInfo = targetInfo.oua06kq2;
+					GroundObjectData groundInfo = targetInfo.oua06kq2;
 					if (groundInfo != null)
 					{
 						if (state.dz0321al || groundInfo.d5357806 || groundInfo.uhmo8b2d > 0)

@@ -21,7 +21,7 @@ namespace ValleRa
 			{
 				fzb223xt f223xt = pca4l7h5.bd558g13(name);
 				if (f223xt != null) return f223xt;
-				jehkl86m b1886m = a1s5q83q.tq60r113(name);
+				GunData b1886m = a1s5q83q.tq60r113(name);
 				if (b1886m != null) return b1886m;
 			}
 			return null;

@@ -18,7 +18,7 @@ namespace ValleRa
 		/// <summary>
 		/// the ground unit's definition, null for an aircraft
 		/// </summary>
-		public qusno486 groundObject
+		public GroundObjectData groundObject
 		{
 			get { return oua06kq2; }
 		}

@@ -3,14 +3,14 @@ global using GroundObjectInstance = ValleRa.k41h7698;
 namespace ValleRa
 {
 	/// <summary>
-	/// k41h7698 under the names the ground unit simulation (ArtilleryInfantryGun = tx15444k) reads it by.
+	/// k41h7698 under the names the ground unit simulation (ArtilleryInfantryGun) reads it by.
 	/// </summary>
 	public partial class k41h7698
 	{
 		/// <summary>
 		/// the ground unit's definition
 		/// </summary>
-		public qusno486 Data
+		public GroundObjectData Data
 		{
 			get { return oua06kq2; }
 		}

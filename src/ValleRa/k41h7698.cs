@@ -33,7 +33,7 @@ namespace ValleRa
             ks4npznl = new m77eh4b9();
         }
 
-        public k41h7698(qusno486 unit)
+        public k41h7698(GroundObjectData unit)
         {
             uti8u5sg = null;
             oua06kq2 = unit;
@@ -75,7 +75,7 @@ namespace ValleRa
 
         public RigidBody a2i8pql7;
         public liqp5wia uti8u5sg;
-        public qusno486 oua06kq2;
+        public GroundObjectData oua06kq2;
         public m77eh4b9 ks4npznl;
         // The following are needed for serialization support
         public double r0a0zfz5;

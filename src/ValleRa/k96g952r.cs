@@ -7,7 +7,7 @@ namespace ValleRa
 	/// </summary>
 	public static class k96g952r
 	{
-		public static qusno486 m9izmcdp(int index)
+		public static GroundObjectData m9izmcdp(int index)
 		{
 			return ObjectLibrary.GetByIndex(index);
 		}

@@ -400,7 +400,7 @@ namespace ValleRa
 			int gunTypeCount = this.i1m301k3();
 			if (gunTypeCount > 0)
 			{
-				jehkl86m gun = a1s5q83q.tq60r113(this.t1476ma0[0]);
+				GunData gun = a1s5q83q.tq60r113(this.t1476ma0[0]);
 				if (gun != null)
 				{
 					if (this.q7sz2xee)
@@ -442,7 +442,7 @@ namespace ValleRa
 			{
 				if (this.t1476ma0.Length == 1)
 				{
-					jehkl86m gun = a1s5q83q.tq60r113(this.t1476ma0[0]);
+					GunData gun = a1s5q83q.tq60r113(this.t1476ma0[0]);
 					this.hef2wezt = (gun != null) ? (double)this.nouh0rv0[0] * gun.lu4df4iy / 60.0 : 0.0;
 				}
 				else
@@ -457,7 +457,7 @@ namespace ValleRa
 						int ammoIndex = 0;
 						for (int i = 0; i < typeCount; i++)
 						{
-							jehkl86m gun = a1s5q83q.tq60r113(this.t1476ma0[i]);
+							GunData gun = a1s5q83q.tq60r113(this.t1476ma0[i]);
 							for (int j = 0; j < this.nouh0rv0[i]; j++)
 							{
 								if (gun != null)
@@ -967,7 +967,7 @@ namespace ValleRa
 			}
 			return 0;
 		}
-		public jehkl86m j0q9724d(int index)
+		public GunData j0q9724d(int index)
 		{
 			if (index < this.i1m301k3() && this.nouh0rv0[index] > 0)
 			{
@@ -977,7 +977,7 @@ namespace ValleRa
 		}
 		private double GetGunScore(int index)
 		{
-			jehkl86m gun = this.j0q9724d(index);
+			GunData gun = this.j0q9724d(index);
 			if (gun != null)
 			{
 				return (double)this.nouh0rv0[index] * gun.sd9v6882();

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// m77eh4b9 under the name the ground unit simulation (ArtilleryInfantryGun = tx15444k) reads it by.
+	/// m77eh4b9 under the name the ground unit simulation (ArtilleryInfantryGun) reads it by.
 	/// </summary>
 	public partial class m77eh4b9
 	{

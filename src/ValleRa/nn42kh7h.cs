@@ -14,13 +14,13 @@ namespace ValleRa
 		/// unless armorLevel is -1, of that armour class (the mission asks soft targets at the lowest
 		/// difficulty and armoured ones from difficulty 10).
 		/// </summary>
-		public static int ix58h5jz(int year, List<k3xs0is5.vw7djewh> nations, qusno486.qd4u84z2 kind, int excluded, int armorLevel)
+		public static int ix58h5jz(int year, List<k3xs0is5.vw7djewh> nations, GroundObjectData.qd4u84z2 kind, int excluded, int armorLevel)
 		{
 			List<int> candidates = new List<int>();
 			int count = ObjectLibrary.GetCount();
 			for (int index = 0; index < count; index++)
 			{
-				qusno486 unit = k96g952r.m9izmcdp(index);
+				GroundObjectData unit = k96g952r.m9izmcdp(index);
 				if (index != excluded && unit.objectClass == (GroundObjectData.GroundObjectClass)kind && IsFielded(unit, year, nations)
 					&& (armorLevel == -1 || unit.ArmorLevel == armorLevel))
 				{
@@ -40,7 +40,7 @@ namespace ValleRa
 			int count = ObjectLibrary.GetCount();
 			for (int index = 0; index < count; index++)
 			{
-				qusno486 unit = k96g952r.m9izmcdp(index);
+				GroundObjectData unit = k96g952r.m9izmcdp(index);
 				if (unit.objectClass == GroundObjectData.GroundObjectClass.Radar && IsFielded(unit, year, nations))
 				{
 					candidates.Add(index);
@@ -49,7 +49,7 @@ namespace ValleRa
 			return PickOne(candidates);
 		}
 
-		private static bool IsFielded(qusno486 unit, int year, List<k3xs0is5.vw7djewh> nations)
+		private static bool IsFielded(GroundObjectData unit, int year, List<k3xs0is5.vw7djewh> nations)
 		{
 			return unit.pec09tgt <= year && year <= unit.uw0oe8z6 && unit.IsNationIn(nations);
 		}

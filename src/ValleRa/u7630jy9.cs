@@ -41,7 +41,7 @@ namespace ValleRa
         public class rrrkgmx1 : SensorUtils.GroundRadarQuery
         {
             /// <summary>groundObject.</summary>
-            public qusno486 o3k0c61s { get { return groundObject; } set { groundObject = value; } }
+            public GroundObjectData o3k0c61s { get { return groundObject; } set { groundObject = value; } }
 
             /// <summary>target.</summary>
             public liqp5wia llugelb8 { get { return target; } set { target = value; } }

@@ -9,7 +9,7 @@ namespace ValleRa
 	/// </summary>
 	public class wcc5q2dv : Bullet
 	{
-		public wcc5q2dv(jehkl86m gunData, RigidBody shooter, Vector3D position) : base(gunData, shooter, position)
+		public wcc5q2dv(GunData gunData, RigidBody shooter, Vector3D position) : base(gunData, shooter, position)
 		{
 		}
 

@@ -28,7 +28,7 @@ public class z314t199
 	private bool spawningAaaEscort;
 	private bool spawningSamGroup;
 	private int samPartIndex;
-	private qusno486 samTemplate;
+	private GroundObjectData samTemplate;
 	private bool spawningSamEscort;
 	private int samEscortIndex;
 	private int samEscortChance;
@@ -55,19 +55,19 @@ public class z314t199
 			gadgetTargeting = 2;
 		}
 
-		this.targetPrefab = nn42kh7h.ix58h5jz(faction, list, qusno486.qd4u84z2.uesdm831, -1, gadgetTargeting);
+		this.targetPrefab = nn42kh7h.ix58h5jz(faction, list, GroundObjectData.qd4u84z2.uesdm831, -1, gadgetTargeting);
 
 		this.altTargetPrefab = -1;
 		if (difficulty > 0)
 		{
-			this.altTargetPrefab = nn42kh7h.ix58h5jz(faction, list, qusno486.qd4u84z2.uesdm831, this.targetPrefab, -1);
+			this.altTargetPrefab = nn42kh7h.ix58h5jz(faction, list, GroundObjectData.qd4u84z2.uesdm831, this.targetPrefab, -1);
 		}
 
-		this.aaaPrefab = nn42kh7h.ix58h5jz(faction, list, qusno486.qd4u84z2.pq0086i5, -1, -1);
+		this.aaaPrefab = nn42kh7h.ix58h5jz(faction, list, GroundObjectData.qd4u84z2.pq0086i5, -1, -1);
 
-		this.altAaaPrefab = nn42kh7h.ix58h5jz(faction, list, qusno486.qd4u84z2.pq0086i5, this.aaaPrefab, -1);
+		this.altAaaPrefab = nn42kh7h.ix58h5jz(faction, list, GroundObjectData.qd4u84z2.pq0086i5, this.aaaPrefab, -1);
 
-		this.samPrefab = nn42kh7h.ix58h5jz(faction, list, qusno486.qd4u84z2.f35kgs41, -1, -1);
+		this.samPrefab = nn42kh7h.ix58h5jz(faction, list, GroundObjectData.qd4u84z2.f35kgs41, -1, -1);
 
 		this.samLauncherPrefab = -1;
 
@@ -194,7 +194,7 @@ public class z314t199
 
 		if (o83t9g9h.ri450s31(groupTag))
 		{
-			qusno486 template = k96g952r.m9izmcdp(prefab);
+			GroundObjectData template = k96g952r.m9izmcdp(prefab);
 
 			if (template != null)
 			{
@@ -211,13 +211,13 @@ public class z314t199
 
 	private k41h7698 SpawnGroupMember(int prefab)
 	{
-		qusno486 template = k96g952r.m9izmcdp(prefab);
+		GroundObjectData template = k96g952r.m9izmcdp(prefab);
 
 		return this.SpawnMemberFromTemplate(template);
 	}
 	// ========================================
 
-	private k41h7698 SpawnMemberFromTemplate(qusno486 template)
+	private k41h7698 SpawnMemberFromTemplate(GroundObjectData template)
 	{
 		k41h7698 spawned = null;
 

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using ValleRa.Math;
 using Xunit;
-using mju27m98 = ValleRa.GunState;
-using qusno486 = ValleRa.GroundObjectData;
-using tx15444k = ValleRa.ArtilleryInfantryGun;
+using GunState = ValleRa.GunState;
+using GroundObjectData = ValleRa.GroundObjectData;
+using ArtilleryInfantryGun = ValleRa.ArtilleryInfantryGun;
 
 namespace ValleRa.Tests
 {
@@ -31,21 +31,21 @@ namespace ValleRa.Tests
 		}
 
 		/// <summary>A unit of the catalogue spawned as the mission does (new k41h7698(template)) and set up as GroundObject.Initialize does.</summary>
-		private static tx15444k Deploy(string name, int skill, cim34964 target, bool radarLink)
+		private static ArtilleryInfantryGun Deploy(string name, int skill, cim34964 target, bool radarLink)
 		{
 			k41h7698 instance = new k41h7698(k96g952r.m9izmcdp(k96g952r.dch5igxu(name)));
 			instance.unsr6ye4 = (h87890pk.p18e8469)skill;
 			instance.ks4npznl.j4g0f0ra = true;
-			tx15444k simulation = new tx15444k(instance);
+			ArtilleryInfantryGun simulation = new ArtilleryInfantryGun(instance);
 			simulation.oi4j22o0.w3f1lm74 = radarLink || instance.oua06kq2.d9h6l5d6 == null;
 			simulation.xnl60dpl.dc82l4ro(target);
 			return simulation;
 		}
 
 		/// <summary>One GroundObject.UpdateState step; a launch request is served as UpdateSecondaries serves it. True if a missile left.</summary>
-		private static bool Tick(tx15444k simulation)
+		private static bool Tick(ArtilleryInfantryGun simulation)
 		{
-			mju27m98 state = simulation.oi4j22o0;
+			GunState state = simulation.oi4j22o0;
 			state.s385zn97 = true;
 			simulation.rpmc6g7s(Step);
 			if (!state.yhac15g4)
@@ -63,7 +63,7 @@ namespace ValleRa.Tests
 			HashSet<Type> listed = new HashSet<Type>();
 			for (int index = 0; index < ObjectLibrary.GetCount(); index++)
 			{
-				qusno486 unit = k96g952r.m9izmcdp(index);
+				GroundObjectData unit = k96g952r.m9izmcdp(index);
 				Assert.True(listed.Add(unit.GetType()), unit.w644g5m0);
 				Assert.Equal(index, k96g952r.dch5igxu(unit.w644g5m0.ToLowerInvariant()));
 				Assert.Equal(unit.gunName != null, unit.o39whu8y != null);
@@ -79,9 +79,9 @@ namespace ValleRa.Tests
 					Assert.Equal(GroundObjectData.GroundObjectClass.Radar, k96g952r.m9izmcdp(k96g952r.dch5igxu(unit.d9h6l5d6)).objectClass);
 				}
 			}
-			foreach (Type type in typeof(qusno486).Assembly.GetTypes())
+			foreach (Type type in typeof(GroundObjectData).Assembly.GetTypes())
 			{
-				if (type.IsSubclassOf(typeof(qusno486)))
+				if (type.IsSubclassOf(typeof(GroundObjectData)))
 				{
 					Assert.Contains(type, listed);
 				}
@@ -96,18 +96,18 @@ namespace ValleRa.Tests
 			List<k3xs0is5.vw7djewh> enemies = k8cxwd46.fz8g4wf0(sxc1ihj3.s1b6zns0("F-4E"), 1970);
 			for (int draw = 0; draw < 20; draw++)
 			{
-				int aaa = nn42kh7h.ix58h5jz(1970, enemies, qusno486.qd4u84z2.pq0086i5, -1, -1);
-				qusno486 gun = k96g952r.m9izmcdp(aaa);
+				int aaa = nn42kh7h.ix58h5jz(1970, enemies, GroundObjectData.qd4u84z2.pq0086i5, -1, -1);
+				GroundObjectData gun = k96g952r.m9izmcdp(aaa);
 				Assert.Equal(GroundObjectData.GroundObjectClass.AntiAircraftGun, gun.objectClass);
 				Assert.True(gun.IsNationIn(enemies) && gun.pec09tgt <= 1970 && gun.uw0oe8z6 >= 1970, gun.w644g5m0);
-				Assert.NotEqual(aaa, nn42kh7h.ix58h5jz(1970, enemies, qusno486.qd4u84z2.pq0086i5, aaa, -1));
+				Assert.NotEqual(aaa, nn42kh7h.ix58h5jz(1970, enemies, GroundObjectData.qd4u84z2.pq0086i5, aaa, -1));
 
-				qusno486 target = k96g952r.m9izmcdp(nn42kh7h.ix58h5jz(1970, enemies, qusno486.qd4u84z2.uesdm831, -1, 2));
+				GroundObjectData target = k96g952r.m9izmcdp(nn42kh7h.ix58h5jz(1970, enemies, GroundObjectData.qd4u84z2.uesdm831, -1, 2));
 				Assert.Equal(GroundObjectData.GroundObjectClass.Vehicle, target.objectClass);
 				Assert.Equal(2, target.ArmorLevel);
 				Assert.Equal(GroundObjectData.GroundObjectClass.Radar, k96g952r.m9izmcdp(nn42kh7h.jiqg6i0n(1970, enemies)).objectClass);
 			}
-			Assert.Equal(-1, nn42kh7h.ix58h5jz(1930, enemies, qusno486.qd4u84z2.f35kgs41, -1, -1));
+			Assert.Equal(-1, nn42kh7h.ix58h5jz(1930, enemies, GroundObjectData.qd4u84z2.f35kgs41, -1, -1));
 		}
 
 		[Fact]
@@ -116,7 +116,7 @@ namespace ValleRa.Tests
 			cim34964 player = Player(0.7, 1500.0, 300.0);
 			// held still: the aim above the line of sight is the drop correction alone
 			player.quc4mf99.SetVelocity(new Vector3D(0.0, 0.0, 0.0));
-			tx15444k gun = Deploy("ZSU-23", 2, player, false);
+			ArtilleryInfantryGun gun = Deploy("ZSU-23", 2, player, false);
 			double lineOfSight = System.Math.Atan2(300.0, 1500.0);
 			double secondBurstPitch = 0.0;
 			int bursts = 0;
@@ -136,7 +136,7 @@ namespace ValleRa.Tests
 			Assert.InRange(secondBurstPitch, lineOfSight, lineOfSight + 0.05);
 			Assert.True(gun.oi4j22o0.psnr4621 > secondBurstPitch);
 
-			tx15444k farGun = Deploy("ZSU-23", 2, Player(0.7, 4000.0, 300.0), false);
+			ArtilleryInfantryGun farGun = Deploy("ZSU-23", 2, Player(0.7, 4000.0, 300.0), false);
 			for (int i = 0; i < 500; i++)
 			{
 				Tick(farGun);
@@ -149,8 +149,8 @@ namespace ValleRa.Tests
 		[Fact]
 		public void MissileSite_LaunchesAfterSetUpAndReaction_NeverMoreGuidedThanItsLimit()
 		{
-			tx15444k site = Deploy("SA-2L", 0, Player(0.3, 15000.0, 3000.0), true);
-			qusno486 data = site.x6332rh1;
+			ArtilleryInfantryGun site = Deploy("SA-2L", 0, Player(0.3, 15000.0, 3000.0), true);
+			GroundObjectData data = site.x6332rh1;
 			Assert.Equal(2, data.maxGuidedMissiles);
 			double firstLaunch = -1.0;
 			int launches = 0;
@@ -180,7 +180,7 @@ namespace ValleRa.Tests
 			Assert.True(again);
 
 			// a launcher with no link to its radar drops the target
-			tx15444k unlinked = Deploy("SA-2L", 4, Player(0.3, 15000.0, 3000.0), false);
+			ArtilleryInfantryGun unlinked = Deploy("SA-2L", 4, Player(0.3, 15000.0, 3000.0), false);
 			for (int i = 0; i < 3000; i++)
 			{
 				Assert.False(Tick(unlinked));

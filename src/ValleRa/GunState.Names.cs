@@ -1,10 +1,8 @@
-global using mju27m98 = ValleRa.GunState;
-
 namespace ValleRa
 {
 	/// <summary>
-	/// mju27m98, the state of a ground unit (GroundObject, FieldPieceAI, MissileSiteAI), is GunState, the
-	/// State of ArtilleryInfantryGun (= tx15444k.oi4j22o0): the same eleven fields, seven flags, one count
+	/// GunState, the state of a ground unit (GroundObject, FieldPieceAI, MissileSiteAI), is the
+	/// State of ArtilleryInfantryGun (= ArtilleryInfantryGun.oi4j22o0): the same eleven fields, seven flags, one count
 	/// and three angles. Destroyed, firing and the turret yaw and pitch pair by use; the count is the
 	/// guided missiles in the air and the third angle the unit's heading; the other flags pair by order.
 	/// </summary>

@@ -1,13 +1,11 @@
-global using tx15444k = ValleRa.ArtilleryInfantryGun;
-
 using ValleRa.Math;
 using ValleRa.Physics;
 
 namespace ValleRa
 {
 	/// <summary>
-	/// tx15444k, the simulation of one ground unit that GroundObject builds from its k41h7698 and ticks
-	/// (new tx15444k(instance), rpmc6g7s(dt)), is ArtilleryInfantryGun: built from the unit instance
+	/// ArtilleryInfantryGun, the simulation of one ground unit that GroundObject builds from its k41h7698 and ticks
+	/// (new ArtilleryInfantryGun(instance), rpmc6g7s(dt)): built from the unit instance
 	/// (GroundObjectInstance = k41h7698), it holds the definition, the state, the body, the fire control
 	/// (GunTurret = FieldPieceAI, built as new FieldPieceAI(this, instance)) and the muzzle and launcher
 	/// positions, and each step runs the fire control and copies the turret angles into the state.
@@ -20,7 +18,7 @@ namespace ValleRa
 			get { return Data; }
 		}
 
-		public mju27m98 oi4j22o0
+		public GunState oi4j22o0
 		{
 			get { return State; }
 		}
