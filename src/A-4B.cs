@@ -1,7 +1,7 @@
 using System;
 using ValleRa;
 using Math = ValleRa.Math;
-public class A_4B: liqp5wia
+public class A_4B: AircraftType
 {
 public A_4B()
 {

@@ -1,7 +1,7 @@
 using System;
 using ValleRa;
 using Math = ValleRa.Math;
-public class A_4C: liqp5wia
+public class A_4C: AircraftType
 {
 public A_4C()
 {

@@ -1,7 +1,7 @@
 using System;
 using ValleRa;
 using Math = ValleRa.Math;
-public class A_4E_62_A_4E_70: liqp5wia
+public class A_4E_62_A_4E_70: AircraftType
 {
 public A_4E_62_A_4E_70()
 {

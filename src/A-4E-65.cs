@@ -1,7 +1,7 @@
 using System;
 using ValleRa;
 using Math = ValleRa.Math;
-public class A_4E_65: liqp5wia
+public class A_4E_65: AircraftType
 {
 public A_4E_65()
 {

@@ -1,7 +1,7 @@
 using System;
 using ValleRa;
 using Math = ValleRa.Math;
-public class A_4F: liqp5wia
+public class A_4F: AircraftType
 {
 public A_4F()
 {

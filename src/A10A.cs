@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class A10A : liqp5wia
+public class A10A : AircraftType
 {
     public A10A() : base()
     {

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class A10A_78 : liqp5wia
+public class A10A_78 : AircraftType
 {
     public A10A_78 () : base()
     {

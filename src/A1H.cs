@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class A1H : liqp5wia
+public class A1H : AircraftType
 {
 	public A1H () : base()
 	{

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class A1J : liqp5wia
+public class A1J : AircraftType
 {
 	public A1J () : base()
 	{

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class A4A : liqp5wia
+public class A4A : AircraftType
 {
 	public A4A () : base()
 	{

@@ -1,4 +1,4 @@
-public class A4F74 : ValleRa.liqp5wia {
+public class A4F74 : ValleRa.AircraftType {
 	public A4F74() {
 		w9o5ef07 = true;
 		w644g5m0 = "A-4F_74";

@@ -1,4 +1,4 @@
-public class A4M71 : ValleRa.liqp5wia {
+public class A4M71 : ValleRa.AircraftType {
 	public A4M71() {
 		w9o5ef07 = false;
 		w644g5m0 = "A-4M";

@@ -1,4 +1,4 @@
-public class A6A : ValleRa.liqp5wia {
+public class A6A : ValleRa.AircraftType {
 	public A6A() {
 		w9o5ef07 = true;
 		w644g5m0 = "A-6A";

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class AD_4 : liqp5wia
+public class AD_4 : AircraftType
 {
 	public AD_4()
 	{
@@ -70,7 +70,7 @@ public class AD_4 : liqp5wia
 			52.573
 		};
 		this.j9164xrl = false;
-		this.vf9htr79 = new liqp5wia.xxv1k88e();
+		this.vf9htr79 = new AircraftType.xxv1k88e();
 		this.vf9htr79.o7029511 = 2041278.90626;
 		double[] altitudeScales = new double[]
 		{

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class AV_8A_AA : liqp5wia
+public class AV_8A_AA : AircraftType
 {
 	public AV_8A_AA()
 	{

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class AV_8B : liqp5wia
+public class AV_8B : AircraftType
 {
 	public AV_8B()
 	{

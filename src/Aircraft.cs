@@ -2,9 +2,9 @@ using ValleRa;
 using ValleRa.Math;
 
 /// <summary>
-/// The aircraft definition liqp5wia under the four member schemes that its Aircraft children are written in
+/// The aircraft definition AircraftType under the four member schemes that its Aircraft children are written in
 /// (AircraftsP18B, the MiG-23s, the F-4B/F-18s, the CF-104/CF-5A files);
-/// each member reads and writes the liqp5wia field it stands for. It derives from AircraftDefinition because the
+/// each member reads and writes the AircraftType field it stands for. It derives from AircraftDefinition because the
 /// F-4B_atg variant (F4B_ATG) writes the AircraftDefinition names on the F-4B.
 /// </summary>
 public class Aircraft : AircraftDefinition

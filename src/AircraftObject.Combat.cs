@@ -52,13 +52,13 @@ public partial class AircraftObject
 	}
 
 	/// <summary>aircraftType.</summary>
-	public liqp5wia xn2hfie9
+	public AircraftType xn2hfie9
 	{
 		get { return aircraftType; }
 	}
 
 	/// <summary>aircraftType: the model whose stores may sit on moving parts.</summary>
-	public liqp5wia Model
+	public AircraftType Model
 	{
 		get { return aircraftType; }
 	}

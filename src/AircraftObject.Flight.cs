@@ -59,7 +59,7 @@ public partial class AircraftObject
 	}
 
 	/// <summary>aircraftType: the definition, with the chase camera's and the cockpit sounds' parameters.</summary>
-	public liqp5wia parameters
+	public AircraftType parameters
 	{
 		get { return aircraftType; }
 	}
@@ -101,7 +101,7 @@ public partial class AircraftObject
 	}
 
 	/// <summary>InitAircraft: the aircraft of that definition flown as that mission unit.</summary>
-	public void setAircraft(liqp5wia type, k41h7698 unit)
+	public void setAircraft(AircraftType type, k41h7698 unit)
 	{
 		InitAircraft(type, unit);
 	}

@@ -113,7 +113,7 @@ public partial class AircraftObject
 	}
 
 	/// <summary>aircraftType: the aircraft's definition (with its jammer).</summary>
-	public liqp5wia aircraftData
+	public AircraftType aircraftData
 	{
 		get { return aircraftType; }
 	}

@@ -32,7 +32,7 @@ public partial class AircraftObject : MonoBehaviour
 
 	public bool aircraftIsDead;
 
-	public liqp5wia aircraftType;
+	public AircraftType aircraftType;
 
 	public kk028x12 valleRa_State;
 
@@ -142,7 +142,7 @@ public partial class AircraftObject : MonoBehaviour
 	{
 	}
 
-	public void InitAircraft(liqp5wia type, k41h7698 netUnit)
+	public void InitAircraft(AircraftType type, k41h7698 netUnit)
 	{
 		currentAircraftID = type.w644g5m0;
 		if (netUnit != null)
@@ -412,7 +412,7 @@ public partial class AircraftObject : MonoBehaviour
 		}
 	}
 
-	public bool ApplyDamage(f13gimnr weapon, double damage)
+	public bool ApplyDamage(WeaponData weapon, double damage)
 	{
 		if (!weapon.w74169oe)
 		{
@@ -663,7 +663,7 @@ public partial class AircraftObject : MonoBehaviour
 	{
 		if (storeData != null)
 		{
-			fzb223xt storeType = (fzb223xt)storeData.jr211x1p;
+			MissileDefinition storeType = (MissileDefinition)storeData.jr211x1p;
 			if (storeType != null)
 			{
 				Quaternion rotation = unityTransform.rotation;
@@ -778,7 +778,7 @@ public partial class AircraftObject : MonoBehaviour
 		MissileObject[] array = missileObjects;
 		foreach (MissileObject missileObject in array)
 		{
-			if (missileObject != null && missileObject.jlhuj1r3((fzb223xt)storeData.jr211x1p))
+			if (missileObject != null && missileObject.jlhuj1r3((MissileDefinition)storeData.jr211x1p))
 			{
 				if (targetAircraft != null)
 				{
@@ -829,7 +829,7 @@ public partial class AircraftObject : MonoBehaviour
 		{
 			return;
 		}
-		fzb223xt storeType = (fzb223xt)storeData.jr211x1p;
+		MissileDefinition storeType = (MissileDefinition)storeData.jr211x1p;
 		if (storeType.btvtqyzp == 1 || storeType.btvtqyzp == 2)
 		{
 			valleRa_State.j59l6gwk = true;

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class F105D : liqp5wia
+public class F105D : AircraftType
 {
 	public F105D()
 		: base()

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class F105D_66 : liqp5wia
+public class F105D_66 : AircraftType
 {
 	public F105D_66()
 		: base()

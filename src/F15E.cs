@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class F15E : liqp5wia
+public class F15E : AircraftType
 {
 	public F15E()
 		: base()

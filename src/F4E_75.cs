@@ -1,6 +1,6 @@
 using ValleRa.Math;
 
-public class F4E_75 : ValleRa.liqp5wia
+public class F4E_75 : ValleRa.AircraftType
 {
 	public F4E_75()
 	{

@@ -1,6 +1,6 @@
 using ValleRa.Math;
 
-public class F4F : ValleRa.liqp5wia
+public class F4F : ValleRa.AircraftType
 {
 	public F4F()
 	{

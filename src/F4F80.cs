@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class F4F80 : ValleRa.liqp5wia
+public class F4F80 : ValleRa.AircraftType
 {
 	public F4F80()
 	{

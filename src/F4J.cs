@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class F4J : ValleRa.liqp5wia
+public class F4J : ValleRa.AircraftType
 {
 	public F4J()
 	{

@@ -1,7 +1,7 @@
 /// <summary>
 /// Lockheed F-104C Starfighter.
 /// </summary>
-public class F104C : ValleRa.liqp5wia {
+public class F104C : ValleRa.AircraftType {
 	public F104C() {
 		w9o5ef07 = true;
 		w644g5m0 = "F-104C";

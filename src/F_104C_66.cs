@@ -1,7 +1,7 @@
 /// <summary>
 /// Lockheed F-104C Starfighter (1966).
 /// </summary>
-public class F104C66 : ValleRa.liqp5wia {
+public class F104C66 : ValleRa.AircraftType {
 	public F104C66() {
 		w9o5ef07 = true;
 		w644g5m0 = "F-104C_66";

@@ -1,7 +1,7 @@
 /// <summary>
 /// Lockheed F-104G Starfighter.
 /// </summary>
-public class F104G : ValleRa.liqp5wia {
+public class F104G : ValleRa.AircraftType {
 	public F104G() {
 		w9o5ef07 = true;
 		w644g5m0 = "F-104G";

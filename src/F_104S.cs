@@ -1,7 +1,7 @@
 /// <summary>
 /// Lockheed F-104S Starfighter.
 /// </summary>
-public class F104S : ValleRa.liqp5wia {
+public class F104S : ValleRa.AircraftType {
 	public F104S() {
 		w9o5ef07 = true;
 		w644g5m0 = "F-104S";

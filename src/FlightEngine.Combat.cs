@@ -28,7 +28,7 @@ public partial class FlightEngine
 	}
 
 	/// <summary>playerAircraftType: the player's aircraft definition (its radar and guns).</summary>
-	public liqp5wia sf53h26n
+	public AircraftType sf53h26n
 	{
 		get { return playerAircraftType; }
 	}
@@ -109,13 +109,13 @@ public partial class FlightEngine
 	}
 
 	/// <summary>AircraftHitBy: a missile hits its target aircraft.</summary>
-	public void DamageAircraft(AircraftObject aircraft, fzb223xt missile, k41h7698 shooter)
+	public void DamageAircraft(AircraftObject aircraft, MissileDefinition missile, k41h7698 shooter)
 	{
 		AircraftHitBy(aircraft, missile, shooter);
 	}
 
 	/// <summary>GroundObjectHitBy: a missile hits a ground object.</summary>
-	public void DamageGroundObject(GroundObject groundObj, fzb223xt missile, k41h7698 shooter)
+	public void DamageGroundObject(GroundObject groundObj, MissileDefinition missile, k41h7698 shooter)
 	{
 		GroundObjectHitBy(groundObj, missile, shooter);
 	}

@@ -450,7 +450,7 @@ public partial class GroundObject : MonoBehaviour {
 
 	public MissileObject CreateMissile(xsrd107f holder, int index) {
 		if (holder != null) {
-			fzb223xt weaponDef = (fzb223xt)holder.jr211x1p;
+			MissileDefinition weaponDef = (MissileDefinition)holder.jr211x1p;
 			if (weaponDef != null) {
 				Quaternion rotation = groundUnitTransform.rotation;
 				Vector3D offset = new Vector3D(0.0, 0.0, 0.0);
@@ -511,7 +511,7 @@ public partial class GroundObject : MonoBehaviour {
 	/// <param name="data">Data.</param>
 	private void SpawnSecondaryMissile(xsrd107f data) {
 		foreach (MissileObject instance in secondaryMissileInstances) {
-			if (instance != null && instance.jlhuj1r3((fzb223xt)data.jr211x1p)) {
+			if (instance != null && instance.jlhuj1r3((MissileDefinition)data.jr211x1p)) {
 				instance.jtwf4h96(targetPlayer, cy1502br.z0j0xpux.a7gr0853);
 				data.ed9jm311();
 				tfe_.wt1g536p(this, instance);

@@ -4,7 +4,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Aircraft;
 using ValleRa.Math;
 
-public class Harrier3 : ValleRa.liqp5wia {
+public class Harrier3 : ValleRa.AircraftType {
 
 public Harrier3() {
 w9o5ef07 = true;

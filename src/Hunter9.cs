@@ -4,7 +4,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Aircraft;
 using ValleRa.Math;
 
-public class Hunter9 : ValleRa.liqp5wia {
+public class Hunter9 : ValleRa.AircraftType {
 
 public Hunter9() {
 w9o5ef07 = true;

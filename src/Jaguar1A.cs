@@ -4,7 +4,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Aircraft;
 using ValleRa.Math;
 
-public class Jaguar1A : ValleRa.liqp5wia {
+public class Jaguar1A : ValleRa.AircraftType {
 
 public Jaguar1A() {
 w644g5m0 = "Jaguar1A";

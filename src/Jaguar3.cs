@@ -2,7 +2,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class Jaguar3: liqp5wia {
+public class Jaguar3: AircraftType {
 	public Jaguar3() {
 		w644g5m0 = "Jaguar3";
 		wnm1rm5c = "Jaguar GR.3";

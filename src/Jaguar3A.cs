@@ -2,7 +2,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class Jaguar3A: liqp5wia {
+public class Jaguar3A: AircraftType {
 	public Jaguar3A() {
 		w644g5m0 = "Jaguar3A";
 		wnm1rm5c = "Jaguar GR.3A";

@@ -2,7 +2,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class JaguarA : liqp5wia {
+public class JaguarA : AircraftType {
 	public JaguarA() {
 		w644g5m0 = "JaguarA";
 		wnm1rm5c = "Jaguar A";

@@ -2,7 +2,7 @@ using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 using ValleRa;
 
-public class Meteor8: liqp5wia {
+public class Meteor8: AircraftType {
 	public Meteor8() {
 		w644g5m0 = "Meteor8";
 		wnm1rm5c = "Meteor F.8";

@@ -1,5 +1,5 @@
 using System;
-public class MiG17 : ValleRa.liqp5wia {
+public class MiG17 : ValleRa.AircraftType {
 	public MiG17() {
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "MiG-17";
@@ -91,7 +91,7 @@ public class MiG17 : ValleRa.liqp5wia {
 		this.s6r6p6tp = f97562d4;
 	}
 }
-public class MiG17F : ValleRa.liqp5wia {
+public class MiG17F : ValleRa.AircraftType {
 	public MiG17F() {
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "MiG-17F";
@@ -204,7 +204,7 @@ public class MiG17F_atg : MiG17F {
 		base.l48z7j1a();
 	}
 }
-public class MiG17PF : ValleRa.liqp5wia {
+public class MiG17PF : ValleRa.AircraftType {
 	public MiG17PF() {
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "MiG-17PF";
@@ -319,7 +319,7 @@ public class MiG17PF_atg : MiG17PF {
 		base.l48z7j1a();
 	}
 }
-public class MiG19S : ValleRa.liqp5wia {
+public class MiG19S : ValleRa.AircraftType {
 	public MiG19S() {
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "MiG-19S";
@@ -438,7 +438,7 @@ public class MiG19S_atg : MiG19S {
 		base.l48z7j1a();
 	}
 }
-public class MiG21F : ValleRa.liqp5wia {
+public class MiG21F : ValleRa.AircraftType {
 	public MiG21F() {
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "MiG-21F";

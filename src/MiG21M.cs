@@ -3,7 +3,7 @@ using UnityEngine;
 using ValleRa;
 using ValleRa.Math;
 
-public class MiG21M : liqp5wia
+public class MiG21M : AircraftType
 {
 	
 	public MiG21M()

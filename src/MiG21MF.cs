@@ -3,7 +3,7 @@ using UnityEngine;
 using ValleRa;
 using ValleRa.Math;
 
-public class MiG21MF : liqp5wia
+public class MiG21MF : AircraftType
 {
 	
 	public MiG21MF()

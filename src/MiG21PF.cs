@@ -3,7 +3,7 @@ using UnityEngine;
 using ValleRa;
 using ValleRa.Math;
 
-public class MiG21PF : liqp5wia
+public class MiG21PF : AircraftType
 {
 
 	public MiG21PF()

@@ -3,7 +3,7 @@ using UnityEngine;
 using ValleRa;
 using ValleRa.Math;
 
-public class MiG21PFM : liqp5wia
+public class MiG21PFM : AircraftType
 {
 	
 	public MiG21PFM()

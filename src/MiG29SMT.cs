@@ -1,4 +1,4 @@
-public class MiG29SMT : ValleRa.liqp5wia
+public class MiG29SMT : ValleRa.AircraftType
 {
 
     public MiG29SMT()

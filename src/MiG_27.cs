@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class MiG27 : liqp5wia
+public class MiG27 : AircraftType
 {
 	public MiG27()
 	{

@@ -1,7 +1,7 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class MiG29A : liqp5wia
+public class MiG29A : AircraftType
 {
 	public MiG29A()
 	{
@@ -239,7 +239,7 @@ public class MiG29A_atg : MiG29A
 }
 
 
-public class MiG29C : liqp5wia
+public class MiG29C : AircraftType
 {
 	public MiG29C()
 	{
@@ -478,7 +478,7 @@ public class MiG29C_atg : MiG29C
 	}
 }
 
-public class MiG29K : liqp5wia
+public class MiG29K : AircraftType
 {
 	public MiG29K()
 	{

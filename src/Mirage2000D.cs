@@ -1,4 +1,4 @@
-public class Mirage2000D : ValleRa.liqp5wia
+public class Mirage2000D : ValleRa.AircraftType
 {
     public Mirage2000D()
     {

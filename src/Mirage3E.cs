@@ -1,4 +1,4 @@
-public class Mirage3E : ValleRa.liqp5wia
+public class Mirage3E : ValleRa.AircraftType
 {
     public Mirage3E()
     {

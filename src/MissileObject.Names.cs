@@ -21,7 +21,7 @@ public partial class MissileObject
 	}
 
 	/// <summary>mDefinition.</summary>
-	public fzb223xt k4g9lrr1
+	public MissileDefinition k4g9lrr1
 	{
 		get { return mDefinition; }
 	}
@@ -33,13 +33,13 @@ public partial class MissileObject
 	}
 
 	/// <summary>InitializeOnAircraft.</summary>
-	public void y4n2xf5s(fzb223xt definition, AircraftObject aircraft, Vector3D attachPosition, bool attachMirrored, Angles3D attachAngles, bool railLaunch, int station)
+	public void y4n2xf5s(MissileDefinition definition, AircraftObject aircraft, Vector3D attachPosition, bool attachMirrored, Angles3D attachAngles, bool railLaunch, int station)
 	{
 		InitializeOnAircraft(definition, aircraft, attachPosition, attachMirrored, attachAngles, railLaunch, station);
 	}
 
 	/// <summary>InitializeOnGroundObject.</summary>
-	public void hhbc8k1n(fzb223xt definition, GroundObject groundObject, int station)
+	public void hhbc8k1n(MissileDefinition definition, GroundObject groundObject, int station)
 	{
 		InitializeOnGroundObject(definition, groundObject, station);
 	}
@@ -51,7 +51,7 @@ public partial class MissileObject
 	}
 
 	/// <summary>IsAttachedOfType.</summary>
-	public bool jlhuj1r3(fzb223xt definition)
+	public bool jlhuj1r3(MissileDefinition definition)
 	{
 		return IsAttachedOfType(definition);
 	}

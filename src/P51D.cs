@@ -1,6 +1,6 @@
 using System;
 
-public class P51D : ValleRa.liqp5wia
+public class P51D : ValleRa.AircraftType
 {
 	public P51D ()
 	{
@@ -76,7 +76,7 @@ public class P51D : ValleRa.liqp5wia
 		};
         //Precession
         base.j9164xrl = false;
-        base.vf9htr79 = new ValleRa.liqp5wia.xxv1k88e();
+        base.vf9htr79 = new ValleRa.AircraftType.xxv1k88e();
         base.vf9htr79.o7029511 = 1282603.828;
         double[] y = new double[] {
 			1.0f,

@@ -2,7 +2,7 @@ using ValleRa;
 using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 
-public class PhantomF4M1980 : liqp5wia
+public class PhantomF4M1980 : AircraftType
 {
 	public PhantomF4M1980()
 	{

@@ -2,7 +2,7 @@ using ValleRa;
 using static ValleRa.k3xs0is5;
 using ValleRa.Math;
 
-public class PhantomF4N : liqp5wia
+public class PhantomF4N : AircraftType
 {
 	public PhantomF4N()
 	{

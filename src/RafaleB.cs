@@ -1,6 +1,6 @@
 using System;
 
-public class RafaleB : ValleRa.liqp5wia
+public class RafaleB : ValleRa.AircraftType
 {
 	public RafaleB ()
 	{

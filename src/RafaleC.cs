@@ -1,6 +1,6 @@
 using System;
 
-public class RafaleC : ValleRa.liqp5wia
+public class RafaleC : ValleRa.AircraftType
 {
 	public RafaleC ()
 	{

@@ -1,6 +1,6 @@
 using System;
 
-public class Su25Frogfoot86 : ValleRa.liqp5wia
+public class Su25Frogfoot86 : ValleRa.AircraftType
 {
 	public Su25Frogfoot86()
 	{

@@ -1,6 +1,6 @@
 using System;
 
-public class Unit_flyable_airplane_Yak38 : ValleRa.liqp5wia {
+public class Unit_flyable_airplane_Yak38 : ValleRa.AircraftType {
   public Unit_flyable_airplane_Yak38 () {
     this.w9o5ef07 = true;
     this.w644g5m0 = "Yak38";

@@ -3,7 +3,7 @@ using System;
 namespace ValleRa {
 	// A-7D
 	
-    public class A7D : liqp5wia
+    public class A7D : AircraftType
     {
         public A7D()
         {
@@ -122,7 +122,7 @@ namespace ValleRa {
         }
     }
     
-    public class A7D_75 : liqp5wia
+    public class A7D_75 : AircraftType
     {
         public A7D_75()
         {
@@ -246,7 +246,7 @@ namespace ValleRa {
         }
     }
 
-    public class A7D_78 : liqp5wia
+    public class A7D_78 : AircraftType
     {
         public A7D_78()
         {
@@ -381,7 +381,7 @@ namespace ValleRa {
     
     // A-7E
     
-	public class A7E : liqp5wia
+	public class A7E : AircraftType
 	{
 		public A7E()
 		{
@@ -527,7 +527,7 @@ namespace ValleRa {
 
     // B-57B
     
-	public class B57B : liqp5wia
+	public class B57B : AircraftType
 	{
 		public B57B()
 		{

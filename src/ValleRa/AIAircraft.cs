@@ -3,10 +3,10 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The aircraft definition liqp5wia under the member names of the Su-30 files and the Su-27SM/SM3 ground-attack variants;
-	/// each member reads and writes the liqp5wia field it stands for.
+	/// The aircraft definition AircraftType under the member names of the Su-30 files and the Su-27SM/SM3 ground-attack variants;
+	/// each member reads and writes the AircraftType field it stands for.
 	/// </summary>
-	public class AIAircraft : liqp5wia
+	public class AIAircraft : AircraftType
 	{
 		public bool m_isPlayer { get { return w9o5ef07; } set { w9o5ef07 = value; } }
 		public string _name { get { return w644g5m0; } set { w644g5m0 = value; } }

@@ -301,7 +301,7 @@ namespace ValleRa
 			}
 		}
 
-		public static double GetReactionFactor(liqp5wia unit)
+		public static double GetReactionFactor(AircraftType unit)
 		{
 			if (unit.j9164xrl)
 			{

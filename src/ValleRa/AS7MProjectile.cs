@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class AS7MProjectile : fzb223xt
+    public class AS7MProjectile : MissileDefinition
     {
         public AS7MProjectile()
         {

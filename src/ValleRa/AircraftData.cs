@@ -3,10 +3,10 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The aircraft definition liqp5wia under the member names of the MiG-21S/SM/bis and MiG-23BN files of Scripts/AircraftDatabase;
-	/// each member reads and writes the liqp5wia field it stands for.
+	/// The aircraft definition AircraftType under the member names of the MiG-21S/SM/bis and MiG-23BN files;
+	/// each member reads and writes the AircraftType field it stands for.
 	/// </summary>
-	public class AircraftData : liqp5wia
+	public class AircraftData : AircraftType
 	{
 		public bool IsEnabled { get { return w9o5ef07; } set { w9o5ef07 = value; } }
 		public string Model { get { return w644g5m0; } set { w644g5m0 = value; } }

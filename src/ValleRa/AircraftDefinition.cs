@@ -3,10 +3,10 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The aircraft definition liqp5wia under the two member schemes that its AircraftDefinition children are written in
-	/// (F4C_F4D_F4E.cs and Su7_SuperMystere_Vampire_Vautour_Yak36.cs); each member reads and writes the liqp5wia field it stands for.
+	/// The aircraft definition AircraftType under the two member schemes that its AircraftDefinition children are written in
+	/// (F4C_F4D_F4E.cs and Su7_SuperMystere_Vampire_Vautour_Yak36.cs); each member reads and writes the AircraftType field it stands for.
 	/// </summary>
-	public class AircraftDefinition : liqp5wia
+	public class AircraftDefinition : AircraftType
 	{
 		public bool bJoinable { get { return w9o5ef07; } set { w9o5ef07 = value; } }
 		public string KeyIdentStr { get { return w644g5m0; } set { w644g5m0 = value; } }

@@ -26,7 +26,7 @@ namespace ValleRa
 		}
 
 		/// <summary>The propeller engine's data (maxPower in W), null for a jet.</summary>
-		public liqp5wia.xxv1k88e etable
+		public AircraftType.xxv1k88e etable
 		{
 			get { return definition.vf9htr79; }
 		}

@@ -10,7 +10,7 @@ namespace ValleRa
 
         public static string NoneText = "None";
 
-        public static float GetThrustToWeight(liqp5wia aircraft)
+        public static float GetThrustToWeight(AircraftType aircraft)
         {
             float ratio = 0f;
             if (aircraft.j9164xrl)
@@ -24,7 +24,7 @@ namespace ValleRa
             return ratio;
         }
 
-        public static float GetPowerToWeight(liqp5wia aircraft)
+        public static float GetPowerToWeight(AircraftType aircraft)
         {
             float ratio = 0f;
             if (aircraft.vf9htr79 != null)
@@ -34,12 +34,12 @@ namespace ValleRa
             return ratio;
         }
 
-        public static float GetPerformanceRating(liqp5wia aircraft)
+        public static float GetPerformanceRating(AircraftType aircraft)
         {
             return (float) aircraft.d2up8vw0();
         }
 
-        public static string GetGunText(liqp5wia aircraft, int index)
+        public static string GetGunText(AircraftType aircraft, int index)
         {
             GunData gun = aircraft.j0q9724d(index);
             if (gun != null)
@@ -59,9 +59,9 @@ namespace ValleRa
             return string.Empty;
         }
 
-        public static byte GetStationWeaponType(liqp5wia aircraft, int station)
+        public static byte GetStationWeaponType(AircraftType aircraft, int station)
         {
-            fzb223xt weapon = aircraft.j08bi981(station);
+            MissileDefinition weapon = aircraft.j08bi981(station);
             if (weapon != null)
             {
                 return weapon.btvtqyzp;
@@ -69,9 +69,9 @@ namespace ValleRa
             return 0;
         }
 
-        public static string GetStationWeaponText(liqp5wia aircraft, int station)
+        public static string GetStationWeaponText(AircraftType aircraft, int station)
         {
-            fzb223xt weapon = aircraft.j08bi981(station);
+            MissileDefinition weapon = aircraft.j08bi981(station);
             if (weapon != null)
             {
                 return aircraft.o420678x[station].ToString("0", System.Globalization.CultureInfo.InvariantCulture) + "x " + weapon.x6z07926;
@@ -79,7 +79,7 @@ namespace ValleRa
             return string.Empty;
         }
 
-        public static string GetStationWeaponTextOrNone(liqp5wia aircraft, int station)
+        public static string GetStationWeaponTextOrNone(AircraftType aircraft, int station)
         {
             if (aircraft != null)
             {
@@ -96,11 +96,11 @@ namespace ValleRa
             return string.Empty;
         }
 
-        public static string GetInternalWeaponText(liqp5wia aircraft)
+        public static string GetInternalWeaponText(AircraftType aircraft)
         {
             if (aircraft != null)
             {
-                fzb223xt weapon = pca4l7h5.bd558g13(aircraft.uct3z70m);
+                MissileDefinition weapon = pca4l7h5.bd558g13(aircraft.uct3z70m);
                 if (weapon != null)
                 {
                     return (aircraft.vm1vu162 * aircraft.d341mh1m.Length).ToString("0", System.Globalization.CultureInfo.InvariantCulture) + "x " + weapon.x6z07926;
@@ -109,7 +109,7 @@ namespace ValleRa
             return string.Empty;
         }
 
-        public static string GetRadarText(liqp5wia aircraft)
+        public static string GetRadarText(AircraftType aircraft)
         {
             string text = string.Empty;
             if (aircraft.oub5v74f > 0.0 || aircraft.tgw8k0vg)
@@ -135,7 +135,7 @@ namespace ValleRa
             return text;
         }
 
-        public static string GetCountermeasuresText(liqp5wia aircraft)
+        public static string GetCountermeasuresText(AircraftType aircraft)
         {
             isFirstItem = true;
             string text = string.Empty;
@@ -163,7 +163,7 @@ namespace ValleRa
             return text;
         }
 
-        public static string GetDefensesTextOrNone(liqp5wia aircraft)
+        public static string GetDefensesTextOrNone(AircraftType aircraft)
         {
             string text = GetDefensesText(aircraft);
             if (string.IsNullOrEmpty(text))
@@ -173,7 +173,7 @@ namespace ValleRa
             return text;
         }
 
-        public static string GetDefensesText(liqp5wia aircraft)
+        public static string GetDefensesText(AircraftType aircraft)
         {
             isFirstItem = true;
             bool isStealth = false;

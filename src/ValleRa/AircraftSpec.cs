@@ -3,10 +3,10 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The aircraft definition liqp5wia under the member names of the F-16 files;
-	/// each member reads and writes the liqp5wia field it stands for.
+	/// The aircraft definition AircraftType under the member names of the F-16 files;
+	/// each member reads and writes the AircraftType field it stands for.
 	/// </summary>
-	public class AircraftSpec : liqp5wia
+	public class AircraftSpec : AircraftType
 	{
 		public bool isConfigured { get { return w9o5ef07; } set { w9o5ef07 = value; } }
 		public string typeName { get { return w644g5m0; } set { w644g5m0 = value; } }

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-    public class AspideProjectile : fzb223xt
+    public class AspideProjectile : MissileDefinition
     {
         public AspideProjectile()
         {

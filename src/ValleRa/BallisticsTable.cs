@@ -7,13 +7,13 @@ namespace ValleRa
 	public static class BallisticsTable
 	{
 		/// <summary>MissileFlight.GetPoweredDrag.</summary>
-		public static double GetBoostDragFactor(double altitude, double mach, fzb223xt rocket)
+		public static double GetBoostDragFactor(double altitude, double mach, MissileDefinition rocket)
 		{
 			return MissileFlight.GetPoweredDrag(altitude, mach, rocket);
 		}
 
 		/// <summary>MissileFlight.GetCoastDrag.</summary>
-		public static double GetGlideDragFactor(double altitude, double mach, fzb223xt rocket)
+		public static double GetGlideDragFactor(double altitude, double mach, MissileDefinition rocket)
 		{
 			return MissileFlight.GetCoastDrag(altitude, mach, rocket);
 		}

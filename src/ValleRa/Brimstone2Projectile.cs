@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Brimstone2Projectile : fzb223xt
+    public class Brimstone2Projectile : MissileDefinition
     {
         public Brimstone2Projectile()
         {

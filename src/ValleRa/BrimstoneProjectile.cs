@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class BrimstoneProjectile : fzb223xt
+    public class BrimstoneProjectile : MissileDefinition
     {
         public BrimstoneProjectile()
         {

@@ -5,13 +5,13 @@ namespace ValleRa
   public class CombatAI
   {
     public double deltaTime;
-    public liqp5wia aircraftData;
+    public AircraftType aircraftData;
     public ValleRa.Physics.RigidBody rigidBody;
     public zd2x179p controls;
     public kk028x12 status;
     public h87890pk.p18e8469 skill;
     public h87890pk.u2yn643o skillSettings;
-    public liqp5wia targetAircraftData;
+    public AircraftType targetAircraftData;
     public ValleRa.Physics.RigidBody targetRigidBody;
     public kk028x12 targetStatus;
     public double cornerSpeed;

@@ -241,7 +241,7 @@ namespace ValleRa
 
 		public static MissionController CreateMissionRecord()
 		{
-			liqp5wia setting = sxc1ihj3.cvsv677p(nc7324g8.za65sd42);
+			AircraftType setting = sxc1ihj3.cvsv677p(nc7324g8.za65sd42);
 			fyb60f0o.w106l0s8(setting);
 			if (missionRecord == null)
 			{

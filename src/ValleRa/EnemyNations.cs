@@ -4,7 +4,7 @@ namespace ValleRa
 {
     public class EnemyNations
     {
-        public static bool IsWesternNation(liqp5wia nation)
+        public static bool IsWesternNation(AircraftType nation)
         {
             k3xs0is5.vw7djewh[] array = new k3xs0is5.vw7djewh[] {
                 k3xs0is5.vw7djewh.USAF, k3xs0is5.vw7djewh.USAF_OLD,
@@ -29,7 +29,7 @@ namespace ValleRa
             return false;
         }
 
-        public static List<k3xs0is5.vw7djewh> GetEnemyNations(liqp5wia nation, int year)
+        public static List<k3xs0is5.vw7djewh> GetEnemyNations(AircraftType nation, int year)
         {
             if (EnemyNations.IsWesternNation(nation))
             {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class FirestreakProjectile : fzb223xt
+    public class FirestreakProjectile : MissileDefinition
     {
         public FirestreakProjectile()
         {

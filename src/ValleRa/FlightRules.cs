@@ -1,4 +1,4 @@
-global using FlightRules = ValleRa.liqp5wia;
+global using FlightRules = ValleRa.AircraftType;
 
 namespace ValleRa
 {
@@ -7,7 +7,7 @@ namespace ValleRa
 	/// <summary>
 	/// The aircraft's definition under the names the flight HUD reads it by (AircraftObject.flightRules): FlightRules.
 	/// </summary>
-	public partial class liqp5wia
+	public partial class AircraftType
 	{
 		/// <summary>
 		/// x6lq3n9r: the cruise (best lift to drag) speed at the loaded weight, m/s. Below it the HUD may warn of the

@@ -17,7 +17,7 @@ namespace ValleRa
 			}
 			for (int i = 0; i < Rules.sed11931(); i++)
 			{
-				fzb223xt store = Rules.j08bi981(i);
+				MissileDefinition store = Rules.j08bi981(i);
 				if (store != null && iw7rs9bm.r557r32x(store))
 				{
 					return false;

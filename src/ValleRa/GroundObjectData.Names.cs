@@ -51,7 +51,7 @@ namespace ValleRa
 		public Vector3D[] t8v54ea1 { get { return gunPositions; } set { gunPositions = value; } }
 		public GunData o39whu8y { get { return gun; } set { gun = value; } }
 		public Vector3D[] a75jm9g9 { get { return launcherPositions; } set { launcherPositions = value; } }
-		public fzb223xt rh08t7y5 { get { return missile; } set { missile = value; } }
+		public MissileDefinition rh08t7y5 { get { return missile; } set { missile = value; } }
 		public bool ecx826y0 { get { return isStatic; } set { isStatic = value; } }
 		public bool d5357806 { get { return hasWeaponPositions; } set { hasWeaponPositions = value; } }
 		public double uhmo8b2d { get { return radarRange; } set { radarRange = value; } }

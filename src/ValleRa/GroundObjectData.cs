@@ -49,7 +49,7 @@ namespace ValleRa
         public bool hasWeaponPositions;
         public bool hasYawLimits;
         public GunData gun;
-        public fzb223xt missile;
+        public MissileDefinition missile;
         public double launchAngleCosine;
         public int maxGuidedMissiles = 1;
 

@@ -3,10 +3,10 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The missile definition (fzb223xt) under the member names of Aim9_Kh25_Missiles.cs.
+	/// The missile definition (MissileDefinition) under the member names of Aim9_Kh25_Missiles.cs.
 	/// FullName is the Device display name.
 	/// </summary>
-	public class GuidedMissile : fzb223xt
+	public class GuidedMissile : MissileDefinition
 	{
 		/// <summary>vyqjf91m: the catalogue name.</summary>
 		public string ShortName { get { return vyqjf91m; } set { vyqjf91m = value; } }

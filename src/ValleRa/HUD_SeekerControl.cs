@@ -189,7 +189,7 @@ namespace ValleRa
 					}
 					else
 					{
-						liqp5wia targetData = SeekerTarget.aircraftData;
+						AircraftType targetData = SeekerTarget.aircraftData;
 						double jamFactor = EngineData.CalculateJammingFactor(weapon, targetData.electronics.jammerStrength, SeekerTarget.currentDistance);
 						if (jamFactor < 1)
 							SeekerJammed = true;

@@ -1,12 +1,12 @@
-global using Hardpoint = ValleRa.fzb223xt;
+global using Hardpoint = ValleRa.MissileDefinition;
 
 namespace ValleRa
 {
 	/// <summary>
-	/// Hardpoint is fzb223xt: these are its members under the names of the
+	/// Hardpoint is MissileDefinition: these are its members under the names of the
 	/// HUD_ weapon controls.
 	/// </summary>
-	public partial class fzb223xt
+	public partial class MissileDefinition
 	{
 		/// <summary>ou72643x: seeker slew speed.</summary>
 		public double seekerSpeed { get { return ou72643x; } set { ou72643x = value; } }

@@ -8,7 +8,7 @@ namespace ValleRa
 	public partial class StationStore
 	{
 		/// <summary>store: what the station carries.</summary>
-		public f13gimnr selectedSelectable
+		public WeaponData selectedSelectable
 		{
 			get { return store; }
 		}

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Hvar5Projectile : fzb223xt
+    public class Hvar5Projectile : MissileDefinition
     {
         public Hvar5Projectile()
         {

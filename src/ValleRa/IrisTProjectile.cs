@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class IrisTProjectile : fzb223xt
+    public class IrisTProjectile : MissileDefinition
     {
         public IrisTProjectile()
         {

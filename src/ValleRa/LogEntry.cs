@@ -47,7 +47,7 @@ namespace ValleRa
 		}
 
 		/// <summary>The weapon of the event.</summary>
-		public f13gimnr weapon
+		public WeaponData weapon
 		{
 			get { return entry.fa98en54; }
 		}

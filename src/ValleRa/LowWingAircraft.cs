@@ -3,10 +3,10 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The aircraft definition liqp5wia under the member names of the F-4M/F-4K files of DynamicAircrafts and the F-4K ground-attack variant;
-	/// each member reads and writes the liqp5wia field it stands for.
+	/// The aircraft definition AircraftType under the member names of the F-4M/F-4K files and the F-4K ground-attack variant;
+	/// each member reads and writes the AircraftType field it stands for.
 	/// </summary>
-	public class LowWingAircraft : liqp5wia
+	public class LowWingAircraft : AircraftType
 	{
 		/// <summary>
 		/// The nations of k3xs0is5.vw7djewh under the names that these definitions use (Nation.Operator.RAF);

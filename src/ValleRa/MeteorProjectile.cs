@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class MeteorProjectile : fzb223xt
+    public class MeteorProjectile : MissileDefinition
     {
         public MeteorProjectile()
         {

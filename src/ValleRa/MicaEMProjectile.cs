@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class MicaEMProjectile : fzb223xt
+    public class MicaEMProjectile : MissileDefinition
     {
         public MicaEMProjectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class MicaIRProjectile : fzb223xt
+    public class MicaIRProjectile : MissileDefinition
     {
         public MicaIRProjectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Mim23AProjectile : fzb223xt
+    public class Mim23AProjectile : MissileDefinition
     {
         public Mim23AProjectile()
         {

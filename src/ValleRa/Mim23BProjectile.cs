@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Mim23BProjectile : fzb223xt
+    public class Mim23BProjectile : MissileDefinition
     {
         public Mim23BProjectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Mim23CProjectile : fzb223xt
+    public class Mim23CProjectile : MissileDefinition
     {
         public Mim23CProjectile()
         {

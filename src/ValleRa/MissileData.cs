@@ -1,12 +1,12 @@
-global using MissileData = ValleRa.fzb223xt;
+global using MissileData = ValleRa.MissileDefinition;
 
 namespace ValleRa
 {
 	/// <summary>
-	/// MissileData is fzb223xt: these are its members under the names of the AiRole classes, which
+	/// MissileData is MissileDefinition: these are its members under the names of the AiRole classes, which
 	/// RadarMissileEvasion reads under the obfuscated names.
 	/// </summary>
-	public partial class fzb223xt
+	public partial class MissileDefinition
 	{
 		/// <summary>u7tn7hub: the launcher's load factor above which a launch is wasted, g.</summary>
 		public double maxTargetG { get { return u7tn7hub; } }

@@ -3,9 +3,9 @@ namespace ValleRa
 	using ValleRa.Math;
 
 	/// <summary>
-	/// MissileDefinition (fzb223xt): the members only MissileObject reads.
+	/// MissileDefinition: the members only MissileObject reads.
 	/// </summary>
-	public partial class fzb223xt
+	public partial class MissileDefinition
 	{
 		/// <summary>r6as7ej7: the lethal radius of the warhead, m (doubled for rockets), which a missile that
 		/// strikes the ground sweeps for ground objects.</summary>

@@ -5,7 +5,7 @@ namespace ValleRa
     /// </summary>
     public class MissileSimulation : MissileFlight
     {
-        public MissileSimulation(fzb223xt missileData) : base(missileData)
+        public MissileSimulation(MissileDefinition missileData) : base(missileData)
         {
         }
 

@@ -3,10 +3,10 @@ using ValleRa.Math;
 namespace ValleRa
 {
 	/// <summary>
-	/// The missile definition (fzb223xt) under the member names of the Weapon_ASM and Weapon_BVR_Missile files.
+	/// The missile definition (MissileDefinition) under the member names of the Weapon_ASM and Weapon_BVR_Missile files.
 	/// Name and FullName are the Device names.
 	/// </summary>
-	public class MissileWeapon : fzb223xt
+	public class MissileWeapon : MissileDefinition
 	{
 		/// <summary>vja186u5: model name the prefab falls back to.</summary>
 		public string FamilyName { get { return vja186u5; } set { vja186u5 = value; } }

@@ -93,19 +93,19 @@ namespace ValleRa
 		}
 
 		/// <summary>The player was hit by the munition of the unit.</summary>
-		public void PlayerHit(f13gimnr munition, u1197ex3 shooter)
+		public void PlayerHit(WeaponData munition, u1197ex3 shooter)
 		{
 			RegisterLoss(munition, shooter);
 		}
 
 		/// <summary>An enemy aircraft of the type was destroyed by the munition.</summary>
-		public void AircraftHit(liqp5wia aircraftType, f13gimnr munition)
+		public void AircraftHit(AircraftType aircraftType, WeaponData munition)
 		{
 			RegisterKill(aircraftType, munition);
 		}
 
 		/// <summary>A ground unit of the type was destroyed by the munition.</summary>
-		public void GroundObjectHit(GroundObjectData groundObject, f13gimnr munition)
+		public void GroundObjectHit(GroundObjectData groundObject, WeaponData munition)
 		{
 			RegisterSecondaryKill(groundObject, munition);
 		}

@@ -7,7 +7,7 @@ namespace ValleRa
 	public partial class MissionController
 	{
 		/// <summary>Sets the mission up: the player's level (rank), the mode (0 air combat, 1 ground attack) and aircraft.</summary>
-		public void n7p2b4i0(int startLevel, int missionMode, liqp5wia playerUnit)
+		public void n7p2b4i0(int startLevel, int missionMode, AircraftType playerUnit)
 		{
 			Init(startLevel, missionMode, playerUnit);
 		}
@@ -31,7 +31,7 @@ namespace ValleRa
 		}
 
 		/// <summary>The player's aircraft when the mission was finished.</summary>
-		public liqp5wia f76qcvef
+		public AircraftType f76qcvef
 		{
 			get { return FinalPlayerUnit; }
 		}

@@ -34,7 +34,7 @@ public partial class MissionController
 	public bool ResultFlagA;
 	public bool ResultFlagB;
 	public double FinalTime;
-	public liqp5wia FinalPlayerUnit;
+	public AircraftType FinalPlayerUnit;
 	public List<f6e47232> Events;
 	public u1197ex3 FirstEnemyType;
 	public u1197ex3 SecondEnemyType;
@@ -63,7 +63,7 @@ public partial class MissionController
 	bool calmStarted;
 	w95a6n7x calmTime;
 	int oldEventTime;
-	f13gimnr oldHero;
+	WeaponData oldHero;
 	u1197ex3 oldAlien;
 
 	public MissionController() {
@@ -94,7 +94,7 @@ public partial class MissionController
 		return "Mission" + number.ToString("00", System.Globalization.CultureInfo.InvariantCulture);
 	}
 
-	public void Init(int startLevel, int missionMode, liqp5wia playerUnit)
+	public void Init(int startLevel, int missionMode, AircraftType playerUnit)
 	{
 		level = startLevel;
 		if ( playerUnit.c6729364 && playerUnit.c29za9hj > startLevel )
@@ -357,7 +357,7 @@ public partial class MissionController
 		}
 	}
 
-	bool IsNewEvent(u1197ex3 alien, f13gimnr hero, double time)
+	bool IsNewEvent(u1197ex3 alien, WeaponData hero, double time)
 	{
 		int eventTime = System.Convert.ToInt32(time * 10000.0);
 		bool res = (oldAlien != alien || oldHero != hero || eventTime != oldEventTime);
@@ -367,7 +367,7 @@ public partial class MissionController
 		return res;
 	}
 
-	public void RegisterKill(u1197ex3 alien, f13gimnr hero)
+	public void RegisterKill(u1197ex3 alien, WeaponData hero)
 	{
 		double time = GetElapsedTime();
 		if ( IsNewEvent(alien, hero, time) )
@@ -391,7 +391,7 @@ public partial class MissionController
 		}
 	}
 
-	public void RegisterSecondaryKill(u1197ex3 alien, f13gimnr hero)
+	public void RegisterSecondaryKill(u1197ex3 alien, WeaponData hero)
 	{
 		double time = GetElapsedTime();
 		if ( IsNewEvent(alien, hero, time) )
@@ -409,7 +409,7 @@ public partial class MissionController
 		}
 	}
 
-	public void RegisterLoss(f13gimnr hero, u1197ex3 alien)
+	public void RegisterLoss(WeaponData hero, u1197ex3 alien)
 	{
 		double time = GetElapsedTime();
 		if ( IsNewEvent(alien, hero, time) )
@@ -492,7 +492,7 @@ public partial class MissionController
 	{
 		if ( Player != null )
 		{
-			liqp5wia enemyUnit = PickEnemyUnit();
+			AircraftType enemyUnit = PickEnemyUnit();
 			if ( enemyUnit != null )
 			{
 				CurrentEnemy = new k41h7698(enemyUnit);
@@ -798,10 +798,10 @@ public partial class MissionController
 		return factor;
 	}
 
-	liqp5wia PickEnemyUnit()
+	AircraftType PickEnemyUnit()
 	{
 		int enemyId = -1;
-		liqp5wia enemyUnit = null;
+		AircraftType enemyUnit = null;
 		if ( waveIndex != 0 && secondaryEnemyId != -1 )
 		{
 			int chance = Misc.Clamp(20, 80, 10 * (waveIndex + level));
@@ -859,7 +859,7 @@ public partial class MissionController
 		Events.Add(entry);
 	}
 
-	void SelectEnemyTypes(liqp5wia playerUnit)
+	void SelectEnemyTypes(AircraftType playerUnit)
 	{
 		int year = GetYear(playerUnit);
 		List<k3xs0is5.vw7djewh> candidates = g3i2g4x1.k8mc6l70.qtoil4br(playerUnit, year);
@@ -1016,7 +1016,7 @@ public partial class MissionController
 		botManager.d33i0521();
 	}
 
-	int GetYear(liqp5wia unit)
+	int GetYear(AircraftType unit)
 	{
 		int year = fyb60f0o.r1q73t6d;
 

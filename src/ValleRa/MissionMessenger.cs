@@ -6,7 +6,7 @@ namespace ValleRa
 	/// </summary>
 	public class MissionMessenger
 	{
-		public MissionMessenger(liqp5wia aircraftType)
+		public MissionMessenger(AircraftType aircraftType)
 		{
 		}
 	}

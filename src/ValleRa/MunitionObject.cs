@@ -1,11 +1,11 @@
-global using MunitionObject = ValleRa.f13gimnr;
+global using MunitionObject = ValleRa.WeaponData;
 
 namespace ValleRa
 {
 	/// <summary>
-	/// f13gimnr (Device, WeaponData) under the name the flight engine (FlightEngine.cs) gives what hit a unit: MunitionObject.
+	/// WeaponData (a Device) under the name the flight engine (FlightEngine.cs) gives what hit a unit: MunitionObject.
 	/// </summary>
-	public partial class f13gimnr
+	public partial class WeaponData
 	{
 		/// <summary>
 		/// a store (missile, rocket, bomb), not a gun round

@@ -1,12 +1,12 @@
-global using ProjectionComputerInfo = ValleRa.fzb223xt;
+global using ProjectionComputerInfo = ValleRa.MissileDefinition;
 
 namespace ValleRa
 {
 	/// <summary>
-	/// fzb223xt under the name the flight engine's rocket impact prediction (FlightEngine.ComputeRocketImpactPoint) reads a
+	/// MissileDefinition under the name the flight engine's rocket impact prediction (FlightEngine.ComputeRocketImpactPoint) reads a
 	/// rocket by: ProjectionComputerInfo (its mass is MissileDefinition.cs's).
 	/// </summary>
-	public partial class fzb223xt
+	public partial class MissileDefinition
 	{
 		/// <summary>fl2gf35e: the reference area the drag coefficient applies to, m2.</summary>
 		public double dragArea

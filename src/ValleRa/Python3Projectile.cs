@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Python3Projectile : fzb223xt
+    public class Python3Projectile : MissileDefinition
     {
         public Python3Projectile()
         {

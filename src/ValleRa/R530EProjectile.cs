@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class R530EProjectile : fzb223xt
+    public class R530EProjectile : MissileDefinition
     {
         public R530EProjectile()
         {

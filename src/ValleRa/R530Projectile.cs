@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class R530Projectile : fzb223xt
+    public class R530Projectile : MissileDefinition
     {
         public R530Projectile()
         {

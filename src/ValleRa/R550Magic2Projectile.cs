@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class R550Magic2Projectile : fzb223xt
+    public class R550Magic2Projectile : MissileDefinition
     {
         public R550Magic2Projectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class R550Projectile : fzb223xt
+    public class R550Projectile : MissileDefinition
     {
         public R550Projectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class RP3Projectile : fzb223xt
+    public class RP3Projectile : MissileDefinition
     {
         public RP3Projectile()
         {

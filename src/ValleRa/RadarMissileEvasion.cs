@@ -92,7 +92,7 @@ namespace ValleRa
 					double offAngle = controller.p1x3koz8.GetAngleOffset(leadVector);
 					if (offAngle > controller.rmj3x9rk.wa56741b && System.Math.Abs(angles.roll) < 0.5235987755982988)
 					{
-						fzb223xt countermeasure = controller.e112551j.nrate939;
+						MissileDefinition countermeasure = controller.e112551j.nrate939;
 						double gLimit = countermeasure.u7tn7hub * (1.0 + (double)controller.bhfmr432 * 0.2);
 						if (System.Math.Abs(controller.e112551j.fjazye07) <= gLimit)
 						{

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class RedTopProjectile : fzb223xt
+    public class RedTopProjectile : MissileDefinition
     {
         public RedTopProjectile()
         {

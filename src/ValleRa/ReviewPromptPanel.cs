@@ -72,7 +72,7 @@ namespace ValleRa
 
 	public static class RouteEligibility
 	{
-		public static bool IsReplayEligible(liqp5wia Route)
+		public static bool IsReplayEligible(AircraftType Route)
 		{
 			if (Route != null && cw92215m.u64t147t() && q473csi7.s88vz943() > 0 && o2ru34kc.ir8z48u9(Route) && o2ru34kc.l945b336(Route))
 			{
@@ -82,7 +82,7 @@ namespace ValleRa
 			return false;
 		}
 
-		public static bool CheckRoute(liqp5wia Route)
+		public static bool CheckRoute(AircraftType Route)
 		{
 			return false;
 		}

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Rocket275Projectile : fzb223xt
+    public class Rocket275Projectile : MissileDefinition
     {
         public Rocket275Projectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Rocket57mmProjectile : fzb223xt
+    public class Rocket57mmProjectile : MissileDefinition
     {
         public Rocket57mmProjectile()
         {

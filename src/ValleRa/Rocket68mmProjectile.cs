@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Rocket68mmProjectile : fzb223xt
+    public class Rocket68mmProjectile : MissileDefinition
     {
         public Rocket68mmProjectile()
         {

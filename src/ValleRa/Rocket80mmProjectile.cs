@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Rocket80mmProjectile : fzb223xt
+    public class Rocket80mmProjectile : MissileDefinition
     {
         public Rocket80mmProjectile()
         {

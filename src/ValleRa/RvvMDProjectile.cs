@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class RvvMDProjectile : fzb223xt
+    public class RvvMDProjectile : MissileDefinition
     {
         public RvvMDProjectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class RvvSDProjectile : fzb223xt
+    public class RvvSDProjectile : MissileDefinition
     {
         public RvvSDProjectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class S530DProjectile : fzb223xt
+    public class S530DProjectile : MissileDefinition
     {
         public S530DProjectile()
         {

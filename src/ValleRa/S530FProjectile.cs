@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class S530FProjectile : fzb223xt
+    public class S530FProjectile : MissileDefinition
     {
         public S530FProjectile()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SA2BProjectile : fzb223xt
+    public class SA2BProjectile : MissileDefinition
     {
         public SA2BProjectile()
         {

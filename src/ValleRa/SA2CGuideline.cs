@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SA2CGuideline : fzb223xt
+    public class SA2CGuideline : MissileDefinition
     {
         public SA2CGuideline()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SA2EGuideline : fzb223xt
+    public class SA2EGuideline : MissileDefinition
     {
         public SA2EGuideline()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SA2FGuideline : fzb223xt
+    public class SA2FGuideline : MissileDefinition
     {
         public SA2FGuideline()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SA6Gainful : fzb223xt
+    public class SA6Gainful : MissileDefinition
     {
         public SA6Gainful()
         {

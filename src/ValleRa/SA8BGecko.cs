@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SA8BGecko : fzb223xt
+    public class SA8BGecko : MissileDefinition
     {
         public SA8BGecko()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SA8Gecko : fzb223xt
+    public class SA8Gecko : MissileDefinition
     {
         public SA8Gecko()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SBU38Hammer : fzb223xt
+    public class SBU38Hammer : MissileDefinition
     {
         public SBU38Hammer()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SBU54Hammer : fzb223xt
+    public class SBU54Hammer : MissileDefinition
     {
         public SBU54Hammer()
         {

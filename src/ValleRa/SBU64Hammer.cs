@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class SBU64Hammer : fzb223xt
+    public class SBU64Hammer : MissileDefinition
     {
         public SBU64Hammer()
         {

@@ -16,7 +16,7 @@ namespace ValleRa
         {
         }
 
-        public static bool HasRadarWarning(liqp5wia aircraft, double direction)
+        public static bool HasRadarWarning(AircraftType aircraft, double direction)
         {
             if (aircraft.yu79l45l < 2)
             {
@@ -25,17 +25,17 @@ namespace ValleRa
             return true;
         }
 
-        public static bool IsStealth(liqp5wia aircraft)
+        public static bool IsStealth(AircraftType aircraft)
         {
             return aircraft.mbzkzt8b <= 0.01;
         }
 
-        public static bool HasFullLookDown(liqp5wia aircraft)
+        public static bool HasFullLookDown(AircraftType aircraft)
         {
             return aircraft.qn916v55 >= 3;
         }
 
-        public static bool IsInRadarCone(liqp5wia aircraft, double angleCosine)
+        public static bool IsInRadarCone(AircraftType aircraft, double angleCosine)
         {
             if (aircraft.oub5v74f > 0.0)
             {
@@ -48,7 +48,7 @@ namespace ValleRa
             return false;
         }
 
-        public static double GetRadarRange(liqp5wia aircraft)
+        public static double GetRadarRange(AircraftType aircraft)
         {
             if (aircraft.oub5v74f > 0.0)
             {
@@ -61,7 +61,7 @@ namespace ValleRa
             return 0.0;
         }
 
-        public static double GetRadarSignature(liqp5wia aircraft)
+        public static double GetRadarSignature(AircraftType aircraft)
         {
             double result = aircraft.glvdx4pz;
             if (aircraft.q02p6x0n > 0.0)
@@ -140,11 +140,11 @@ namespace ValleRa
 
         public class RadarQuery
         {
-            public liqp5wia observer;
+            public AircraftType observer;
             public double radarRange;
             public double observerHeight;
             public double horizonDistance;
-            public liqp5wia target;
+            public AircraftType target;
             public double targetHeight;
             public double distance;
             public Vector3D direction;
@@ -153,7 +153,7 @@ namespace ValleRa
         public class GroundRadarQuery
         {
             public GroundObjectData groundObject;
-            public liqp5wia target;
+            public AircraftType target;
             public double primaryDistance;
             public double secondaryDistance;
         }

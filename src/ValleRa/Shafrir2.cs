@@ -2,7 +2,7 @@ using System;
 
 namespace ValleRa
 {
-    public class Shafrir2 : fzb223xt
+    public class Shafrir2 : MissileDefinition
     {
         public Shafrir2()
         {

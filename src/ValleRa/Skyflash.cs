@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-    public class Skyflash : fzb223xt
+    public class Skyflash : MissileDefinition
     {
         public Skyflash()
         {

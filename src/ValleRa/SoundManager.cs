@@ -5,7 +5,7 @@ using Coordinates = ValleRa.Coordinates;
 using Math = ValleRa.Math;
 
 namespace ValleRa {
-    using FlightData = ValleRa.liqp5wia;
+    using FlightData = ValleRa.AircraftType;
 
     public partial class SoundManager {
         #region List-Items

@@ -11,7 +11,7 @@ namespace ValleRa
 		/// <summary>
 		/// A station of that gun or store, as a ground unit builds its own from its definition (xsrd107f).
 		/// </summary>
-		public StationStore(int storeCount, f13gimnr storeType, int stationIndex)
+		public StationStore(int storeCount, WeaponData storeType, int stationIndex)
 		{
 			count = storeCount;
 			store = storeType;
@@ -19,7 +19,7 @@ namespace ValleRa
 		}
 
 		/// <summary>store.</summary>
-		public f13gimnr weapon
+		public WeaponData weapon
 		{
 			get { return store; }
 		}

@@ -11,7 +11,7 @@ namespace ValleRa
         public double timer;
         public int count;
         public int station;
-        public f13gimnr store;
+        public WeaponData store;
         public bool isSpecial;
 
         public StationStore(int storeCount, string storeName, int stationIndex)
@@ -19,7 +19,7 @@ namespace ValleRa
             count = storeCount;
             if (!storeName.Equals(SpecialStoreName, StringComparison.OrdinalIgnoreCase))
             {
-                store = f13gimnr.ybhbem2k(storeName);
+                store = WeaponData.ybhbem2k(storeName);
             }
             else
             {
@@ -50,7 +50,7 @@ namespace ValleRa
         {
             if (IsWeapon())
             {
-                fzb223xt weapon = (fzb223xt)store;
+                MissileDefinition weapon = (MissileDefinition)store;
                 if (iw7rs9bm.x0zp12p9(weapon))
                 {
                     timer = weapon.vs5y65yi;

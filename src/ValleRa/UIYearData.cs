@@ -10,7 +10,7 @@ namespace ValleRa
 		public readonly int index;
 
 		/// <summary>The definition.</summary>
-		public readonly liqp5wia definition;
+		public readonly AircraftType definition;
 
 		public UIYearData(int index)
 		{

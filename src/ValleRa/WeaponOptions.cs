@@ -8,7 +8,7 @@ namespace ValleRa
 	public partial class StationStore
 	{
 		/// <summary>store: the weapon the station carries.</summary>
-		public f13gimnr aircraftWeapon
+		public WeaponData aircraftWeapon
 		{
 			get { return store; }
 		}

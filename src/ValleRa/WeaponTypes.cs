@@ -9,7 +9,7 @@ namespace ValleRa
 		/// An air-to-air weapon: any seeker but the ground-attack types (unguided, command, TV and anti-radiation,
 		/// iw7rs9bm.r557r32x).
 		/// </summary>
-		public static bool IsAirToAir(fzb223xt definition)
+		public static bool IsAirToAir(MissileDefinition definition)
 		{
 			return !iw7rs9bm.r557r32x(definition);
 		}

@@ -21,7 +21,7 @@ namespace ValleRa
 		private static float crosshairRadiusSq;
 		private FlightEngine engine;
 		private AircraftObject aircraft;
-		private liqp5wia radar;
+		private AircraftType radar;
 		private RigidBody body;
 		private kk028x12 targetingBox;		// The AI's targeting box
 		public bool k2qcsd7u;			// MissileObject aimed at it
@@ -194,7 +194,7 @@ namespace ValleRa
 				}
 
 				// Handle partner aircraft and ground object radar variables here
-				liqp5wia targetRadar = targetInfo.uti8u5sg;
+				AircraftType targetRadar = targetInfo.uti8u5sg;
 				if (targetRadar != null)
 				{
 					double targetRadarRange = 0;
@@ -295,7 +295,7 @@ namespace ValleRa
 		}
 
 		// Determine the best air target for the AI
-		public AircraftObject om0q8cyt(out double priority, fzb223xt weapon, AircraftObject currentTarget)
+		public AircraftObject om0q8cyt(out double priority, MissileDefinition weapon, AircraftObject currentTarget)
 		{
 			AircraftObject best = null;
 			double bestPriority = 0;
@@ -330,7 +330,7 @@ namespace ValleRa
 		}
 
 		// Determine the next best air target for the AI
-		public AircraftObject j4f8xq1m(out double priority, fzb223xt weapon, AircraftObject excluded)
+		public AircraftObject j4f8xq1m(out double priority, MissileDefinition weapon, AircraftObject excluded)
 		{
 			AircraftObject best = null;
 			double bestPriority = 0;
@@ -361,7 +361,7 @@ namespace ValleRa
 
 		// Determine the worth of an AircraftObject, depending on several factors.
 		// Returns [0, INF], where 0 is bad and INF is great.
-		public double f7lcg7zm(fzb223xt weapon, AircraftObject target)
+		public double f7lcg7zm(MissileDefinition weapon, AircraftObject target)
 		{
 			double priority = 0;
 			m77eh4b9 state = target.ybeym3ct.ks4npznl;
@@ -411,7 +411,7 @@ namespace ValleRa
 		}
 
 		// Determine the best ground target for the AI
-		public GroundObject j4j1mr8r(out double priority, fzb223xt weapon)
+		public GroundObject j4j1mr8r(out double priority, MissileDefinition weapon)
 		{
 			GroundObject best = null;
 			double bestPriority = 0;
@@ -434,7 +434,7 @@ namespace ValleRa
 		}
 
 		// Determine the next best ground target for the AI
-		public GroundObject r294wi18(out double priority, fzb223xt weapon, GroundObject excluded)
+		public GroundObject r294wi18(out double priority, MissileDefinition weapon, GroundObject excluded)
 		{
 			GroundObject best = null;
 			double bestPriority = 0;
@@ -457,7 +457,7 @@ namespace ValleRa
 		}
 
 		// Find the next ground target for the AI to attack
-		private GroundObject FindGroundTarget(out double priority, fzb223xt weapon, GroundObject excluded, bool withFacility)
+		private GroundObject FindGroundTarget(out double priority, MissileDefinition weapon, GroundObject excluded, bool withFacility)
 		{
 			GroundObject best = null;
 			double bestPriority = 0;
@@ -510,7 +510,7 @@ namespace ValleRa
 
 		// Determine the worth of a GroundObject, depending on several factors.
 		// Returns [0, MAX], where 0 is bad and MAX is great.
-		public double om225nxz(fzb223xt weapon, GroundObject target)
+		public double om225nxz(MissileDefinition weapon, GroundObject target)
 		{
 			if (!target.v2yjl6ap)
 			{

@@ -14,7 +14,7 @@ namespace ValleRa
 
 		public readonly kk028x12 t4v79cv3;
 
-		public readonly liqp5wia sfs795qs;
+		public readonly AircraftType sfs795qs;
 
 		public readonly ValleRa.Physics.RigidBody quc4mf99;
 

@@ -54,7 +54,7 @@ namespace ValleRa
                 v6e36uz1.ujh3na1b();
                 if (tu01pcmf.q4elicbm.crb02n2g <= 5000)
                 {
-                    liqp5wia aircraft = tu01pcmf.q4elicbm.f76qcvef;
+                    AircraftType aircraft = tu01pcmf.q4elicbm.f76qcvef;
                     int bit = 1;
                     foreach (rkrgg03h medal in medals)
                     {
@@ -114,7 +114,7 @@ namespace ValleRa
         private static void UnlockWingsForAircraft(int aircraftIndex)
         {
             c0kbr0bz();
-            liqp5wia aircraft = sxc1ihj3.cvsv677p(aircraftIndex);
+            AircraftType aircraft = sxc1ihj3.cvsv677p(aircraftIndex);
             if (aircraft != null)
             {
                 foreach (c9jo608j wing in wings)
@@ -189,7 +189,7 @@ namespace ValleRa
                 {
                     if (i != excludedIndex)
                     {
-                        liqp5wia aircraft = sxc1ihj3.cvsv677p(i);
+                        AircraftType aircraft = sxc1ihj3.cvsv677p(i);
                         if ((aircraft != null) && !nations.Contains(aircraft.t88om52o) && r2n56uca.sd6lls1q(i))
                         {
                             foreach (c9jo608j wing in wings)

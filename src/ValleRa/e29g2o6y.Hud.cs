@@ -7,19 +7,19 @@ namespace ValleRa
 	public partial class e29g2o6y
 	{
 		/// <summary>f7lcg7zm: how well the missile would lock on the aircraft (0: not at all).</summary>
-		public double CalculateMissileLockFactor(fzb223xt Weapon, AircraftObject Target)
+		public double CalculateMissileLockFactor(MissileDefinition Weapon, AircraftObject Target)
 		{
 			return f7lcg7zm(Weapon, Target);
 		}
 
 		/// <summary>om0q8cyt: the best aircraft for the missile, the current one first.</summary>
-		public AircraftObject FindNextMissileTarget(out double Priority, fzb223xt Weapon, AircraftObject CurrentTarget)
+		public AircraftObject FindNextMissileTarget(out double Priority, MissileDefinition Weapon, AircraftObject CurrentTarget)
 		{
 			return om0q8cyt(out Priority, Weapon, CurrentTarget);
 		}
 
 		/// <summary>j4f8xq1m: the best aircraft for the missile other than the current one.</summary>
-		public AircraftObject CycleMissileTarget(out double Priority, fzb223xt Weapon, AircraftObject CurrentTarget)
+		public AircraftObject CycleMissileTarget(out double Priority, MissileDefinition Weapon, AircraftObject CurrentTarget)
 		{
 			return j4f8xq1m(out Priority, Weapon, CurrentTarget);
 		}

@@ -37,7 +37,7 @@ namespace ValleRa
 		{
 			return 1;
 		}
-		public override List<k3xs0is5.vw7djewh> qtoil4br(liqp5wia aircraft, int index)
+		public override List<k3xs0is5.vw7djewh> qtoil4br(AircraftType aircraft, int index)
 		{
 			return k8cxwd46.fz8g4wf0(aircraft, index);
 		}

@@ -3,7 +3,7 @@ namespace ValleRa
     // Class holds the data for each event the AI planner may need to process
     public class f6e47232
     {
-        public f6e47232(double eventTime, p18e8469 eventType, u1197ex3 eventObject, f13gimnr eventData)
+        public f6e47232(double eventTime, p18e8469 eventType, u1197ex3 eventObject, WeaponData eventData)
         {
             n677d5gv = eventTime;
             ez59q959 = eventType;
@@ -19,7 +19,7 @@ namespace ValleRa
 
         public u1197ex3 tzwd456w;
 
-        public f13gimnr fa98en54;
+        public WeaponData fa98en54;
 
         // The following are needed for serialization support
         public string c3mdpuby;

@@ -6,13 +6,13 @@ namespace ValleRa
     {
         private const double MinScriptedTurnG = 35d;
         public readonly MissileState state;
-        public readonly fzb223xt data;
+        public readonly MissileDefinition data;
         public readonly ValleRa.Physics.RigidBody body;
         private ValleRa.Physics.RigidBody launcher;
         private ValleRa.Physics.RigidBody aimReference;
         private ValleRa.Physics.RigidBody target;
         private m77eh4b9 targetInfo;
-        private liqp5wia targetSignature;
+        private AircraftType targetSignature;
         private ValleRa.Math.Vector3D mountOffset;
         private bool hasMountRotation;
         private ValleRa.Math.Matrix3D mountRotation;
@@ -27,7 +27,7 @@ namespace ValleRa
         private double railSpeed;
         private bool noLauncher;
         private bool restrictBoresight;
-        public MissileFlight(fzb223xt missileData)
+        public MissileFlight(MissileDefinition missileData)
         {
             this.data = missileData;
             this.state = new MissileState();
@@ -296,7 +296,7 @@ namespace ValleRa
             }
         }
 
-        public static double GetCoastDrag(double altitude, double mach, fzb223xt missileData)
+        public static double GetCoastDrag(double altitude, double mach, MissileDefinition missileData)
         {
             double drag = missileData.h382el89;
             if (mach > 0.8)
@@ -331,7 +331,7 @@ namespace ValleRa
             return drag;
         }
 
-        public static double GetSupersonicDrag(double altitude, fzb223xt missileData)
+        public static double GetSupersonicDrag(double altitude, MissileDefinition missileData)
         {
             double baseDrag = missileData.rlfj6np9;
             double drag = baseDrag * (1d - 7.27e-10 * altitude + 6.12e-10 * altitude * altitude);
@@ -339,7 +339,7 @@ namespace ValleRa
             return drag;
         }
 
-        public static double GetPoweredDrag(double altitude, double mach, fzb223xt missileData)
+        public static double GetPoweredDrag(double altitude, double mach, MissileDefinition missileData)
         {
             double thrustDragReduction = 0.135;
             double drag = missileData.h382el89;
@@ -669,7 +669,7 @@ namespace ValleRa
     public static class f6u6uq7r
     {
         /// <summary>GetCoastDrag.</summary>
-        public static double rcm55t1a(double altitude, double mach, fzb223xt missileData)
+        public static double rcm55t1a(double altitude, double mach, MissileDefinition missileData)
         {
             return MissileFlight.GetCoastDrag(altitude, mach, missileData);
         }

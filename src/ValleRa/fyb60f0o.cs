@@ -105,7 +105,7 @@ namespace ValleRa
 		/// Told the aircraft that the next mission is flown in (Define.CreateMissionRecord). The saved progress (GameBase)
 		/// keeps nothing by aircraft, so there is nothing to record.
 		/// </summary>
-		public static void w106l0s8(liqp5wia aircraft)
+		public static void w106l0s8(AircraftType aircraft)
 		{
 		}
 

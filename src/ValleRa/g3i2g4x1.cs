@@ -49,7 +49,7 @@ namespace ValleRa
 			return false;
 		}
 
-		public static bool c8lwi8tc(liqp5wia aircraft)
+		public static bool c8lwi8tc(AircraftType aircraft)
 		{
 			if (v08e4c98(PrefData.r1q73t6d))
 			{
@@ -139,7 +139,7 @@ namespace ValleRa
 			for (int i = 0; i < num; i++)
 			{
 				int aircraftID = sxc1ihj3.mmxuavk0(i);
-				liqp5wia dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
+				AircraftType dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
 				if (dataAircraft != null && dataAircraft.pec09tgt <= year && !dataAircraft.s6r6p6tp)
 				{
 					if (!string.IsNullOrEmpty(str))
@@ -164,7 +164,7 @@ namespace ValleRa
 				for (int i = 0; i < num; i++)
 				{
 					int aircraftID = sxc1ihj3.mmxuavk0(i);
-					liqp5wia dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
+					AircraftType dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
 					if (dataAircraft != null && dataAircraft.pec09tgt == year && !dataAircraft.yl51ks39 && !dataAircraft.tu82j2rp && !dataAircraft.s6r6p6tp)
 					{
 						if (!string.IsNullOrEmpty(str))
@@ -194,7 +194,7 @@ namespace ValleRa
 			for (int i = 0; i < num; i++)
 			{
 				int aircraftID = sxc1ihj3.mmxuavk0(i);
-				liqp5wia dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
+				AircraftType dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
 				if (dataAircraft != null && dataAircraft.pec09tgt == year && dataAircraft.yl51ks39 && !dataAircraft.s6r6p6tp)
 				{
 					if (!string.IsNullOrEmpty(str))
@@ -218,7 +218,7 @@ namespace ValleRa
 			for (int i = 0; i < num; i++)
 			{
 				int aircraftID = sxc1ihj3.mmxuavk0(i);
-				liqp5wia dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
+				AircraftType dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
 				if (dataAircraft != null && dataAircraft.pec09tgt == year && !dataAircraft.yl51ks39 && dataAircraft.tu82j2rp && !dataAircraft.s6r6p6tp)
 				{
 					if (!string.IsNullOrEmpty(str))
@@ -233,12 +233,12 @@ namespace ValleRa
 		private static string GetAvailableAircraftGrouped(int year)
 		{
 			List<k3xs0is5.vw7djewh> groups = new List<k3xs0is5.vw7djewh>();
-			List<liqp5wia> aircraftList = new List<liqp5wia>();
+			List<AircraftType> aircraftList = new List<AircraftType>();
 			int num = sxc1ihj3.g435vh08();
 			for (int i = 0; i < num; i++)
 			{
 				int aircraftID = sxc1ihj3.mmxuavk0(i);
-				liqp5wia dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
+				AircraftType dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
 				if (dataAircraft != null && dataAircraft.pec09tgt <= year && !dataAircraft.s6r6p6tp)
 				{
 					if (groups.IndexOf(dataAircraft.t88om52o) == -1)
@@ -253,12 +253,12 @@ namespace ValleRa
 		private static string GetNewAircraftGrouped(int year)
 		{
 			List<k3xs0is5.vw7djewh> groups = new List<k3xs0is5.vw7djewh>();
-			List<liqp5wia> aircraftList = new List<liqp5wia>();
+			List<AircraftType> aircraftList = new List<AircraftType>();
 			int num = sxc1ihj3.g435vh08();
 			for (int i = 0; i < num; i++)
 			{
 				int aircraftID = sxc1ihj3.mmxuavk0(i);
-				liqp5wia dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
+				AircraftType dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
 				if (dataAircraft != null && dataAircraft.pec09tgt == year && !dataAircraft.yl51ks39 && !dataAircraft.s6r6p6tp)
 				{
 					if (groups.IndexOf(dataAircraft.t88om52o) == -1)
@@ -273,12 +273,12 @@ namespace ValleRa
 		private static string GetUpgradedAircraftGrouped(int year)
 		{
 			List<k3xs0is5.vw7djewh> groups = new List<k3xs0is5.vw7djewh>();
-			List<liqp5wia> aircraftList = new List<liqp5wia>();
+			List<AircraftType> aircraftList = new List<AircraftType>();
 			int num = sxc1ihj3.g435vh08();
 			for (int i = 0; i < num; i++)
 			{
 				int aircraftID = sxc1ihj3.mmxuavk0(i);
-				liqp5wia dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
+				AircraftType dataAircraft = sxc1ihj3.cvsv677p(aircraftID);
 				if (dataAircraft != null && dataAircraft.pec09tgt == year && dataAircraft.yl51ks39 && !dataAircraft.s6r6p6tp)
 				{
 					if (groups.IndexOf(dataAircraft.t88om52o) == -1)
@@ -290,7 +290,7 @@ namespace ValleRa
 			}
 			return FormatGrouped(groups, aircraftList);
 		}
-		private static string FormatGrouped(List<k3xs0is5.vw7djewh> groups, List<liqp5wia> aircraftList)
+		private static string FormatGrouped(List<k3xs0is5.vw7djewh> groups, List<AircraftType> aircraftList)
 		{
 			string str = string.Empty;
 			if (groups.Count > 0 && aircraftList.Count > 0)
@@ -304,7 +304,7 @@ namespace ValleRa
 
 					str = str + k3xs0is5.kbo05y6o(group) + ": ";
 					bool first = true;
-					foreach (liqp5wia aircraft in aircraftList)
+					foreach (AircraftType aircraft in aircraftList)
 					{
 						if (aircraft.t88om52o == group)
 						{

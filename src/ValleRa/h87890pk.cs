@@ -78,7 +78,7 @@ namespace ValleRa
 		}
 
 		/// <summary>GetReactionFactor: the throttle that holds an aircraft's speed.</summary>
-		public static double knl0rz2a(liqp5wia unit)
+		public static double knl0rz2a(AircraftType unit)
 		{
 			return GetReactionFactor(unit);
 		}

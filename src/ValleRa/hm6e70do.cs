@@ -8,7 +8,7 @@ namespace ValleRa
 		/// <summary>
 		/// The defences of the aircraft (stealth, ECM, RWR, decoys), empty if none.
 		/// </summary>
-		public static string ccr6847x(liqp5wia aircraft)
+		public static string ccr6847x(AircraftType aircraft)
 		{
 			return AircraftInfoText.GetDefensesText(aircraft);
 		}

@@ -6,7 +6,7 @@ namespace ValleRa
 
 	public class SensorMath
 	{
-		public static int GetDetectionStrength(fzb223xt sensor, m77eh4b9 target, double aspect, liqp5wia conditions)
+		public static int GetDetectionStrength(MissileDefinition sensor, m77eh4b9 target, double aspect, AircraftType conditions)
 		{
 			double alarmIntensity = sensor.g9ajlw3l;
 			double headingErrorFactor = 1.0;
@@ -62,7 +62,7 @@ namespace ValleRa
 			return Convert.ToInt32(alarmIntensity - headingRangeThreshold);
 		}
 
-		public static double GetDetectionFactor(fzb223xt sensor, RigidBody observer, RigidBody target, double rangeScale)
+		public static double GetDetectionFactor(MissileDefinition sensor, RigidBody observer, RigidBody target, double rangeScale)
 		{
 			Vector3D vector = target - observer;
 			double lockRange = vector.GetMagnitude();
@@ -85,14 +85,14 @@ namespace ValleRa
 			return 0.0;
 		}
 
-		private static bool IsInRange(fzb223xt sensor, double range, double rangeScale)
+		private static bool IsInRange(MissileDefinition sensor, double range, double rangeScale)
 		{
 			double maxRange = sensor.b89el98z;
 			if (rangeScale < 1.0) maxRange *= rangeScale;
 			return range < maxRange && range > (double) sensor.n4vx3936;
 		}
 
-		public static double GetAngleFactor(fzb223xt sensor, double angle)
+		public static double GetAngleFactor(MissileDefinition sensor, double angle)
 		{
 			double abs = System.Math.Abs(angle);
 			if (angle < 0.0 && !sensor.xa0dwsgr)
@@ -107,13 +107,13 @@ namespace ValleRa
 			return 1.0;
 		}
 
-		public static double GetConeFactor(fzb223xt sensor, double cosine)
+		public static double GetConeFactor(MissileDefinition sensor, double cosine)
 		{
 			if (cosine > (double) sensor.i19dsg72) return (cosine - (double) sensor.i19dsg72) / (1.0 - (double) sensor.i19dsg72);
 			return 0.0;
 		}
 
-		public static double GetRangeFactor(fzb223xt sensor, double range, double rangeScale)
+		public static double GetRangeFactor(MissileDefinition sensor, double range, double rangeScale)
 		{
 			double maxRange = sensor.b89el98z;
 			if (rangeScale < 1.0) maxRange *= rangeScale;
@@ -145,7 +145,7 @@ namespace ValleRa
 			return 0.0;
 		}
 
-		public static double GetAspectFactor(fzb223xt sensor, double aspect)
+		public static double GetAspectFactor(MissileDefinition sensor, double aspect)
 		{
 			if (sensor.btvtqyzp == 1)
 			{
@@ -170,17 +170,17 @@ namespace ValleRa
 			return 1.0;
 		}
 
-		public static bool HasType(fzb223xt sensor)
+		public static bool HasType(MissileDefinition sensor)
 		{
 			return sensor.btvtqyzp != 0;
 		}
 
-		public static bool IsNeitherType5Nor7(fzb223xt sensor)
+		public static bool IsNeitherType5Nor7(MissileDefinition sensor)
 		{
 			return sensor.btvtqyzp != 5 && sensor.btvtqyzp != 7;
 		}
 
-		public static bool IsRadarType(fzb223xt sensor)
+		public static bool IsRadarType(MissileDefinition sensor)
 		{
 			if (sensor.btvtqyzp != 4 && sensor.btvtqyzp != 3 && sensor.btvtqyzp != 2)
 			{
@@ -189,22 +189,22 @@ namespace ValleRa
 			return true;
 		}
 
-		public static bool IsType5Or6(fzb223xt sensor)
+		public static bool IsType5Or6(MissileDefinition sensor)
 		{
 			return sensor.btvtqyzp == 5 || sensor.btvtqyzp == 6;
 		}
 
-		public static bool IsType8(fzb223xt sensor)
+		public static bool IsType8(MissileDefinition sensor)
 		{
 			return sensor.btvtqyzp == 8;
 		}
 
-		public static bool IsType9(fzb223xt sensor)
+		public static bool IsType9(MissileDefinition sensor)
 		{
 			return sensor.btvtqyzp == 9;
 		}
 
-		public static bool IsPassiveType(fzb223xt sensor)
+		public static bool IsPassiveType(MissileDefinition sensor)
 		{
 			if (sensor.btvtqyzp != 0 && sensor.btvtqyzp != 7 && sensor.btvtqyzp != 8)
 			{
@@ -213,7 +213,7 @@ namespace ValleRa
 			return true;
 		}
 
-		public static double GetConditionRangeFactor(fzb223xt sensor, double range, liqp5wia conditions)
+		public static double GetConditionRangeFactor(MissileDefinition sensor, double range, AircraftType conditions)
 		{
 			if (IsRadarType(sensor) || conditions.q02p6x0n <= 0.0) return 1.0;
 			double sweetspot = System.Math.Max((double) sensor.n4vx3936, sensor.b89el98z * 0.1);
@@ -237,79 +237,79 @@ namespace ValleRa
 	public class iw7rs9bm : SensorMath
 	{
 		/// <summary>GetDetectionStrength.</summary>
-		public static int u69ej23x(fzb223xt sensor, m77eh4b9 target, double aspect, liqp5wia conditions)
+		public static int u69ej23x(MissileDefinition sensor, m77eh4b9 target, double aspect, AircraftType conditions)
 		{
 			return GetDetectionStrength(sensor, target, aspect, conditions);
 		}
 
 		/// <summary>IsPassiveType: unguided, command, TV and anti-radiation, the ground-attack types.</summary>
-		public static bool r557r32x(fzb223xt sensor)
+		public static bool r557r32x(MissileDefinition sensor)
 		{
 			return IsPassiveType(sensor);
 		}
 
 		/// <summary>IsNeitherType5Nor7: guidance that needs no target in the launcher's boresight.</summary>
-		public static bool ss34r96w(fzb223xt sensor)
+		public static bool ss34r96w(MissileDefinition sensor)
 		{
 			return IsNeitherType5Nor7(sensor);
 		}
 
 		/// <summary>IsRadarType: the types 1 to 4 (infrared seekers, despite the name).</summary>
-		public static bool w7ng110d(fzb223xt sensor)
+		public static bool w7ng110d(MissileDefinition sensor)
 		{
 			return IsRadarType(sensor);
 		}
 
 		/// <summary>IsType5Or6: semi-active and active radar seekers, which need the launcher's radar lock.</summary>
-		public static bool s8z6ecur(fzb223xt sensor)
+		public static bool s8z6ecur(MissileDefinition sensor)
 		{
 			return IsType5Or6(sensor);
 		}
 
 		/// <summary>IsType8: TV and imaging seekers (the HUD's electro-optical tag).</summary>
-		public static bool o2fj0v68(fzb223xt sensor)
+		public static bool o2fj0v68(MissileDefinition sensor)
 		{
 			return IsType8(sensor);
 		}
 
 		/// <summary>IsType9: anti-radiation seekers (they need a radar to home on).</summary>
-		public static bool pj0gb242(fzb223xt sensor)
+		public static bool pj0gb242(MissileDefinition sensor)
 		{
 			return IsType9(sensor);
 		}
 
 		/// <summary>HasType: guided, so a station waits the lock time between launches.</summary>
-		public static bool x0zp12p9(fzb223xt sensor)
+		public static bool x0zp12p9(MissileDefinition sensor)
 		{
 			return HasType(sensor);
 		}
 
 		/// <summary>GetDetectionFactor.</summary>
-		public static double b6cxg94d(fzb223xt sensor, RigidBody observer, RigidBody target, double rangeScale)
+		public static double b6cxg94d(MissileDefinition sensor, RigidBody observer, RigidBody target, double rangeScale)
 		{
 			return GetDetectionFactor(sensor, observer, target, rangeScale);
 		}
 
 		/// <summary>GetRangeFactor.</summary>
-		public static double g2tk4068(fzb223xt sensor, double range, double rangeScale)
+		public static double g2tk4068(MissileDefinition sensor, double range, double rangeScale)
 		{
 			return GetRangeFactor(sensor, range, rangeScale);
 		}
 
 		/// <summary>GetAspectFactor: the target's aspect.</summary>
-		public static double q98494e8(fzb223xt sensor, double aspect)
+		public static double q98494e8(MissileDefinition sensor, double aspect)
 		{
 			return GetAspectFactor(sensor, aspect);
 		}
 
 		/// <summary>GetConeFactor: the target's place in the seeker's cone.</summary>
-		public static double h3d67552(fzb223xt sensor, double cosine)
+		public static double h3d67552(MissileDefinition sensor, double cosine)
 		{
 			return GetConeFactor(sensor, cosine);
 		}
 
 		/// <summary>GetAngleFactor: the launcher's load factor.</summary>
-		public static double z605cdz8(fzb223xt sensor, double angle)
+		public static double z605cdz8(MissileDefinition sensor, double angle)
 		{
 			return GetAngleFactor(sensor, angle);
 		}

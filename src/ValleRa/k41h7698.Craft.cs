@@ -10,7 +10,7 @@ namespace ValleRa
 		/// <summary>
 		/// the aircraft's definition, null for a ground unit
 		/// </summary>
-		public liqp5wia acType
+		public AircraftType acType
 		{
 			get { return uti8u5sg; }
 		}

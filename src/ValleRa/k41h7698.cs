@@ -17,7 +17,7 @@ namespace ValleRa
             ks4npznl.d8x53828 = other.ks4npznl.d8x53828;
         }
 
-        public k41h7698(liqp5wia aircraft)
+        public k41h7698(AircraftType aircraft)
         {
             uti8u5sg = aircraft;
             oua06kq2 = null;
@@ -25,7 +25,7 @@ namespace ValleRa
             ks4npznl = new m77eh4b9();
         }
 
-        public k41h7698(liqp5wia aircraft, RigidBody body)
+        public k41h7698(AircraftType aircraft, RigidBody body)
         {
             uti8u5sg = aircraft;
             oua06kq2 = null;
@@ -74,7 +74,7 @@ namespace ValleRa
         public bool wgf6lp7w(int id) { return ks4npznl.hn7x90yv == id; }
 
         public RigidBody a2i8pql7;
-        public liqp5wia uti8u5sg;
+        public AircraftType uti8u5sg;
         public GroundObjectData oua06kq2;
         public m77eh4b9 ks4npznl;
         // The following are needed for serialization support

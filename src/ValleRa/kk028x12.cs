@@ -32,9 +32,9 @@ namespace ValleRa
 
 		public int w3x2j3x1;
 
-		public fzb223xt nrate939;
+		public MissileDefinition nrate939;
 
-		public fzb223xt gj8xd9d6;
+		public MissileDefinition gj8xd9d6;
 
 		public int p96064k5;
 

@@ -32,10 +32,10 @@ namespace ValleRa
 		public kk028x12 e112551j { get { return status; } }
 
 		/// <summary>aircraftData.</summary>
-		public liqp5wia i5eul7n5 { get { return aircraftData; } }
+		public AircraftType i5eul7n5 { get { return aircraftData; } }
 
 		/// <summary>targetAircraftData.</summary>
-		public liqp5wia x4kdmj7v { get { return targetAircraftData; } }
+		public AircraftType x4kdmj7v { get { return targetAircraftData; } }
 
 		/// <summary>cornerSpeed.</summary>
 		public double v82r11c1 { get { return cornerSpeed; } }

@@ -5,7 +5,7 @@ namespace ValleRa {
 
 	public class npyy2853 : GameHUD_WeaponControl {
 		private GroundObject targetGroundObject;
-		private fzb223xt seeker;
+		private MissileDefinition seeker;
 		private Rect armingRect;
 		private Rect ammoRect;
 		private Vector2 ammoTextOffset;
@@ -28,7 +28,7 @@ namespace ValleRa {
 		public npyy2853(xsrd107f vz8v7i92, Rect ButtonPosition, Texture2D IconTex, Texture2D IconTexHi)
 			: base(vz8v7i92, ButtonPosition, IconTex, IconTexHi) {
 			if (vz8v7i92.jr211x1p != null) {
-				seeker = (fzb223xt)vz8v7i92.jr211x1p;
+				seeker = (MissileDefinition)vz8v7i92.jr211x1p;
 				
 				float buttonSize=ButtonPosition.height;
 

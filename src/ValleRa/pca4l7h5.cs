@@ -5,10 +5,10 @@ namespace ValleRa
 {
     public static class WeaponCatalog
     {
-        public static fzb223xt GetByName(string name)
+        public static MissileDefinition GetByName(string name)
         {
             WeaponCatalog.EnsureInitialized();
-            foreach (fzb223xt a in WeaponCatalog.weapons)
+            foreach (MissileDefinition a in WeaponCatalog.weapons)
             {
                 if (a.vyqjf91m.Equals(name, StringComparison.OrdinalIgnoreCase))
                 {
@@ -24,7 +24,7 @@ namespace ValleRa
             return WeaponCatalog.weapons.Count;
         }
 
-        public static fzb223xt GetByIndex(int index)
+        public static MissileDefinition GetByIndex(int index)
         {
             WeaponCatalog.EnsureInitialized();
             if (index >= 0 && index < WeaponCatalog.weapons.Count)
@@ -38,7 +38,7 @@ namespace ValleRa
         {
             WeaponCatalog.EnsureInitialized();
             int num = 0;
-            foreach (fzb223xt a in WeaponCatalog.weapons)
+            foreach (MissileDefinition a in WeaponCatalog.weapons)
             {
                 if (a.vyqjf91m.Equals(name, StringComparison.OrdinalIgnoreCase))
                 {
@@ -53,7 +53,7 @@ namespace ValleRa
         {
             if (!WeaponCatalog.initialized)
             {
-                WeaponCatalog.weapons = new List<fzb223xt>();
+                WeaponCatalog.weapons = new List<MissileDefinition>();
                 WeaponCatalog.weapons.Add(new AIM7D());
                 WeaponCatalog.weapons.Add(new AIM7E());
                 WeaponCatalog.weapons.Add(new AIM7E2());
@@ -174,7 +174,7 @@ namespace ValleRa
             }
         }
 
-        private static List<fzb223xt> weapons;
+        private static List<MissileDefinition> weapons;
 
         private static bool initialized = false;
     }
@@ -188,7 +188,7 @@ namespace ValleRa
     public static class pca4l7h5
     {
         /// <summary>GetByName.</summary>
-        public static fzb223xt bd558g13(string name)
+        public static MissileDefinition bd558g13(string name)
         {
             return WeaponCatalog.GetByName(name);
         }
@@ -200,7 +200,7 @@ namespace ValleRa
         }
 
         /// <summary>GetByIndex.</summary>
-        public static fzb223xt cvsv677p(int index)
+        public static MissileDefinition cvsv677p(int index)
         {
             return WeaponCatalog.GetByIndex(index);
         }

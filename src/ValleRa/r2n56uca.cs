@@ -33,7 +33,7 @@ namespace ValleRa
 		/// <summary>Unlocks the aircraft named; true when the roster has it and it was locked.</summary>
 		public static bool exx9p7v3(string name)
 		{
-			liqp5wia aircraft = sxc1ihj3.s1b6zns0(name);
+			AircraftType aircraft = sxc1ihj3.s1b6zns0(name);
 			if (aircraft == null || IsUnlocked(aircraft.w644g5m0))
 			{
 				return false;
@@ -63,7 +63,7 @@ namespace ValleRa
 		/// <summary>The name of the aircraft selected to fly.</summary>
 		public static string x955puu9()
 		{
-			liqp5wia aircraft = sxc1ihj3.cvsv677p(GameSettings.playerAircraftIndex);
+			AircraftType aircraft = sxc1ihj3.cvsv677p(GameSettings.playerAircraftIndex);
 			if (aircraft != null)
 			{
 				return aircraft.w644g5m0;
@@ -80,7 +80,7 @@ namespace ValleRa
 		/// <summary>The aircraft at the roster index is unlocked.</summary>
 		public static bool sd6lls1q(int index)
 		{
-			liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+			AircraftType aircraft = sxc1ihj3.cvsv677p(index);
 			return aircraft != null && IsUnlocked(aircraft.w644g5m0);
 		}
 

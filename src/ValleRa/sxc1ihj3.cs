@@ -8,7 +8,7 @@ namespace ValleRa
 		/// <summary>
 		/// The aircraft at a roster index, null when out of range.
 		/// </summary>
-		public static liqp5wia cvsv677p(int index)
+		public static AircraftType cvsv677p(int index)
 		{
 			return MissionSelectHelper.GetUnitAt(index);
 		}
@@ -16,7 +16,7 @@ namespace ValleRa
 		/// <summary>
 		/// The aircraft with the name, null if none.
 		/// </summary>
-		public static liqp5wia s1b6zns0(string name)
+		public static AircraftType s1b6zns0(string name)
 		{
 			return MissionSelectHelper.GetUnit(name);
 		}

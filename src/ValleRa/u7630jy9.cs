@@ -11,7 +11,7 @@ namespace ValleRa
         public class q6on171m : SensorUtils.RadarQuery
         {
             /// <summary>observer.</summary>
-            public liqp5wia y1611b0j { get { return observer; } set { observer = value; } }
+            public AircraftType y1611b0j { get { return observer; } set { observer = value; } }
 
             /// <summary>radarRange.</summary>
             public double z9n5tq52 { get { return radarRange; } set { radarRange = value; } }
@@ -23,7 +23,7 @@ namespace ValleRa
             public double s9aeqb04 { get { return horizonDistance; } set { horizonDistance = value; } }
 
             /// <summary>target.</summary>
-            public liqp5wia ta87rq0v { get { return target; } set { target = value; } }
+            public AircraftType ta87rq0v { get { return target; } set { target = value; } }
 
             /// <summary>targetHeight.</summary>
             public double c0t5555w { get { return targetHeight; } set { targetHeight = value; } }
@@ -44,7 +44,7 @@ namespace ValleRa
             public GroundObjectData o3k0c61s { get { return groundObject; } set { groundObject = value; } }
 
             /// <summary>target.</summary>
-            public liqp5wia llugelb8 { get { return target; } set { target = value; } }
+            public AircraftType llugelb8 { get { return target; } set { target = value; } }
 
             /// <summary>primaryDistance.</summary>
             public double fk1n88le { get { return primaryDistance; } set { primaryDistance = value; } }
@@ -54,13 +54,13 @@ namespace ValleRa
         }
 
         /// <summary>IsStealth.</summary>
-        public static bool k5978j9m(liqp5wia aircraft)
+        public static bool k5978j9m(AircraftType aircraft)
         {
             return IsStealth(aircraft);
         }
 
         /// <summary>GetRadarRange.</summary>
-        public static double r6z2630q(liqp5wia aircraft)
+        public static double r6z2630q(AircraftType aircraft)
         {
             return GetRadarRange(aircraft);
         }
@@ -72,13 +72,13 @@ namespace ValleRa
         }
 
         /// <summary>IsInRadarCone.</summary>
-        public static bool jzl07y75(liqp5wia aircraft, double angleCosine)
+        public static bool jzl07y75(AircraftType aircraft, double angleCosine)
         {
             return IsInRadarCone(aircraft, angleCosine);
         }
 
         /// <summary>HasRadarWarning.</summary>
-        public static bool wtc64gqs(liqp5wia aircraft, double direction)
+        public static bool wtc64gqs(AircraftType aircraft, double direction)
         {
             return HasRadarWarning(aircraft, direction);
         }

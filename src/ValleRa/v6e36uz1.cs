@@ -40,7 +40,7 @@ namespace ValleRa
                 }
                 if ((fyb60f0o.b7i9l2r7 > 0) && (tu01pcmf.q4elicbm.crb02n2g <= 5000))
                 {
-                    liqp5wia aircraft = tu01pcmf.q4elicbm.f76qcvef;
+                    AircraftType aircraft = tu01pcmf.q4elicbm.f76qcvef;
                     if (aircraft != null)
                     {
                         if (!highScoresLoaded)

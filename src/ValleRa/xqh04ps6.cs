@@ -6,12 +6,12 @@ namespace ValleRa
 	{
 		public const int e37960v3 = 2016;
 
-		public static bool tf5vqu01(liqp5wia aircraft)
+		public static bool tf5vqu01(AircraftType aircraft)
 		{
 			return !bzxt42d4(aircraft);
 		}
 
-		public static bool bzxt42d4(liqp5wia aircraft)
+		public static bool bzxt42d4(AircraftType aircraft)
 		{
 			if (aircraft != null && aircraft.d341mh1m != null && aircraft.d341mh1m.Length > 0)
 			{
@@ -22,7 +22,7 @@ namespace ValleRa
 				string[] names = aircraft.nca458y5;
 				foreach (string name in names)
 				{
-					fzb223xt weapon = pca4l7h5.bd558g13(name);
+					MissileDefinition weapon = pca4l7h5.bd558g13(name);
 					if (weapon != null && iw7rs9bm.r557r32x(weapon))
 					{
 						return true;
@@ -32,11 +32,11 @@ namespace ValleRa
 			return false;
 		}
 
-		public static bool o4373ihe(liqp5wia aircraft)
+		public static bool o4373ihe(AircraftType aircraft)
 		{
 			if (aircraft.o420678x != null && aircraft.o420678x[0] > 0 && aircraft.nca458y5 != null)
 			{
-				fzb223xt weapon = pca4l7h5.bd558g13(aircraft.nca458y5[0]);
+				MissileDefinition weapon = pca4l7h5.bd558g13(aircraft.nca458y5[0]);
 				if (weapon != null)
 				{
 					return weapon.btvtqyzp == 0;
@@ -45,14 +45,14 @@ namespace ValleRa
 			return false;
 		}
 
-		public static bool ouk06bo6(liqp5wia aircraft)
+		public static bool ouk06bo6(AircraftType aircraft)
 		{
 			if (aircraft.nca458y5 != null)
 			{
 				string[] names = aircraft.nca458y5;
 				foreach (string name in names)
 				{
-					fzb223xt weapon = pca4l7h5.bd558g13(name);
+					MissileDefinition weapon = pca4l7h5.bd558g13(name);
 					if (weapon != null && weapon.btvtqyzp != 0 && iw7rs9bm.r557r32x(weapon))
 					{
 						return true;
@@ -62,11 +62,11 @@ namespace ValleRa
 			return false;
 		}
 
-		public static bool i56m4q55(liqp5wia aircraft)
+		public static bool i56m4q55(AircraftType aircraft)
 		{
 			if (aircraft.o420678x != null && aircraft.o420678x[0] > 0 && aircraft.nca458y5 != null)
 			{
-				fzb223xt weapon = pca4l7h5.bd558g13(aircraft.nca458y5[0]);
+				MissileDefinition weapon = pca4l7h5.bd558g13(aircraft.nca458y5[0]);
 				if (weapon != null)
 				{
 					return iw7rs9bm.w7ng110d(weapon);
@@ -75,19 +75,19 @@ namespace ValleRa
 			return false;
 		}
 
-		public static string j5f00wd2(liqp5wia aircraft)
+		public static string j5f00wd2(AircraftType aircraft)
 		{
 			string result = ((!aircraft.v42go208) ? ((aircraft.pec09tgt <= e37960v3) ? (aircraft.wnm1rm5c + " " + aircraft.pec09tgt.ToString() + " - " + k3xs0is5.kbo05y6o(aircraft.t88om52o)) : (aircraft.wnm1rm5c + " " + aircraft.pec09tgt.ToString() + "? - " + k3xs0is5.kbo05y6o(aircraft.t88om52o))) : (aircraft.wnm1rm5c + " (Prototype only)"));
 			return result;
 		}
 
-		public static string m3josfs6(liqp5wia aircraft)
+		public static string m3josfs6(AircraftType aircraft)
 		{
 			string result = ((!aircraft.v42go208) ? ((aircraft.pec09tgt <= e37960v3) ? (aircraft.wnm1rm5c + " " + aircraft.pec09tgt) : (aircraft.wnm1rm5c + " " + aircraft.pec09tgt + "?")) : aircraft.wnm1rm5c);
 			return result;
 		}
 
-		public static string e9f067wa(liqp5wia aircraft)
+		public static string e9f067wa(AircraftType aircraft)
 		{
 			string text = "Mach ";
 			if (aircraft.hgm65956 < 1.0)

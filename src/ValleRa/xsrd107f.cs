@@ -10,12 +10,12 @@ namespace ValleRa
 		{
 		}
 
-		public xsrd107f(int storeCount, f13gimnr storeType, int stationIndex) : base(storeCount, storeType, stationIndex)
+		public xsrd107f(int storeCount, WeaponData storeType, int stationIndex) : base(storeCount, storeType, stationIndex)
 		{
 		}
 
 		/// <summary>store: the gun or store, null for the decoys.</summary>
-		public f13gimnr jr211x1p
+		public WeaponData jr211x1p
 		{
 			get { return store; }
 		}

@@ -41,7 +41,7 @@ public class z314t199
 	}
 	// ========================================
 
-	public void y0n82891(liqp5wia mission, int faction, int difficulty)
+	public void y0n82891(AircraftType mission, int faction, int difficulty)
 	{
 		var list = g3i2g4x1.k8mc6l70.qtoil4br(mission, faction);
 

@@ -55,7 +55,7 @@ namespace ValleRa
 		public abstract string av84em2b(int year);
 		public abstract string q2v4299x();
 		public abstract int ov07h5lh();
-		public abstract List<k3xs0is5.vw7djewh> qtoil4br(liqp5wia aircraft, int index);
+		public abstract List<k3xs0is5.vw7djewh> qtoil4br(AircraftType aircraft, int index);
 		#endregion
 	}
 }

@@ -15,7 +15,7 @@ namespace ValleRa.Tests
 			Assert.Equal(138, count);
 			for (int i = 0; i < count; i++)
 			{
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(i);
+				AircraftType aircraft = sxc1ihj3.cvsv677p(i);
 				Assert.False(string.IsNullOrEmpty(aircraft.w644g5m0), "entry " + i);
 				Assert.InRange(aircraft.pec09tgt, 1940, 2030);
 				Assert.True(aircraft.uw0oe8z6 >= aircraft.pec09tgt, aircraft.w644g5m0);
@@ -29,7 +29,7 @@ namespace ValleRa.Tests
 		{
 			for (int i = 0; i < sxc1ihj3.f7200dak(); i++)
 			{
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(i);
+				AircraftType aircraft = sxc1ihj3.cvsv677p(i);
 				string name = aircraft.w644g5m0.ToLowerInvariant();
 				Assert.Equal(i, sxc1ihj3.c65dj7tj(name));
 				Assert.Equal(i, global::Aircraft.GetIndex(name));
@@ -48,7 +48,7 @@ namespace ValleRa.Tests
 			Assert.InRange(kept, 1, sxc1ihj3.f7200dak() - 1);
 			for (int position = 0; position < kept; position++)
 			{
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(sxc1ihj3.mmxuavk0(position));
+				AircraftType aircraft = sxc1ihj3.cvsv677p(sxc1ihj3.mmxuavk0(position));
 				Assert.True(aircraft.pec09tgt <= 1965, aircraft.w644g5m0 + " " + aircraft.pec09tgt);
 				Assert.False(aircraft.s6r6p6tp || aircraft.q41brd93, aircraft.w644g5m0);
 			}
@@ -63,7 +63,7 @@ namespace ValleRa.Tests
 		}
 
 		/// <summary>
-		/// One aircraft of each naming family: its file's numbers land in the liqp5wia fields the game reads
+		/// One aircraft of each naming family: its file's numbers land in the AircraftType fields the game reads
 		/// (the rows of Aircraft cover its four schemes, whose ceiling and thrust names differ in meaning).
 		/// </summary>
 		[Theory]
@@ -81,7 +81,7 @@ namespace ValleRa.Tests
 		public void Definition_OfEachFamily_CarriesItsFilesNumbers(Type type, string name, int year, k3xs0is5.vw7djewh nation,
 			double emptyMass, double wingArea, double ceiling, double serviceCeiling, double dryThrust)
 		{
-			liqp5wia aircraft = (liqp5wia)Activator.CreateInstance(type);
+			AircraftType aircraft = (AircraftType)Activator.CreateInstance(type);
 
 			Assert.Equal(name, aircraft.w644g5m0);
 			Assert.Equal(year, aircraft.pec09tgt);
@@ -112,7 +112,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void SpecText_NamesGunsAndStores()
 		{
-			liqp5wia aircraft = sxc1ihj3.s1b6zns0("F-4E_75");
+			AircraftType aircraft = sxc1ihj3.s1b6zns0("F-4E_75");
 
 			Assert.Equal("1x 20mm M61A1 Vulcan", AircraftInfoText.GetGunText(aircraft, 0));
 			Assert.Equal("4x AIM-9J Sidewinder", AircraftInfoText.GetStationWeaponText(aircraft, 0));

@@ -136,7 +136,7 @@ namespace ValleRa.Tests
 				host.Run(1);
 			}
 
-			f13gimnr weapon = unit.oua06kq2.gun ?? (f13gimnr)unit.oua06kq2.missile;
+			WeaponData weapon = unit.oua06kq2.gun ?? (WeaponData)unit.oua06kq2.missile;
 			Assert.Same(weapon, engine.currentMission.Events.First(hitByIt).fa98en54);
 		}
 

@@ -19,7 +19,7 @@ namespace ValleRa.Tests
 		}
 
 		/// <summary>An air-combat mission in the P-51D with one kill, finished as the flight scene leaves it.</summary>
-		private static MissionController MissionWithAKill(liqp5wia enemy, f13gimnr gun)
+		private static MissionController MissionWithAKill(AircraftType enemy, WeaponData gun)
 		{
 			MissionController mission = new MissionController();
 			mission.Init(GameBase.rank, 0, sxc1ihj3.s1b6zns0("P-51D_atg"));
@@ -44,8 +44,8 @@ namespace ValleRa.Tests
 		public void Debrief_OfAMissionWithAKill_RaisesExperienceRecordsTheMatchShowsStarsScoreAndLogAndKeepsTheProgress()
 		{
 			Host host = NewGame();
-			liqp5wia enemy = sxc1ihj3.cvsv677p(1);
-			f13gimnr gun = a1s5q83q.plt183h9(0);
+			AircraftType enemy = sxc1ihj3.cvsv677p(1);
+			WeaponData gun = a1s5q83q.plt183h9(0);
 			tu01pcmf.q4elicbm = MissionWithAKill(enemy, gun);
 			a7gwo3h4.SignedIn = true;
 			try

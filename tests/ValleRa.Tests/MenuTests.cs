@@ -163,7 +163,7 @@ namespace ValleRa.Tests
 			Host host = StartGame(NewRun.NewPrefs());
 			host.Start("DetailScreen");
 			host.Run(60);
-			liqp5wia p51 = sxc1ihj3.s1b6zns0("P-51D_atg");
+			AircraftType p51 = sxc1ihj3.s1b6zns0("P-51D_atg");
 			Assert.Equal(xqh04ps6.j5f00wd2(p51), Title());
 			Assert.NotNull(Drawn("Total engine power:"));
 			Assert.NotNull(Drawn((System.Math.Round(p51.vf9htr79.o7029511 * 0.001341022 * 0.1) * 10.0).ToString("#,##0", CultureInfo.InvariantCulture) + " hp"));

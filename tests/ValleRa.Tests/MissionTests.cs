@@ -77,7 +77,7 @@ namespace ValleRa.Tests
 		public void WaveMission_SpawnsEnemiesUpToItsLimit_ScoresAKill_AndEndsWhenItsTimeRunsOut()
 		{
 			StartCampaign(1968);
-			liqp5wia aircraft = sxc1ihj3.s1b6zns0("F-4E");
+			AircraftType aircraft = sxc1ihj3.s1b6zns0("F-4E");
 			MissionController mission = new MissionController();
 			mission.Init(0, 0, aircraft);
 			GameState.lastResult = mission;

@@ -135,7 +135,7 @@ namespace ValleRa.Tests
 			GameBase.ResetSaveData();
 			CampaignMgr.Select("Attack1");
 			CampaignMgr.StartNewCampaign();
-			liqp5wia aircraft = sxc1ihj3.s1b6zns0("MiG-17");
+			AircraftType aircraft = sxc1ihj3.s1b6zns0("MiG-17");
 
 			Assert.True(RouteEligibility.IsReplayEligible(aircraft));
 			GameBase.UseSkillPoint();

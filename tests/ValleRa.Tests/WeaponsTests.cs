@@ -16,7 +16,7 @@ namespace ValleRa.Tests
 			Assert.Equal(116, count);
 			for (int i = 0; i < count; i++)
 			{
-				fzb223xt weapon = pca4l7h5.cvsv677p(i);
+				MissileDefinition weapon = pca4l7h5.cvsv677p(i);
 				Assert.False(string.IsNullOrEmpty(weapon.vyqjf91m));
 				Assert.Same(weapon, pca4l7h5.bd558g13(weapon.vyqjf91m.ToLowerInvariant()));
 				// each name stands once: the AA-3C slot no longer repeats AA-3D
@@ -38,7 +38,7 @@ namespace ValleRa.Tests
 			}
 			for (int i = 0; i < MissionSelectHelper.GetUnitCount(); i++)
 			{
-				liqp5wia aircraft = MissionSelectHelper.GetUnitAt(i);
+				AircraftType aircraft = MissionSelectHelper.GetUnitAt(i);
 				foreach (string gun in aircraft.t1476ma0 ?? new string[0])
 				{
 					Assert.True(string.IsNullOrEmpty(gun) || a1s5q83q.tq60r113(gun) != null, aircraft.w644g5m0 + " " + gun);
@@ -96,14 +96,14 @@ namespace ValleRa.Tests
 		[Fact]
 		public void FindByName_FindsEitherKindAndNothingForAnUnknownName()
 		{
-			f13gimnr missile = f13gimnr.ybhbem2k("aim-9l");
-			f13gimnr gun = f13gimnr.ybhbem2k("30MM_GAU8");
+			WeaponData missile = WeaponData.ybhbem2k("aim-9l");
+			WeaponData gun = WeaponData.ybhbem2k("30MM_GAU8");
 			Assert.True(missile.w74169oe);
 			Assert.False(gun.w74169oe);
 			Assert.Equal(pca4l7h5.tz0nf690() + a1s5q83q.a8r4ap89("30MM_GAU8"), gun.GetIndex());
 			Assert.Same(gun, Device.GetByIndex(gun.GetIndex()));
 
-			Assert.Null(f13gimnr.ybhbem2k("AS-37"));
+			Assert.Null(WeaponData.ybhbem2k("AS-37"));
 			Assert.Null(pca4l7h5.bd558g13("30MM_GAU8"));
 			Assert.Equal(-1, pca4l7h5.a8r4ap89("AS-37"));
 			Assert.Null(a1s5q83q.tq60r113("AIM-9L"));
@@ -112,8 +112,8 @@ namespace ValleRa.Tests
 			Assert.Null(Device.GetByIndex(pca4l7h5.tz0nf690() + a1s5q83q.rh99l20m()));
 		}
 
-		/// <summary>A round with fzb223xt's own numbers (the AIM-9B's) and a chosen range.</summary>
-		private class TestRound : fzb223xt
+		/// <summary>A round with MissileDefinition's own numbers (the AIM-9B's) and a chosen range.</summary>
+		private class TestRound : MissileDefinition
 		{
 			public TestRound(double range)
 			{
@@ -125,7 +125,7 @@ namespace ValleRa.Tests
 		private static void AssertMissile(string name, double mass, int strength, double maxG, int reliability, double cone, double slew,
 			double range, int lookDown, double fuse, double mach, bool rail, bool midcourse)
 		{
-			fzb223xt missile = pca4l7h5.bd558g13(name);
+			MissileDefinition missile = pca4l7h5.bd558g13(name);
 			Assert.Equal(name, missile.vyqjf91m);
 			Assert.Equal(mass, missile.u6vt4ewb);
 			Assert.Equal(strength, missile.g9ajlw3l);
@@ -143,11 +143,11 @@ namespace ValleRa.Tests
 
 		private static void AssertSameNumbers(string first, string second, params string[] except)
 		{
-			fzb223xt a = pca4l7h5.bd558g13(first);
-			fzb223xt b = pca4l7h5.bd558g13(second);
-			foreach (FieldInfo field in typeof(fzb223xt).GetFields(BindingFlags.Public | BindingFlags.Instance))
+			MissileDefinition a = pca4l7h5.bd558g13(first);
+			MissileDefinition b = pca4l7h5.bd558g13(second);
+			foreach (FieldInfo field in typeof(MissileDefinition).GetFields(BindingFlags.Public | BindingFlags.Instance))
 			{
-				if (field.DeclaringType == typeof(fzb223xt) && System.Array.IndexOf(except, field.Name) < 0)
+				if (field.DeclaringType == typeof(MissileDefinition) && System.Array.IndexOf(except, field.Name) < 0)
 				{
 					Assert.True(Equals(field.GetValue(a), field.GetValue(b)), field.Name);
 				}

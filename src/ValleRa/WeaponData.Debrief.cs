@@ -3,7 +3,7 @@ namespace ValleRa
 	/// <summary>
 	/// The weapon definition under the name that the debrief screen's log uses.
 	/// </summary>
-	public partial class f13gimnr
+	public partial class WeaponData
 	{
 		/// <summary>DisplayName.</summary>
 		public string displayName

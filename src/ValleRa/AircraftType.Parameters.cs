@@ -1,10 +1,10 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// liqp5wia as the chase camera (AircraftCamera.cs) and the cockpit sounds (SoundManager.cs) read it
+	/// AircraftType as the chase camera (AircraftCamera.cs) and the cockpit sounds (SoundManager.cs) read it
 	/// through AircraftObject.parameters.
 	/// </summary>
-	public partial class liqp5wia
+	public partial class AircraftType
 	{
 		/// <summary>
 		/// the length, m: twice the radius that bounds the guns, stations and exhausts

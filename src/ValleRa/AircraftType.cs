@@ -3,7 +3,7 @@ using ValleRa.Environment;
 using ValleRa.Math;
 namespace ValleRa
 {
-	public partial class liqp5wia : u1197ex3
+	public partial class AircraftType : u1197ex3
 	{
 		private const double RatingAltitude = 3000.0;
 		private const double RatingMach = 0.6;
@@ -40,7 +40,7 @@ namespace ValleRa
 		public double sod85zl8;
 		public double ca0k58i7;
 		public double r8lc387u;
-		public liqp5wia.xxv1k88e vf9htr79;
+		public AircraftType.xxv1k88e vf9htr79;
 		public double fopq9a98;
 		public double b540517l;
 		public bool bu95yk3y = true;
@@ -182,7 +182,7 @@ namespace ValleRa
 		public int rp7eu7b4;
 		public int zs6kv04g;
 		public double c6eu8304 = 1.0;
-		protected liqp5wia() : base(u1197ex3.u13v0x2a.ltdq7312)
+		protected AircraftType() : base(u1197ex3.u13v0x2a.ltdq7312)
 		{
 		}
 		public double y5s49m70()
@@ -390,7 +390,7 @@ namespace ValleRa
 			{
 				for (int i = 0; i < this.nca458y5.Length; i++)
 				{
-					fzb223xt store = pca4l7h5.bd558g13(this.nca458y5[i]);
+					MissileDefinition store = pca4l7h5.bd558g13(this.nca458y5[i]);
 					if (store != null)
 					{
 						this.izs6k2yl += (double)store.u6vt4ewb * (double)this.o420678x[i];
@@ -546,7 +546,7 @@ namespace ValleRa
 			{
 				for (int i = 0; i < this.nca458y5.Length; i++)
 				{
-					fzb223xt store = pca4l7h5.bd558g13(this.nca458y5[i]);
+					MissileDefinition store = pca4l7h5.bd558g13(this.nca458y5[i]);
 					if (store != null)
 					{
 						double storeRange = store.b89el98z;
@@ -746,35 +746,35 @@ namespace ValleRa
 		}
 		private double RatePerformance()
 		{
-			double machScore = liqp5wia.y6t3oek7(0.5, 3.2, this.hgm65956);
-			double speedScore = liqp5wia.y6t3oek7(232.0, 418.0, this.vib415n6);
-			double altitudeMachScore = liqp5wia.y6t3oek7(0.65, 1.2, this.GetMaxMachAtAltitude(RatingAltitude));
-			double climbScore = liqp5wia.y6t3oek7(0.07, 1.3, this.GetExcessThrustRatio(RatingMach, RatingAltitude));
-			double ceilingScore = liqp5wia.y6t3oek7(6000.0, 20000.0, (double)this.x5rg5839);
-			return liqp5wia.tzdm8au8(0.5 * machScore + 0.1 * speedScore + 0.22 * altitudeMachScore + 0.22 * climbScore + 0.11 * ceilingScore);
+			double machScore = AircraftType.y6t3oek7(0.5, 3.2, this.hgm65956);
+			double speedScore = AircraftType.y6t3oek7(232.0, 418.0, this.vib415n6);
+			double altitudeMachScore = AircraftType.y6t3oek7(0.65, 1.2, this.GetMaxMachAtAltitude(RatingAltitude));
+			double climbScore = AircraftType.y6t3oek7(0.07, 1.3, this.GetExcessThrustRatio(RatingMach, RatingAltitude));
+			double ceilingScore = AircraftType.y6t3oek7(6000.0, 20000.0, (double)this.x5rg5839);
+			return AircraftType.tzdm8au8(0.5 * machScore + 0.1 * speedScore + 0.22 * altitudeMachScore + 0.22 * climbScore + 0.11 * ceilingScore);
 		}
 		private double RateManeuverability()
 		{
-			double loadingScore = liqp5wia.ws16ulk6(140.0, 430.0, this.d2up8vw0());
-			double gScore = liqp5wia.y6t3oek7(4.5, 9.0, (double)this.bx3qi928);
-			double turnScore = liqp5wia.y6t3oek7(18.0, 38.0, this.GetTurnRate());
-			double sustainedScore = liqp5wia.y6t3oek7(8.0, 23.0, this.GetSustainedTurnRate(RatingMach, RatingAltitude));
-			double rollScore = liqp5wia.y6t3oek7(60.0, 350.0, this.r4im22i9);
+			double loadingScore = AircraftType.ws16ulk6(140.0, 430.0, this.d2up8vw0());
+			double gScore = AircraftType.y6t3oek7(4.5, 9.0, (double)this.bx3qi928);
+			double turnScore = AircraftType.y6t3oek7(18.0, 38.0, this.GetTurnRate());
+			double sustainedScore = AircraftType.y6t3oek7(8.0, 23.0, this.GetSustainedTurnRate(RatingMach, RatingAltitude));
+			double rollScore = AircraftType.y6t3oek7(60.0, 350.0, this.r4im22i9);
 			double bonus = 0.0;
 			if (this.z30qcb1s < 2.0)
 			{
-				bonus += 0.05 + 0.15 * liqp5wia.y6t3oek7(1.0, 2.0, 2.0 / this.z30qcb1s);
+				bonus += 0.05 + 0.15 * AircraftType.y6t3oek7(1.0, 2.0, 2.0 / this.z30qcb1s);
 			}
 			if (this.sod85zl8 > 0.0)
 			{
-				bonus += 0.05 * liqp5wia.y6t3oek7(0.0, 3.0, this.sod85zl8 * 57.29577951308232);
+				bonus += 0.05 * AircraftType.y6t3oek7(0.0, 3.0, this.sod85zl8 * 57.29577951308232);
 			}
 			if (this.n511pl4u)
 			{
 				bonus += 0.2;
 			}
 			double total = 0.44 * loadingScore + 0.1 * gScore + 0.24 * turnScore + 0.08 * sustainedScore + 0.2 * rollScore + bonus;
-			return liqp5wia.tzdm8au8((total - 0.12) / 0.88);
+			return AircraftType.tzdm8au8((total - 0.12) / 0.88);
 		}
 		private double RateArmament()
 		{
@@ -788,12 +788,12 @@ namespace ValleRa
 				}
 			}
 			double clampedGunScore = Misc.Clamp<double>(0.0, 1.2, gunScore);
-			double storesScore = liqp5wia.y6t3oek7(0.0, 32.0, this.GetStoresScore());
+			double storesScore = AircraftType.y6t3oek7(0.0, 32.0, this.GetStoresScore());
 			if (storesScore > 0.0)
 			{
 				storesScore += 0.2;
 			}
-			double sensorScore = 0.8 * liqp5wia.y6t3oek7(0.0, 400.0, System.Math.Sqrt(this.oub5v74f));
+			double sensorScore = 0.8 * AircraftType.y6t3oek7(0.0, 400.0, System.Math.Sqrt(this.oub5v74f));
 			if (this.oub5v74f > 0.0)
 			{
 				sensorScore += 0.05;
@@ -806,12 +806,12 @@ namespace ValleRa
 			{
 				sensorScore = 0.1;
 			}
-			return liqp5wia.tzdm8au8(0.35 * clampedGunScore + 0.45 * storesScore + 0.19 * sensorScore);
+			return AircraftType.tzdm8au8(0.35 * clampedGunScore + 0.45 * storesScore + 0.19 * sensorScore);
 		}
 		private double RateSurvivability()
 		{
-			double durabilityScore = liqp5wia.y6t3oek7(5.0, 60.0, (double)this.g605l1zr);
-			double sizeScore = liqp5wia.y6t3oek7(0.0, 6.5, this.i7u197z6);
+			double durabilityScore = AircraftType.y6t3oek7(5.0, 60.0, (double)this.g605l1zr);
+			double sizeScore = AircraftType.y6t3oek7(0.0, 6.5, this.i7u197z6);
 			double protectionScore = 0.0;
 			if (this.yu79l45l > 0)
 			{
@@ -826,8 +826,8 @@ namespace ValleRa
 			{
 				countermeasureScore = Misc.Clamp<double>(0.0, 1.0, (double)this.qc22upk8 / 10.0);
 			}
-			double signatureScore = liqp5wia.ws16ulk6(0.1, 0.7, this.glvdx4pz);
-			return liqp5wia.tzdm8au8(0.2 * durabilityScore + 0.41 * sizeScore + 0.28 * protectionScore + 0.19 * countermeasureScore + 0.27 * signatureScore);
+			double signatureScore = AircraftType.ws16ulk6(0.1, 0.7, this.glvdx4pz);
+			return AircraftType.tzdm8au8(0.2 * durabilityScore + 0.41 * sizeScore + 0.28 * protectionScore + 0.19 * countermeasureScore + 0.27 * signatureScore);
 		}
 		private double GetMaxMachAtAltitude(double altitude)
 		{
@@ -1010,7 +1010,7 @@ namespace ValleRa
 			}
 			return 0;
 		}
-		public fzb223xt j08bi981(int index)
+		public MissileDefinition j08bi981(int index)
 		{
 			if (index < this.sed11931() && this.o420678x[index] > 0)
 			{
@@ -1039,7 +1039,7 @@ namespace ValleRa
 		}
 		private double GetStationValue(int index)
 		{
-			fzb223xt store = this.j08bi981(index);
+			MissileDefinition store = this.j08bi981(index);
 			if (store != null)
 			{
 				return (double)store.qb2uz99h;

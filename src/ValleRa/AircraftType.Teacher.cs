@@ -1,13 +1,13 @@
-global using CharacterStatus_ReadingTW = ValleRa.liqp5wia;
+global using CharacterStatus_ReadingTW = ValleRa.AircraftType;
 
 using System.Collections.Generic;
 
 namespace ValleRa
 {
 	/// <summary>
-	/// liqp5wia under the names that the enemy-aircraft choice (Teacher, as CharacterStatus_ReadingTW) reads it by.
+	/// AircraftType under the names that the enemy-aircraft choice (Teacher, as CharacterStatus_ReadingTW) reads it by.
 	/// </summary>
-	public partial class liqp5wia
+	public partial class AircraftType
 	{
 		/// <summary>The year the aircraft entered service.</summary>
 		public int characterID

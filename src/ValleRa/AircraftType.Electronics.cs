@@ -1,12 +1,12 @@
 namespace ValleRa
 {
 	/// <summary>
-	/// liqp5wia under the names the air-to-air missile control (HUD_SeekerControl) reads a target's jammer by.
+	/// AircraftType under the names the air-to-air missile control (HUD_SeekerControl) reads a target's jammer by.
 	/// </summary>
-	public partial class liqp5wia
+	public partial class AircraftType
 	{
 		/// <summary>The aircraft's electronics: its own fields (the ECM among them).</summary>
-		public liqp5wia electronics
+		public AircraftType electronics
 		{
 			get { return this; }
 		}

@@ -1,11 +1,9 @@
-global using AircraftType = ValleRa.liqp5wia;
-
 namespace ValleRa
 {
 	/// <summary>
-	/// liqp5wia under the name the flight engine (FlightEngine.cs) gives an aircraft's definition: AircraftType.
+	/// AircraftType: the members the flight engine (FlightEngine.cs) reads.
 	/// </summary>
-	public partial class liqp5wia
+	public partial class AircraftType
 	{
 		/// <summary>
 		/// the damage that downs the player in this aircraft: its size and survivability factor, which also sets

@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	public partial class liqp5wia
+	public partial class AircraftType
 	{
 		/// <summary>
 		/// The propeller engine's data under the name that the detail sheet uses.
