@@ -98,7 +98,7 @@ double[,] angleTable =
   { { 13.5, 0.000000 },
     { 14.0, 1.000000 } };
 sj6829k7 = new Math.TablePair(angleTable, false);
-sj6829k7.MultiplyScale( 0.017453292519943295 );
+sj6829k7.MultiplyScale( ValleRa.Math.Angle.deg2Rad );
 cez2326i = 2;
 w3p02u07 = new Math.Vector3D(4.203, -1.609, -0.482);
 r5urwj9y = new Math.Vector3D[1];

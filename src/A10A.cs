@@ -136,7 +136,7 @@ public class A10A : AircraftType
                              {14.5, 1}
                            };
         sj6829k7 = new TablePair(angleTable, false);
-        sj6829k7.MultiplyScale(0.017453292519943295);
+        sj6829k7.MultiplyScale(Angle.deg2Rad);
         cez2326i = 1f;
         w3p02u07 = new Vector3D(8.668, -1.832, 0.234);
         s26cx4f4();

@@ -112,7 +112,7 @@ public class A4A : AircraftType
 							{14, 1}
 						};
 		sj6829k7 = new TablePair(angleTable, false);
-		sj6829k7.MultiplyScale(0.017453292519943295);
+		sj6829k7.MultiplyScale(Angle.deg2Rad);
 		cez2326i = 2f;
 		this.w3p02u07 = new Vector3D(4.203, -1.609, -0.482);
 		this.r5urwj9y = new Vector3D[1];

@@ -213,7 +213,7 @@ public class A4M71 : ValleRa.AircraftType {
 			}
 		};
 		sj6829k7 = new ValleRa.Math.TablePair(anglePairs, false);
-		sj6829k7.MultiplyScale(0.017453292519943295);
+		sj6829k7.MultiplyScale(ValleRa.Math.Angle.deg2Rad);
 		cez2326i = 2d;
 		w3p02u07 = new ValleRa.Math.Vector3D(4.203, -1.609, -0.482);
 		r5urwj9y = new ValleRa.Math.Vector3D[] {

@@ -687,7 +687,7 @@ public partial class AircraftObject : MonoBehaviour
 					{
 						flag = true;
 						d = aircraftType.g5yjt8xa[storeIndex];
-						d *= 0.017453292519943295;
+						d *= Angle.deg2Rad;
 						Matrix3D matrix3D = new Matrix3D();
 						matrix3D.SetFromAngles(d);
 						rotation = ValleRaEngine.toUnity(matrix3D);

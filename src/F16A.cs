@@ -100,7 +100,7 @@ public class F16A : ValleRa.AircraftSpec {
 		double[,] alphaLimitTable;
 		alphaLimitTable = new double[, ] {{10d, 0d}, {stallAngle - 2d, 1d}};
 		alphaLimiter = new ValleRa.Math.TablePair(alphaLimitTable, false);
-		alphaLimiter.MultiplyScale(0.017453292519943295);
+		alphaLimiter.MultiplyScale(ValleRa.Math.Angle.deg2Rad);
 		gearHeight = 2d;
 		mainGearPosition = new ValleRa.Math.Vector3D(4.57, (-2.652), (-0.05));
 		exhaustPositions = new ValleRa.Math.Vector3D[1];

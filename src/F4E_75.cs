@@ -291,7 +291,7 @@ public class F4E_75 : ValleRa.AircraftType
 			}
 		};
 		this.sj6829k7 = new TablePair(data, false);
-		this.sj6829k7.MultiplyScale(0.017453292519943295d);
+		this.sj6829k7.MultiplyScale(Angle.deg2Rad);
 		this.cez2326i = 2d;
 		this.w3p02u07 = new Vector3D(5.838d, -4.681d, -0.395d);
 		this.r5urwj9y = new Vector3D[2];

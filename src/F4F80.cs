@@ -279,7 +279,7 @@ public class F4F80 : ValleRa.AircraftType
 			{ 14.5, 1.0 }
 		};
 		this.sj6829k7 = new TablePair(angleTable, false);
-		this.sj6829k7.MultiplyScale(0.017453292519943295);
+		this.sj6829k7.MultiplyScale(Angle.deg2Rad);
 		this.cez2326i = 2.0;
 		this.w3p02u07 = new Vector3D(5.838, -4.681, -0.395);
 		this.r5urwj9y = new Vector3D[2];

@@ -104,7 +104,7 @@ public class MiG29SMT : ValleRa.AircraftType
         { cl3v62d3 - 2d, 1d }
             }, false);
 
-        sj6829k7.MultiplyScale(0.017453292519943295d);
+        sj6829k7.MultiplyScale(ValleRa.Math.Angle.deg2Rad);
         cez2326i = 2d;
         w3p02u07 = new ValleRa.Math.Vector3D(5.67, -3.97, 0.004);
         r5urwj9y = new ValleRa.Math.Vector3D[] {

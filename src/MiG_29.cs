@@ -169,7 +169,7 @@ public class MiG29A : AircraftType
 		  { cl3v62d3-2.00,        1.0 }
 		};
 		sj6829k7 = new TablePair(table, false);
-		sj6829k7.MultiplyScale(0.01745329251994329600);
+		sj6829k7.MultiplyScale(Angle.deg2Rad);
 		cez2326i = 2.0;
 		w3p02u07 = new Vector3D(5.67, -3.97, 0.00400000000000000008);
 		r5urwj9y = new Vector3D[2];
@@ -409,7 +409,7 @@ public class MiG29C : AircraftType
 		  { cl3v62d3-2.00,        1.0 }
 		};
 		sj6829k7 = new TablePair(table, false);
-		sj6829k7.MultiplyScale(0.01745329251994329600);
+		sj6829k7.MultiplyScale(Angle.deg2Rad);
 		cez2326i = 2.0;
 		w3p02u07 = new Vector3D(5.67, -3.97, 0.00400000000000000008);
 		r5urwj9y = new Vector3D[2];
@@ -642,7 +642,7 @@ public class MiG29K : AircraftType
 		  { cl3v62d3-2.00,        1.0 }
 		};
 		sj6829k7 = new TablePair(table, false);
-		sj6829k7.MultiplyScale(0.01745329251994329600);
+		sj6829k7.MultiplyScale(Angle.deg2Rad);
 		cez2326i = 2.0;
 		w3p02u07 = new Vector3D(5.908, -4.173, 0.00900000000000000019);
 		r5urwj9y = new Vector3D[2];

@@ -101,7 +101,7 @@ public class Mirage2000D : ValleRa.AircraftType
         { cl3v62d3 - 2d, 1d }
             }, false);
 
-        sj6829k7.MultiplyScale(0.017453292519943295d);
+        sj6829k7.MultiplyScale(ValleRa.Math.Angle.deg2Rad);
         cez2326i = 2d;
         w3p02u07 = new ValleRa.Math.Vector3D(4.592, -3.746, -0.74);
         r5urwj9y = new ValleRa.Math.Vector3D[] { new ValleRa.Math.Vector3D(0.0, -5.649, -0.001) };

@@ -298,7 +298,7 @@ public class RafaleC : ValleRa.AircraftType
             {cl3v62d3-2, 1}
         };
         sj6829k7 = new ValleRa.Math.TablePair(mz1, false);
-        sj6829k7.MultiplyScale(0.017453292519943295);
+        sj6829k7.MultiplyScale(ValleRa.Math.Angle.deg2Rad);
 
         cez2326i = 2f;
 

@@ -334,7 +334,7 @@ public class Su27SM3 : ValleRa.AIAircraft
 			}
 		};
 		this.sj6829k7 = new ValleRa.Math.TablePair(limitPoints, false);
-		this.sj6829k7.MultiplyScale(0.017453292519943295);
+		this.sj6829k7.MultiplyScale(ValleRa.Math.Angle.deg2Rad);
 		this.cez2326i = 2d;
 		this.w3p02u07 = new ValleRa.Math.Vector3D(7.314, -6.03, 0.418);
 		this.r5urwj9y = new ValleRa.Math.Vector3D[]

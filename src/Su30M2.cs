@@ -133,7 +133,7 @@ public class Su30M2 : ValleRa.AIAircraft
 		m_balanRefMassDef = true;
 
 		alpha_frc = new TablePair (new double[,] { {10, 0}, {f_alpha_sec-2, 1} }, false);
-		alpha_frc.MultiplyScale (0.017453292519943295);
+		alpha_frc.MultiplyScale (Angle.deg2Rad);
 		error_nose_engine_length = 2;
 		offset = new Vector3D(7.314,-6.03,0.418);
 		dpnd_cd_be = new Vector3D[2];

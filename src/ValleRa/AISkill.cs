@@ -102,8 +102,8 @@ namespace ValleRa
 			{
 				ReactionTime = 4.0;
 				AimError = 400.0;
-				SearchConeCos = System.Math.Cos(1.5707963267948966);
-				ThreatConeCos = System.Math.Cos(1.5707963267948966);
+				SearchConeCos = System.Math.Cos(Math.Angle.halfPi);
+				ThreatConeCos = System.Math.Cos(Math.Angle.halfPi);
 				EvadeChance = 25.0;
 				BreakTurnChance = 40.0;
 				ScissorsChance = 100.0;
@@ -136,7 +136,7 @@ namespace ValleRa
 				ReactionTime = 2.0;
 				AimError = 300.0;
 				SearchConeCos = System.Math.Cos(2.0943951023931953);
-				ThreatConeCos = System.Math.Cos(1.5707963267948966);
+				ThreatConeCos = System.Math.Cos(Math.Angle.halfPi);
 				EvadeChance = AISkill.EvenChance;
 				BreakTurnChance = 80.0;
 				ScissorsChance = 100.0;
@@ -201,7 +201,7 @@ namespace ValleRa
 			{
 				ReactionTime = 0.5;
 				AimError = 167.0;
-				SearchConeCos = System.Math.Cos(3.141592653589793);
+				SearchConeCos = System.Math.Cos(Math.Angle.pi);
 				ThreatConeCos = System.Math.Cos(2.0943951023931953);
 				EvadeChance = 100.0;
 				BreakTurnChance = 100.0;

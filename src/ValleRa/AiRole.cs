@@ -79,9 +79,9 @@ namespace ValleRa
 		{
 			Angles3D angles = controller.p1x3koz8.GetAngles();
 			double newRoll = Angle.Normalize(angles.roll + rollError);
-			if (System.Math.Abs(newRoll) > 1.57079632679489661923)
+			if (System.Math.Abs(newRoll) > Math.Angle.halfPi)
 			{
-				rollError = (rollError > 0.0) ? -3.14159265358979323846 + rollError : 3.14159265358979323846 + rollError;
+				rollError = (rollError > 0.0) ? -Math.Angle.pi + rollError : Math.Angle.pi + rollError;
 			}
 			return rollError;
 		}

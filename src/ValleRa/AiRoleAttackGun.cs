@@ -87,13 +87,13 @@ namespace ValleRa
 				double num8 = square * vector3D.y * vector3D.y;
 				double num9 = System.Math.Abs(vector3D.x);
 				double num10 = Math.SafeTrig.Atan2(vector3D.x, vector3D.z);
-				if (System.Math.Abs(num10) > 1.5707963267948966 && vector3D.y > aiMind.tactics.gunAimDot)
+				if (System.Math.Abs(num10) > Math.Angle.halfPi && vector3D.y > aiMind.tactics.gunAimDot)
 				{
-					num10 = ((num10 > 0.0) ? (3.141592653589793 - num10) : (-3.141592653589793 - num10));
+					num10 = ((num10 > 0.0) ? (Math.Angle.pi - num10) : (-Math.Angle.pi - num10));
 				}
 				double num11 = 0.0;
 				double num12 = Math.Angle.Normalize(angles.yaw - angles2.yaw);
-				bool flag2 = System.Math.Abs(num12) > 1.5707963267948966;
+				bool flag2 = System.Math.Abs(num12) > Math.Angle.halfPi;
 				if (!flag2)
 				{
 					num11 = Math.Angle.Normalize(angles.roll - angles2.roll);

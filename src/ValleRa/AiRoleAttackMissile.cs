@@ -58,13 +58,13 @@ namespace ValleRa
 				double num2 = System.Math.Abs(vector3D.x);
 				double num3 = Math.SafeTrig.Atan2(vector3D.x, vector3D.z);
 				double num4 = System.Math.Abs(num3);
-				if (num4 > 1.5707963267948966 && vector3D.y > aiMind.tactics.missileAheadRatio)
+				if (num4 > Math.Angle.halfPi && vector3D.y > aiMind.tactics.missileAheadRatio)
 				{
-					num3 = ((num3 > 0.0) ? (3.141592653589793 - num3) : (-3.141592653589793 - num3));
+					num3 = ((num3 > 0.0) ? (Math.Angle.pi - num3) : (-Math.Angle.pi - num3));
 				}
 				double num5 = 0.0;
 				double num6 = Math.Angle.Normalize(angles.yaw - angles2.yaw);
-				if (System.Math.Abs(num6) < 1.5707963267948966)
+				if (System.Math.Abs(num6) < Math.Angle.halfPi)
 				{
 					num5 = Math.Angle.Normalize(angles.roll - angles2.roll);
 				}
@@ -93,7 +93,7 @@ namespace ValleRa
 				double pitch = PitchGain * Math.SafeTrig.Atan2(vector3D.z, vector3D.y);
 				if (System.Math.Abs(pitch) < num2)
 				{
-					pitch -= System.Math.Min(0.017453292519943295, num2);
+					pitch -= System.Math.Min(Math.Angle.deg2Rad, num2);
 				}
 				if (pitch < 0.0)
 				{

@@ -249,7 +249,7 @@ namespace ValleRa
 			this.ValidateServiceYears();
 			this.ComputeLoadedWeight();
 			this.h8kceg15 = this.z7q8kjgf * this.z7q8kjgf / this.v0841a62;
-			this.o0fi7356 = 1.0 / (3.1415926535897931 * (double)this.f14vv8c9 * this.h8kceg15);
+			this.o0fi7356 = 1.0 / (Math.Angle.pi * (double)this.f14vv8c9 * this.h8kceg15);
 			this.ji2hb9ge = (double)this.q79928iu * (double)this.q79928iu * this.o0fi7356;
 			this.xbg47mzc = -this.w18mf0k5 * this.fe1c96fk;
 			if (this.ec747z2c < 0.0)
@@ -269,8 +269,8 @@ namespace ValleRa
 			this.pnh5m62g *= this.v0841a62 * this.z7q8kjgf;
 			this.u6414h5l *= this.v0841a62 * this.z7q8kjgf * this.z7q8kjgf * 0.5;
 			this.mw08l9bb *= this.v0841a62 * this.z7q8kjgf * this.z7q8kjgf * 0.5;
-			this.cl3v62d3 *= 0.017453292519943295;
-			this.sod85zl8 *= 0.017453292519943295;
+			this.cl3v62d3 *= Math.Angle.deg2Rad;
+			this.sod85zl8 *= Math.Angle.deg2Rad;
 			this.fopq9a98 *= this.v0841a62 * this.fe1c96fk;
 			this.jh44dx59 *= this.v0841a62 * this.z7q8kjgf;
 			this.d5vg5058 *= this.v0841a62;
@@ -311,7 +311,7 @@ namespace ValleRa
 					this.b6xk7y6t = System.Math.Min(this.bx3qi928, 6.5);
 				}
 			}
-			double pitchRate = this.fopq9a98 * this.t7q7s6id / this.o6zflzr3 * 57.29577951308232;
+			double pitchRate = this.fopq9a98 * this.t7q7s6id / this.o6zflzr3 * Math.Angle.rad2Deg;
 			if (pitchRate > 120.0)
 			{
 				this.o6zflzr3 *= pitchRate / 120.0;
@@ -321,9 +321,9 @@ namespace ValleRa
 			{
 				this.lk2762l7 = speedLimit;
 			}
-			this.jh44dx59 = -this.r4im22i9 * this.n23cp5l8 * 0.017453292519943295 * 0.5 / this.lk2762l7;
+			this.jh44dx59 = -this.r4im22i9 * this.n23cp5l8 * Math.Angle.deg2Rad * 0.5 / this.lk2762l7;
 			double maxDeflection = 0.2617993877991494;
-			double deflectionRate = 4.0 * 0.017453292519943295;
+			double deflectionRate = 4.0 * Math.Angle.deg2Rad;
 			double referenceSpeed = 51.4444;
 			double dampingLimit = -0.5 * ((double)this.pnh5m62g * maxDeflection) * referenceSpeed / deflectionRate;
 			if (dampingLimit < this.mw08l9bb)
@@ -767,7 +767,7 @@ namespace ValleRa
 			}
 			if (this.sod85zl8 > 0.0)
 			{
-				bonus += 0.05 * AircraftType.y6t3oek7(0.0, 3.0, this.sod85zl8 * 57.29577951308232);
+				bonus += 0.05 * AircraftType.y6t3oek7(0.0, 3.0, this.sod85zl8 * Math.Angle.rad2Deg);
 			}
 			if (this.n511pl4u)
 			{
@@ -886,7 +886,7 @@ namespace ValleRa
 		private double GetTurnRate()
 		{
 			double turnRate = (double)this.bx3qi928 * 9.80665 / this.t7q7s6id;
-			return turnRate * 57.29577951308232;
+			return turnRate * Math.Angle.rad2Deg;
 		}
 		private double GetSustainedTurnRate(double mach, double altitude)
 		{
@@ -930,7 +930,7 @@ namespace ValleRa
 			double lift = dynamicPressure * (this.ec747z2c + alphaLift);
 			double loadFactor = lift / (this.q1ku9o24() * 9.80665);
 			double turnRate = System.Math.Min(loadFactor, (double)this.bx3qi928) * 9.80665 / speed;
-			return turnRate * 57.29577951308232;
+			return turnRate * Math.Angle.rad2Deg;
 		}
 		private double GetThrustToWeight()
 		{

@@ -12,7 +12,7 @@ namespace ValleRa
 		{
 			SetCombatDefaults();
 			speedCmd = controller.v82r11c1;
-			rollCmd = 60.0 * 0.017453292519943295;
+			rollCmd = 60.0 * Math.Angle.deg2Rad;
 			bool randomDirection = true;
 			if (controller.m0mvn6o8 != null)
 			{

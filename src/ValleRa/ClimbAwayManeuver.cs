@@ -14,7 +14,7 @@ namespace ValleRa
 			{
 				SetDefaults();
 				altitudeCmd = System.Math.Min(12000.0, controller.i5eul7n5.x5rg5839);
-				headingCmd = GetBearingToBody(controller.m0mvn6o8) + 3.14159265358979323846;
+				headingCmd = GetBearingToBody(controller.m0mvn6o8) + Math.Angle.pi;
 				return true;
 			}
 			return false;

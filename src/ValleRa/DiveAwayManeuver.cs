@@ -14,7 +14,7 @@ namespace ValleRa
 			{
 				SetDefaults();
 				SetAltitudeToMinimum();
-				headingCmd = GetBearingToBody(controller.m0mvn6o8) + 3.14159265358979323846;
+				headingCmd = GetBearingToBody(controller.m0mvn6o8) + Math.Angle.pi;
 				return true;
 			}
 			return false;

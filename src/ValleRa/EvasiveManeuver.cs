@@ -209,15 +209,15 @@ namespace ValleRa
 			double absError = System.Math.Abs(error);
 			double rollTarget = 15.0 * error;
 			double rollLimit = rollMax;
-			if (absError < 5.0 * 0.017453292519943295)
+			if (absError < 5.0 * Math.Angle.deg2Rad)
 			{
 				rollTarget = 7.5 * error + -5.0 * errorRate;
 				applyTrim = false;
-				rollLimit = System.Math.Min(rollLimit, 10.0 * 0.017453292519943295);
+				rollLimit = System.Math.Min(rollLimit, 10.0 * Math.Angle.deg2Rad);
 			}
 			else
 			{
-				if (absError < 45.0 * 0.017453292519943295)
+				if (absError < 45.0 * Math.Angle.deg2Rad)
 				{
 					rollTarget += -0.5 * errorRate;
 					rollLimit = System.Math.Min(rollLimit, absError * 2.0);
@@ -234,7 +234,7 @@ namespace ValleRa
 			double stallSpeed = controller.by0h24dw;
 			if (controller.e112551j.d523yj8r < stallSpeed)
 			{
-				rollLimit = System.Math.Min(10.0 * 0.017453292519943295, rollLimit);
+				rollLimit = System.Math.Min(10.0 * Math.Angle.deg2Rad, rollLimit);
 				applyTrim = false;
 				speedFactor = 0.0;
 			}
@@ -250,14 +250,14 @@ namespace ValleRa
 				{
 					double marginRatio = excessSpeed / speedMargin;
 					speedFactor = marginRatio;
-					rollLimit = System.Math.Min((1.0 + marginRatio) * 10.0 * 0.017453292519943295, rollLimit);
+					rollLimit = System.Math.Min((1.0 + marginRatio) * 10.0 * Math.Angle.deg2Rad, rollLimit);
 				}
 			}
 			if (controller.e112551j.g36bqfcg < 250.0)
 			{
-				if (rollLimit > 90.0 * 0.017453292519943295)
+				if (rollLimit > 90.0 * Math.Angle.deg2Rad)
 				{
-					rollLimit = 1.57079632679489661923;
+					rollLimit = Math.Angle.halfPi;
 				}
 				double altitudeFactor = controller.e112551j.g36bqfcg * 0.004;
 				rollLimit = rollLimit * altitudeFactor;
@@ -297,42 +297,42 @@ namespace ValleRa
 			double errorRate = -(error - prevHeadingError) / controller.s2heo97b;
 			Angles3D angles = controller.p1x3koz8.GetAngles();
 			double rollLimit = rollMax;
-			if ((error < 1.57079632679489661923) && (error > -1.57079632679489661923))
+			if ((error < Math.Angle.halfPi) && (error > -Math.Angle.halfPi))
 			{
 				if (rollBias > 0.0)
 				{
 					double biasFactor = 1.0 - rollBias;
 					rollLimit *= biasFactor;
-					if (rollLimit < 60.0 * 0.017453292519943295)
+					if (rollLimit < 60.0 * Math.Angle.deg2Rad)
 					{
-						rollLimit = 60.0 * 0.017453292519943295;
+						rollLimit = 60.0 * Math.Angle.deg2Rad;
 					}
 				}
 			}
 			else
 			{
-				rollLimit = 90.0 * 0.017453292519943295;
+				rollLimit = 90.0 * Math.Angle.deg2Rad;
 			}
 			if (rollBias < 0.0)
 			{
 				if (rollBias >= -0.5)
 				{
-					rollLimit = (90.0 - 90.0 * rollBias) * 0.017453292519943295;
+					rollLimit = (90.0 - 90.0 * rollBias) * Math.Angle.deg2Rad;
 				}
 				else
 				{
-					rollLimit = 135.0 * 0.017453292519943295;
+					rollLimit = 135.0 * Math.Angle.deg2Rad;
 				}
 			}
-			if ((controller.i5eul7n5.c6729364 == false) && (rollLimit > 60.0 * 0.017453292519943295))
+			if ((controller.i5eul7n5.c6729364 == false) && (rollLimit > 60.0 * Math.Angle.deg2Rad))
 			{
-				rollLimit = 60.0 * 0.017453292519943295;
+				rollLimit = 60.0 * Math.Angle.deg2Rad;
 			}
 			if (controller.e112551j.g36bqfcg < 250.0)
 			{
-				if (rollLimit > 90.0 * 0.017453292519943295)
+				if (rollLimit > 90.0 * Math.Angle.deg2Rad)
 				{
-					rollLimit = 1.57079632679489661923;
+					rollLimit = Math.Angle.halfPi;
 				}
 				rollLimit = rollLimit * (controller.e112551j.g36bqfcg * 0.004);
 			}
@@ -384,11 +384,11 @@ namespace ValleRa
 		{
 			Angles3D angles = controller.p1x3koz8.GetAngles();
 			double pitchCommand = 0.01 * altitudeError + -0.01 * (controller.p1x3koz8.velocity.z - climbRateCmd);
-			double pitchOffset = 4.0 * 0.017453292519943295;
+			double pitchOffset = 4.0 * Math.Angle.deg2Rad;
 			double liftSlope = controller.i5eul7n5.q79928iu;
 			if (liftSlope > 0.0)
 			{
-				pitchOffset = System.Math.Min(controller.p1x3koz8.GetMass() * 9.80665 / liftSlope, 8.0 * 0.017453292519943295);
+				pitchOffset = System.Math.Min(controller.p1x3koz8.GetMass() * 9.80665 / liftSlope, 8.0 * Math.Angle.deg2Rad);
 			}
 			pitchCommand += pitchOffset;
 			if (angles.pitch > 0.0)
@@ -396,16 +396,16 @@ namespace ValleRa
 				double upperLimit = pitchMax;
 				if (angles.pitch < pitchMax)
 				{
-					upperLimit += 90.0 * 0.017453292519943295 * (1.0 - angles.pitch / pitchMax);
+					upperLimit += 90.0 * Math.Angle.deg2Rad * (1.0 - angles.pitch / pitchMax);
 				}
 				pitchCommand = System.Math.Min(upperLimit, pitchCommand);
 			}
 			else
 			{
-				double lowerLimit = -10.0 * 0.017453292519943295;
-				if (angles.pitch > -10.0 * 0.017453292519943295)
+				double lowerLimit = -10.0 * Math.Angle.deg2Rad;
+				if (angles.pitch > -10.0 * Math.Angle.deg2Rad)
 				{
-					lowerLimit -= 90.0 * 0.017453292519943295 * (1.0 - angles.pitch / (-10.0 * 0.017453292519943295));
+					lowerLimit -= 90.0 * Math.Angle.deg2Rad * (1.0 - angles.pitch / (-10.0 * Math.Angle.deg2Rad));
 				}
 				pitchCommand = System.Math.Max(lowerLimit, pitchCommand);
 			}
@@ -527,23 +527,23 @@ namespace ValleRa
 
 		public double LimitRollAngle(double roll)
 		{
-			double rollLimit = 180.0 * 0.017453292519943295;
+			double rollLimit = 180.0 * Math.Angle.deg2Rad;
 			double minimumHeight = controller.rmj3x9rk.ocd2wi41 * 2.0;
 			if (controller.e112551j.g36bqfcg < minimumHeight)
 			{
-				rollLimit = 63.0 * 0.017453292519943295;
+				rollLimit = 63.0 * Math.Angle.deg2Rad;
 			}
 			return Misc.Clamp(-rollLimit, rollLimit, roll);
 		}
 
 		public double LimitPitchAngle(double pitch)
 		{
-			double upperLimit = 90.0 * 0.017453292519943295;
-			double lowerLimit = -1.0 * 90.0 * 0.017453292519943295;
+			double upperLimit = 90.0 * Math.Angle.deg2Rad;
+			double lowerLimit = -1.0 * 90.0 * Math.Angle.deg2Rad;
 			double minimumHeight = controller.rmj3x9rk.ocd2wi41 * 2.0;
 			if (controller.e112551j.g36bqfcg < minimumHeight)
 			{
-				lowerLimit = -5.0 * 0.017453292519943295;
+				lowerLimit = -5.0 * Math.Angle.deg2Rad;
 			}
 			return Misc.Clamp(lowerLimit, upperLimit, pitch);
 		}

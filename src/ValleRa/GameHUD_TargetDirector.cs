@@ -113,7 +113,7 @@ namespace ValleRa
 												angle = Math.SafeTrig.Atan2(BoxPos.x, BoxPos.y);
 											else
 												angle = Math.SafeTrig.Atan2(-BoxPos.x, -BoxPos.y);
-											targetListMissile.Add((float)(angle * 57.29577951308232));
+											targetListMissile.Add((float)(angle * Math.Angle.rad2Deg));
 										}
 									}
 								}
@@ -125,7 +125,7 @@ namespace ValleRa
 				if(fe.playerFrame != null)
 				{
 					Angles3D Angles = fe.playerFrame.GetAngles();
-					groundAngle = 180.0f-(float)(Angles.roll * 57.29577951308232);
+					groundAngle = 180.0f-(float)(Angles.roll * Math.Angle.rad2Deg);
 					groundColor.a = 0.5f;
 					flashGround = false;
 					float AltAGL = (float)(fe.playerAircraft.status.altitudeAGL * 3.280839895013123);
@@ -155,7 +155,7 @@ namespace ValleRa
 					angle = Math.SafeTrig.Atan2(BoxPos.x, BoxPos.y);
 				else
 					angle = Math.SafeTrig.Atan2(-BoxPos.x, -BoxPos.y);
-				float angleReal = (float)(angle * 57.29577951308232);
+				float angleReal = (float)(angle * Math.Angle.rad2Deg);
 				targetListTarget.Add(new Vector2(angleReal, targetColor.a));
 				if(Target.state.isFiring && flashTimer.IsFlashing())
 				{

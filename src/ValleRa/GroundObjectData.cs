@@ -77,18 +77,18 @@ namespace ValleRa
                 }
             }
             weaponPivot -= turretPivot;
-            pitchRate *= 0.017453292519943295;
-            maxPitch *= 0.017453292519943295;
-            minPitch *= 0.017453292519943295;
-            restPitch *= 0.017453292519943295;
-            yawRate *= 0.017453292519943295;
-            maxYaw *= 0.017453292519943295;
-            minYaw *= 0.017453292519943295;
-            restYaw *= 0.017453292519943295;
+            pitchRate *= Math.Angle.deg2Rad;
+            maxPitch *= Math.Angle.deg2Rad;
+            minPitch *= Math.Angle.deg2Rad;
+            restPitch *= Math.Angle.deg2Rad;
+            yawRate *= Math.Angle.deg2Rad;
+            maxYaw *= Math.Angle.deg2Rad;
+            minYaw *= Math.Angle.deg2Rad;
+            restYaw *= Math.Angle.deg2Rad;
             hasYawLimits = minYaw != maxYaw;
             if (hasYawLimits && minYaw > maxYaw)
             {
-                minYaw -= 6.283185307179586;
+                minYaw -= Math.Angle.twoPi;
             }
             if (missileName != null)
             {
@@ -98,7 +98,7 @@ namespace ValleRa
             {
                 gun = a1s5q83q.tq60r113(gunName);
             }
-            launchAngleCosine = System.Math.Cos(launchAngle * 0.017453292519943295);
+            launchAngleCosine = System.Math.Cos(launchAngle * Math.Angle.deg2Rad);
         }
 
         public enum GroundObjectClass

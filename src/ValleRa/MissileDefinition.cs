@@ -105,9 +105,9 @@ namespace ValleRa
 		public void h82hq9tq()
 		{
 			double radius = this.gpx4f42r * 0.5;
-			this.fl2gf35e = 3.141592653589793 * radius * radius;
+			this.fl2gf35e = Math.Angle.pi * radius * radius;
 			this.fj5h112z *= 9.80665;
-			this.i19dsg72 = System.Math.Cos(this.of7v8jl2 * 0.017453292519943295);
+			this.i19dsg72 = System.Math.Cos(this.of7v8jl2 * Math.Angle.deg2Rad);
 			this.r6as7ej7 = this.ta1w20p3 > 0.0 ? System.Math.Pow(this.ta1w20p3 * 42000.0 * 1000.0 / 5000.0, 0.25) : 0.0;
 			
 			if (btvtqyzp == 0)

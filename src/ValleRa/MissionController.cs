@@ -437,7 +437,7 @@ public partial class MissionController
 
 		double altitude = 3000.0;
 		Player.a2i8pql7.position = new ValleRa.Math.Vector3D(0.0, 0.0, altitude);
-		double heading = ValleRa.Math.Random.GetRandom(6.2831853071795862);
+		double heading = ValleRa.Math.Random.GetRandom(Math.Angle.twoPi);
 		ValleRa.Math.Angles3D angles = new ValleRa.Math.Angles3D(heading, 0.0, 0.0);
 		Player.a2i8pql7.SetAngles(angles);
 
@@ -518,7 +518,7 @@ public partial class MissionController
 		double distanceFromOrigin = Player.ks4npznl.dilfau6q.position.GetMagnitude();
 		if ( distanceFromOrigin > MaxRange )
 		{
-			return (Player.ks4npznl.dilfau6q.position.GetHeadingAngle() - Player.ks4npznl.dilfau6q.velocity.GetHeadingAngle() + System.Math.PI) * 57.29577951308232;
+			return (Player.ks4npznl.dilfau6q.position.GetHeadingAngle() - Player.ks4npznl.dilfau6q.velocity.GetHeadingAngle() + System.Math.PI) * Math.Angle.rad2Deg;
 		}
 		else
 		{
@@ -575,7 +575,7 @@ public partial class MissionController
 
 	double ToSignedRadians(double angle)
 	{
-		double radians = angle * 0.017453292519943295;
+		double radians = angle * Math.Angle.deg2Rad;
 		if ( Random.CheckChance(50) )
 		{
 			return -radians;

@@ -51,9 +51,9 @@ namespace ValleRa
 				Vector3D bodyVector = controller.p1x3koz8.ConvertToBodyVector(leadVector);
 				double rollError = bodyVector.x * 0.5 * 15.0;
 				double newRoll = Angle.Normalize(angles.roll + rollError);
-				if (System.Math.Abs(newRoll) > 1.57079632679489661923)
+				if (System.Math.Abs(newRoll) > Math.Angle.halfPi)
 				{
-					rollError = (rollError > 0.0) ? -3.14159265358979323846 + rollError : 3.14159265358979323846 + rollError;
+					rollError = (rollError > 0.0) ? -Math.Angle.pi + rollError : Math.Angle.pi + rollError;
 				}
 				ControlRoll(rollError);
 				double pitchError = (2.0 * SafeTrig.Atan2(bodyVector.z, bodyVector.y));

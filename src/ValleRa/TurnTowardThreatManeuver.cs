@@ -54,7 +54,7 @@ namespace ValleRa
 				}
 				else
 				{
-					ControlRoll((bodyVector.x > 0.0) ? 1.57079632679489661923 : -1.57079632679489661923);
+					ControlRoll((bodyVector.x > 0.0) ? Math.Angle.halfPi : -Math.Angle.halfPi);
 					double altitudeError = toThreat.z;
 					double climbRate = 0.0;
 					if (speedError > 0.0)

@@ -13,14 +13,14 @@ namespace ValleRa
 		public override bool Start()
 		{
 			SetDefaults();
-			pitchMax = 15.0 * 0.017453292519943295;
-			rollMax = 60.0 * 0.017453292519943295;
+			pitchMax = 15.0 * Math.Angle.deg2Rad;
+			rollMax = 60.0 * Math.Angle.deg2Rad;
 			speedCmd = controller.i5eul7n5.vib415n6;
 			afterburnerAllowed = true;
 			pitchReference = pitchMax;
 			if (controller.p1x3koz8.velocity.z < 0.0 || controller.e112551j.g36bqfcg < 50.0)
 			{
-				pitchMax = System.Math.Max(45.0 * 0.017453292519943295, 15.0 * 0.017453292519943295);
+				pitchMax = System.Math.Max(45.0 * Math.Angle.deg2Rad, 15.0 * Math.Angle.deg2Rad);
 			}
 			return true;
 		}
@@ -34,12 +34,12 @@ namespace ValleRa
 				ControlRoll(-angles.roll);
 				double absRoll = System.Math.Abs(angles.roll);
 				double pitchError = 0.0;
-				if ((absRoll < 1.0) && controller.e112551j.yz42x1q8 < 15.0 * 0.017453292519943295)
+				if ((absRoll < 1.0) && controller.e112551j.yz42x1q8 < 15.0 * Math.Angle.deg2Rad)
 				{
 					double rollFactor = 1.0 - absRoll;
 					if ((controller.p1x3koz8.velocity.z < 0.0) || (pitchReference > angles.pitch))
 					{
-						if ((controller.e112551j.yz42x1q8 < 7.5 * 0.017453292519943295))
+						if ((controller.e112551j.yz42x1q8 < 7.5 * Math.Angle.deg2Rad))
 						{
 							pitchError = rollFactor;
 						}
@@ -56,7 +56,7 @@ namespace ValleRa
 				ControlPitch(pitchError);
 				afterburnerTimer = 0.0;
 				afterburnerAllowed = (angles.pitch > 0.0);
-				if ((angles.pitch < 0.0) && (controller.p1x3koz8.velocity.z < 0.0) && (controller.e112551j.yz42x1q8 < 7.5 * 0.017453292519943295))
+				if ((angles.pitch < 0.0) && (controller.p1x3koz8.velocity.z < 0.0) && (controller.e112551j.yz42x1q8 < 7.5 * Math.Angle.deg2Rad))
 				{
 					ControlThrust(-controller.e112551j.d523yj8r, true);
 				}

@@ -368,7 +368,7 @@ namespace ValleRa
 								{
 									if (excessLift < vectoredThrust)
 									{
-										thrustFactor = 1.0 - SafeTrig.Asin(excessLift / vectoredThrust) / 1.5707963267948966;
+										thrustFactor = 1.0 - SafeTrig.Asin(excessLift / vectoredThrust) / Math.Angle.halfPi;
 									}
 									else
 									{

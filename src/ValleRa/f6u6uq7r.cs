@@ -576,8 +576,8 @@ namespace ValleRa
                     limited.z *= scale;
                 }
                 ValleRa.Math.Matrix3D orientation = this.body.GetOrientation();
-                double yaw = ValleRa.Math.Misc.Clamp<double>(-1.5707963267948966, 1.5707963267948966, limited.x * inverseSpeed * dt);
-                double pitch = ValleRa.Math.Misc.Clamp<double>(-1.5707963267948966, 1.5707963267948966, limited.z * inverseSpeed * dt);
+                double yaw = ValleRa.Math.Misc.Clamp<double>(-Math.Angle.halfPi, Math.Angle.halfPi, limited.x * inverseSpeed * dt);
+                double pitch = ValleRa.Math.Misc.Clamp<double>(-Math.Angle.halfPi, Math.Angle.halfPi, limited.z * inverseSpeed * dt);
                 orientation.RotateYaw(yaw);
                 orientation.RotatePitch(pitch);
                 this.body.SetOrientation(orientation);

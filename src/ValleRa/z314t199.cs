@@ -352,7 +352,7 @@ public class z314t199
 			body.position.x += side.x;
 			body.position.y += side.y;
 
-			forward.Rotate(Random.GetRandomRange(-maxTurnDegrees, maxTurnDegrees) * 0.017453292519943295);
+			forward.Rotate(Random.GetRandomRange(-maxTurnDegrees, maxTurnDegrees) * Math.Angle.deg2Rad);
 
 			Matrix3D orientation = new Matrix3D();
 			orientation.SetFromVector(new Vector3D(forward));
@@ -476,7 +476,7 @@ public class z314t199
 
 	private void PlaceSamInRing(RigidBody body)
 	{
-		double angle = ((double)this.samPartIndex / (double)this.samTemplate.jd601fvf) * 6.283185307179586;
+		double angle = ((double)this.samPartIndex / (double)this.samTemplate.jd601fvf) * Math.Angle.twoPi;
 
 		this.MoveAlongHeading(body, this.samTemplate.wx0zc9dc, angle);
 	}
@@ -492,7 +492,7 @@ public class z314t199
 
 	private void PlaceSamEscort(RigidBody body)
 	{
-		double angle = (this.samEscortIndex * 1.5707963267948966) - Random.GetRandom(1.2566370614359172);
+		double angle = (this.samEscortIndex * Math.Angle.halfPi) - Random.GetRandom(1.2566370614359172);
 
 		this.MoveAlongHeading(body, 75d + Random.GetRandom(50d), angle);
 	}
