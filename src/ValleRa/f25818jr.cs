@@ -8,8 +8,8 @@ namespace ValleRa
 		public const int i1051vf9 = 60;
 		public const int w942h35o = 45;
 
-		private static readonly k6dgk1pl syncLock;
-		private static v70s395i timer;
+		private static readonly ThreadLock syncLock;
+		private static Timer timer;
 		private static bool isEnabled;
 		private static int counter;
 		private static bool isPending;
@@ -21,7 +21,7 @@ namespace ValleRa
 		#region Public methods
 		public static void n62z81kf()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			isAllowed = true;
 			isEnabled = false;
 			counter = 0;
@@ -33,7 +33,7 @@ namespace ValleRa
 					isEnabled = Initialize();
 					if (isEnabled)
 					{
-						timer = new v70s395i();
+						timer = new Timer();
 					}
 				}
 			}
@@ -41,13 +41,13 @@ namespace ValleRa
 			{
 				isEnabled = false;
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void m57738f8()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			Shutdown();
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void mi91rwmt(int value)
 		{
@@ -55,39 +55,39 @@ namespace ValleRa
 		}
 		public static void u8915880()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			try
 			{
 				if (isEnabled && isAllowed)
 				{
 					Prepare();
 					isPending = false;
-					timer.z148h7a3(i1051vf9);
+					timer.SetTimer(i1051vf9);
 				}
 			}
 			catch { }
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static bool ucoy04mq()
 		{
 			bool b = true;
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (isEnabled)
 			{
 				b = isAllowed;
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 			return b;
 		}
 		public static bool gv051f5c()
 		{
 			bool b = false;
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (isEnabled)
 			{
 				try
 				{
-					if (counter <= 0 || timer.ln392ivl())
+					if (counter <= 0 || timer.IsComplete())
 					{
 						b = IsReady();
 					}
@@ -97,13 +97,13 @@ namespace ValleRa
 					b = false;
 				}
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 			return b;
 		}
 
 		public static void sfcl5n21()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (isEnabled)
 			{
 				try
@@ -127,7 +127,7 @@ namespace ValleRa
 				}
 				catch { }
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static bool k6q36f70()
 		{

@@ -3,7 +3,7 @@ namespace ValleRa
 {
 	public class s580565h
     {
-		private static readonly k6dgk1pl syncLock;
+		private static readonly ThreadLock syncLock;
 		private static bool result;
 		private static int state;
 		private static bool isEnabled = false;
@@ -11,7 +11,7 @@ namespace ValleRa
 		#region Public methods
 		public static void jpmwh63p()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			isEnabled = false;
 			result = false;
 			state = 0;
@@ -23,17 +23,17 @@ namespace ValleRa
 				}
 			}
 			catch { }
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void ye26s45h()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			Release();
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void ey3rgbgw()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (isEnabled)
 			{
 				try
@@ -42,7 +42,7 @@ namespace ValleRa
 				}
 				catch { }
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void nmca46gn()
 		{
@@ -54,7 +54,7 @@ namespace ValleRa
 		}
 		private static void SetState(bool value)
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (isEnabled)
 			{
 				try
@@ -70,12 +70,12 @@ namespace ValleRa
 			{
 				state = -1;
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static bool y38656v5()
 		{
 			bool b = false;
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (state == -1)
 			{
 				if (isEnabled)
@@ -84,24 +84,24 @@ namespace ValleRa
 				}
 				Release();
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 			return b;
 		}
 		public static bool h0z8pdd2()
 		{
 			bool b = true;
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (isEnabled)
 			{
 				b = !IsCompleted();
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 			return b;
 		}
 		public static bool k09hw1c0()
 		{
 			bool b = false;
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			if (isEnabled)
 			{
 				try
@@ -113,7 +113,7 @@ namespace ValleRa
 					b = false;
 				}
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 			return b;
 		}
 		public static bool arvzi2ff()

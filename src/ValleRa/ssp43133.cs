@@ -14,7 +14,7 @@ namespace ValleRa
 		private const int RecheckIntervalSeconds = 30;
 
 		public static bool kwrd7v34 = false;
-		private static readonly k6dgk1pl syncLock;
+		private static readonly ThreadLock syncLock;
 		private static bool sessionActive = false;
 		private static bool isSuspended = false;
 		private static bool exitPending;
@@ -23,9 +23,9 @@ namespace ValleRa
 
 		public static void jezdk34l()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			kwrd7v34 = true;
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		private static bool IsOnline()
 		{
@@ -33,7 +33,7 @@ namespace ValleRa
 		}
 		public static void cfv23a4k()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			isSuspended = false;
 			exitPending = false;
 			firstCheck = true;
@@ -56,11 +56,11 @@ namespace ValleRa
 			}
 
 			kwrd7v34 = PrefData.eab6m6a7;
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void ad7kd077()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
             if (sessionActive)
 			{
 				try
@@ -75,7 +75,7 @@ namespace ValleRa
 			isSuspended = false;
 			exitPending = false;
 			kwrd7v34 = true;
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static bool y9mj650u()
 		{
@@ -92,7 +92,7 @@ namespace ValleRa
 		}
 		public static void a3j5u000()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
             try
 			{
 				if (IsOnline())
@@ -110,11 +110,11 @@ namespace ValleRa
 			catch { }
 
 			kwrd7v34 = PrefData.eab6m6a7;
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void pmjkof2h()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
             if (isSuspended)
 			{
 				exitPending = true;
@@ -123,11 +123,11 @@ namespace ValleRa
 			{
 				SignalExit();
 			}
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		public static void zkd076e4()
 		{
-			syncLock.u97cnn98();
+			syncLock.Lock();
             try
 			{
 				if (PrefData.eab6m6a7)
@@ -145,7 +145,7 @@ namespace ValleRa
 				}
 			}
 			catch { }
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 		}
 		private static void RefreshSession()
 		{
@@ -166,9 +166,9 @@ namespace ValleRa
 		private static bool IsActive()
 		{
 			bool b;
-			syncLock.u97cnn98();
+			syncLock.Lock();
 			b = !isSuspended;
-			syncLock.thp5l6j3();
+			syncLock.Unlock();
 			return b;
 		}
 		private static void SignalExit()
