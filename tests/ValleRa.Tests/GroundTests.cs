@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using ValleRa.Math;
 using Xunit;
-using GunState = ValleRa.GunState;
-using GroundObjectData = ValleRa.GroundObjectData;
-using ArtilleryInfantryGun = ValleRa.ArtilleryInfantryGun;
 
 namespace ValleRa.Tests
 {
