@@ -221,15 +221,12 @@ public class DebriefScreen : MonoBehaviour
 				// Ensures only one command will process this
 				debriefMission.processed = true;
 				
-				_BuildDebriefText();
 				CommandConsole.Refresh(true);
 				PlayerStats.missionsSinceOffer++;
 				PlayerStats.scoreSinceReview += debriefMission.score;
 			}
-			else
-			{
-				_BuildDebriefText();
-			}
+			
+			_BuildDebriefText();
 		}
 		
 		Star.starSound = GameObject.Find("StarSound");
