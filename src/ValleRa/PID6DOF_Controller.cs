@@ -33,10 +33,7 @@ namespace ValleRa
         public void SetOutput(Vector2F Output)
         {
             _rateCmd = Output;
-            needsReset = System.Math.Abs(_position.x - Output.x) <= _gains.position_epsilon
-                && System.Math.Abs(_rate.x) <= _gains.rate_epsilon
-                && System.Math.Abs(_position.y - Output.y) <= _gains.position_epsilon
-                && System.Math.Abs(_rate.y) <= _gains.rate_epsilon;
+            needsReset = IsClosedLoop();
         }
         public Vector2F GetOutput()
         {
@@ -52,16 +49,21 @@ namespace ValleRa
             return needsReset;
         }
 
+        private bool IsClosedLoop()
+        {
+            return System.Math.Abs(_position.x - _rateCmd.x) <= _gains.position_epsilon
+                && System.Math.Abs(_rate.x) <= _gains.rate_epsilon
+                && System.Math.Abs(_position.y - _rateCmd.y) <= _gains.position_epsilon
+                && System.Math.Abs(_rate.y) <= _gains.rate_epsilon;
+        }
+
         public void Update(float DeltaTime)
         {
             if (!needsReset)
             {
                 float errorX = _position.x - _rateCmd.x;
                 float errorY = _position.y - _rateCmd.y;
-                if (System.Math.Abs(errorX) <= _gains.position_epsilon
-                    && System.Math.Abs(_rate.x) <= _gains.rate_epsilon
-                    && System.Math.Abs(errorY) <= _gains.position_epsilon
-                    && System.Math.Abs(_rate.y) <= _gains.rate_epsilon)
+                if (IsClosedLoop())
                 {
                     needsReset = true;
                     _rate.x = 0.0f;
